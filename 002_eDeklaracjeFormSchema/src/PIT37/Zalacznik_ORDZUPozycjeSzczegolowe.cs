@@ -1,0 +1,24 @@
+using System.Xml.Serialization;
+
+namespace eDeklaracje.Form.Schema.PIT37 {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/02/05/eD/ORDZU/")]
+    public class Zalacznik_ORDZUPozycjeSzczegolowe {
+        
+        private Zalacznik_ORDZUPozycjeSzczegoloweP_13 p_13Field;
+        
+        /// <remarks/>
+        public Zalacznik_ORDZUPozycjeSzczegoloweP_13 P_13 {
+            get {
+                return this.p_13Field;
+            }
+            set {
+                this.p_13Field = value;
+            }
+        }
+    }
+}
