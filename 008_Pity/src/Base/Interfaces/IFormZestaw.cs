@@ -1,0 +1,11 @@
+namespace Pity.Base.Interfaces
+{
+    /// <summary>
+    /// Okno zestawu, które kreator prosi o zapis (ZestawForm).
+    /// </summary>
+    public interface IFormZestaw
+    {
+        bool SaveEdit(bool showMsg);
+        bool SaveZestaw();
+    }
+}
