@@ -264,7 +264,7 @@ namespace Pity.Kreator.Components
             this.lineSeparator1.Location = new Point(12, 84);
             this.lineSeparator1.LookAndFeel.UseDefaultLookAndFeel = false;
             this.lineSeparator1.Name = "lineSeparator1";
-            this.lineSeparator1.Padding = new Padding(2);
+            this.lineSeparator1.Padding = new System.Windows.Forms.Padding(2);
             this.lineSeparator1.Size = new Size(583, 20);
             this.lineSeparator1.TabIndex = 26;
             // 
