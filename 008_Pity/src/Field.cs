@@ -6,7 +6,6 @@ using Pity.Base;
 using PitDB;
 using System.Text.RegularExpressions;
 using PitOCR;
-using O2S.Components.PDFView4NET;
 using Pity.Base.Documents;
 using Pit.Types;
 
@@ -36,7 +35,8 @@ namespace Pity
 			Pesel, 
 			NipPesel,
 			Calculation,
-			NrRef
+			NrRef,
+			CALC = Calculation
 		}
 
 		/// <summary>
@@ -47,8 +47,10 @@ namespace Pity
 		public enum FieldAttribute
 		{
 			Normal = 0,
+			Required = Normal,
 			ReadOnly = 1,
 			NotRequired = 2,
+			FillReadOnly = ReadOnly | 4,
 		}
 
 		public enum Flag

@@ -5,7 +5,6 @@ using Pity.Base.Controls;
 using System.Drawing;
 using Pity.Base.Classes;
 using System.Windows.Forms;
-using Pity.Base.Forms;
 using PitDB;
 using PdfSharp.Pdf;
 using PitOCR;
@@ -127,12 +126,12 @@ namespace Pity
 			r = ScaleRectF(scale);
 			float fontSize = GetXFontSize(scale);
 			XPdfFontOptions fo = new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-			PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, fo);
+			PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, fo);
 			XBrush b = XBrushes.Black;
 			 string txt = ValueFormat();
 			XStringFormat format = new XStringFormat();
             format.Alignment = XStringAlignment.Far;
-			g.DrawRectangle(XBrushes.White, r);
+			g.DrawRectangle(XBrushes.White, new XRect(r.X, r.Y, r.Width, r.Height));
 			// Drawn right-aligned, 3 units inside the right edge, after a white fill hides the
 			// printed form underneath.
 			g.DrawString(txt, font, b, r.Right - 3, r.Top, format);

@@ -7,8 +7,6 @@ using PdfSharp.Drawing;
 using Pity.Base.Controls;
 using System.Globalization;
 using DevExpress.XtraEditors.Mask;
-using Pity.Base.Forms;
-using Pity.Base.Helpers;
 using Pity.Base;
 using PitDB;
 using Pity.Base.Documents;
@@ -37,7 +35,7 @@ namespace Pity
 			r = ScaleRectF(scale);
 			float fontSize = GetXFontSize(scale);
 			XPdfFontOptions fo = new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-			PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, fo);
+			PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, fo);
 			XBrush b = XBrushes.Black;
 			// Character spacing is the box offset less 2 in the PDF and less 6 on screen; the
 			// offset is truncated to whole units before multiplying.

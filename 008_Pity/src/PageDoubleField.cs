@@ -40,12 +40,12 @@ namespace Pity
 		  r = ScaleRectF(scale);
 		  float fontSize = GetXFontSize(scale);
 		  XPdfFontOptions fo = new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-		  PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyle.Regular, fo);
+		  PdfSharp.Drawing.XFont font = new XFont("Arial", fontSize, XFontStyleEx.Regular, fo);
 		  XBrush b = XBrushes.Black;
 		  string txt = ValueFormat();
 		  XStringFormat format = new XStringFormat();
           format.Alignment = XStringAlignment.Far;
-		  g.DrawRectangle(XBrushes.White, r);
+		  g.DrawRectangle(XBrushes.White, new XRect(r.X, r.Y, r.Width, r.Height));
 		  g.DrawString(txt, font, b, r.Right - 3, r.Top, format);
 
 		  

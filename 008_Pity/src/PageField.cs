@@ -16,9 +16,6 @@ using Pity.Base.Controls;
 using Pity.Base.Dialogs;
 using Pity.Base.Documents;
 using Pity.Base.Classes;
-using Pity.Base.Forms;
-using Pity.Base.Utils;
-using Pity.Base.Attr;
 
 namespace Pity {
     /// <summary>
@@ -41,6 +38,7 @@ namespace Pity {
         protected DevExpress.XtraEditors.SimpleButton m_calculateButton = new DevExpress.XtraEditors.SimpleButton();
         private List<ZestawSimpleButton> m_buttonsCollection = new List<ZestawSimpleButton>();
         protected string m_strValidationErrorMessage = "Nieprawidłowy format danych";
+        protected const string CANCEL_MSG = "Aby wyjść naciśnij klawisz Esc";
 
         public Base.PagePanel Panel {
             get { return m_panel; }
@@ -91,10 +89,20 @@ namespace Pity {
         }
         
         public virtual void AddCalcValue(string guid_doc, string nr_pola, string opis, bool main) {
-        
+            if (!elements.Any(e => e.GuidDoc == guid_doc && e.NrPola == nr_pola))
+                elements.Add(new CalcClass { GuidDoc = guid_doc, NrPola = nr_pola, Opis = opis, Main = main });
         }
         public virtual void RemoveCalcValue(string guid_doc, string nr_pola) {
-        
+            elements.RemoveAll(e => e.GuidDoc == guid_doc && e.NrPola == nr_pola);
+        }
+        /// <summary>
+        /// The amount a document brings into this field: the field holds the sum of its recorded amounts.
+        /// </summary>
+        public override void SetCalcValue(decimal v, string guid_doc, string nr_pola) {
+            CalcClass cc = elements.FirstOrDefault(e => e.GuidDoc == guid_doc && e.NrPola == nr_pola);
+            if (cc != null)
+                cc.Kwota = v;
+            SetValue(elements.Sum(e => e.Kwota));
         }
         /// <summary>
         /// Only a non-zero double or a non-empty string counts as filled; a value of any other
@@ -398,11 +406,10 @@ namespace Pity {
                     
             float fs = GetXFontSize(scale);
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", fs, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fs, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             XStringFormat format = XStringFormats.TopLeft;
-            format.FormatFlags = XStringFormatFlags.MeasureTrailingSpaces;
             format.Alignment = XStringAlignment.Near;
             format.LineAlignment = XLineAlignment.Near;
 

@@ -31,7 +31,7 @@ namespace Pity {
 
             float fs = GetXFontSize(scale);
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", fs, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fs, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             float offset = GetCharOffset(scale);

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Pity.Base;
 using Pity.Base.Controls;
 using Pity.Base.Documents;
-using Pity.Base.Utils;
-using Pity.Base.Forms;
 using Pity.Base.Dialogs;
 using PdfSharp.Drawing;
 

@@ -9,7 +9,6 @@ using PdfSharp.Pdf;
 
 using Pity.Base;
 using Pity.Base.Documents;
-using Pity.Base.Forms;
 using Pity.Base.Dialogs;
 using Pity.Base.Controls;
 
@@ -33,12 +32,12 @@ namespace Pity {
 
             float fs = GetXFontSize(scale);
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", fs, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", fs, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             // The rectangle is painted white first, so anything printed on the form underneath is
             // covered.
-            g.DrawRectangle(XBrushes.White, r);
+            g.DrawRectangle(XBrushes.White, new XRect(r.X, r.Y, r.Width, r.Height));
 
             string s = ValueFormat();
             

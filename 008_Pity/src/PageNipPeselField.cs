@@ -48,17 +48,17 @@ namespace Pity
 
             float size = GetXFontSize(scale);  
             XPdfFontOptions options = new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfSharp.Pdf.PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
-            g.DrawRectangle(XBrushes.White, r);
+            g.DrawRectangle(XBrushes.White, new XRect(r.X, r.Y, r.Width, r.Height));
 
             string s = ValueFormat();
             g.DrawString(s, font, brush, r.Left - 3 , r.Top + 11);            
 
             if (!nip_Regex.Match(Value.ToString()).Success)            
-                g.DrawLine(new Pen(Brushes.Black, 2 / scale), (r.Left - 111 / scale) - 2, r.Top - 5, (r.Left + 75 / scale) - 2, r.Top - 5);
+                g.DrawLine(new XPen(XColors.Black, 2 / scale), (r.Left - 111 / scale) - 2, r.Top - 5, (r.Left + 75 / scale) - 2, r.Top - 5);
             else if (!pesel_Regex.Match(Value.ToString()).Success)
-                g.DrawLine(new Pen(Brushes.Black, 2 / scale), (r.Left + 85 / scale) - 2, r.Top - 5, (r.Left + 175 / scale) - 2, r.Top - 5);
+                g.DrawLine(new XPen(XColors.Black, 2 / scale), (r.Left + 85 / scale) - 2, r.Top - 5, (r.Left + 175 / scale) - 2, r.Top - 5);
         }
 
         protected override void FieldDraw(Graphics g, float scale)

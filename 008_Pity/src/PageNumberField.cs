@@ -41,7 +41,7 @@ namespace Pity
 
             float size = GetXFontSize(scale);
             XPdfFontOptions options = new XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.Unicode, PdfSharp.Pdf.PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;
 
             string s = ValueFormat();

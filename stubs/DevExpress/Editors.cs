@@ -130,7 +130,14 @@ namespace DevExpress.XtraEditors
 
         protected override void OnCreateControl() { base.OnCreateControl(); OnPropertiesChanged(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Box.Focus(); }
-        protected override void Select(bool directed, bool forward) => Box.Select();
+        bool selecting;
+        // Focusing the inner box raises Enter on this editor again under Mono; a handler that calls Select() must not loop.
+        protected override void Select(bool directed, bool forward)
+        {
+            if (selecting) return;
+            selecting = true;
+            try { Box.Select(); } finally { selecting = false; }
+        }
     }
 
     public class MemoEdit : TextEdit
@@ -199,17 +206,18 @@ namespace DevExpress.XtraEditors
         {
             if (ReadOnly) return;
             ClosePopup();
+            popup?.Dispose();
             var content = CreatePopupContent();
             popup = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             popup.Items.Add(new ToolStripControlHost(content) { Font = Font, Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size });
-            popup.Closed += (s, e) => { var p = s as ToolStripDropDown; BeginInvokeSafe(() => p.Dispose()); };
             popup.Show(this, new Point(0, Height));
             content.Focus();
         }
 
-        public void ClosePopup() { popup?.Close(); popup = null; }
+        // A closed pop-up is kept until the next one or the editor's end: Mono's modal loop still reaches it after it closes.
+        public void ClosePopup() { popup?.Close(); }
 
-        void BeginInvokeSafe(Action a) { if (IsHandleCreated) BeginInvoke(a); }
+        protected override void Dispose(bool disposing) { if (disposing) popup?.Dispose(); base.Dispose(disposing); }
 
         protected override void OnButtonClick(EditorButton button)
         {

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Pit.Controls;
 using Pit.Types;
 
 using Pity;
@@ -20,11 +19,15 @@ using Pity.Base.Documents;
 using Pity.Base.Dialogs;
 using Pity.Base.Printing;
 using Pity.Base.CalcItems;
+#if MAILING
 using Pity.Base.Mailing;
+#endif
 using Pity.Base.Classes;
 using Pity.Base.Interfaces;
 
+#if PELNONIX
 using Pity.PelnoNix.Dialogs;
+#endif
 
 
 using System.Data.Entity;
@@ -194,11 +197,13 @@ namespace PitScan2016.Forms
             
         }
 
+#if MAILING
         public void SendEmail()
         {
             var mail = new MailClientSender();
             mail.SendClientMail(m_documents);
         }
+#endif
 
         /// <summary>
         /// Attachments are added one copy at a time, and the main document is validated once after
@@ -760,6 +765,7 @@ namespace PitScan2016.Forms
              return true;
          }
 
+#if EDEKLARACJE
          /// <summary>
          /// Sending requires at least one document and zero check errors. An unsaved zestaw must be
          /// saved first, because the sending dialog works on the stored Zestaw. After the dialog
@@ -831,6 +837,7 @@ namespace PitScan2016.Forms
              if (m_documents.Zestaw.Deklaracje != null && m_documents.Zestaw.Deklaracje.CzyPobranoUpo)
                  ReadOlnyFields();
          }
+#endif
 
          private Boolean PrompToSaveMust()
          {
@@ -959,6 +966,7 @@ namespace PitScan2016.Forms
              SaveZestaw2(m_documents.MainDocument,txt,false,k);
          }
 
+#if OCR
          public void ImportPit11()
          {
              OpenFileDialog ofd = new OpenFileDialog();
@@ -977,6 +985,7 @@ namespace PitScan2016.Forms
                  if (a != null) a.InsertDataFromXml(fields);
              }
          }
+#endif
 
          private void closeButton_Click(object sender, EventArgs e)
          {
@@ -985,6 +994,7 @@ namespace PitScan2016.Forms
              mf.MenuNav("zamknijZestaw");
          }
 
+#if MAILING
          /// <summary>
          /// Needs a saved zestaw linked to an online zestaw; the mail goes to that online user's
          /// address.
@@ -1005,9 +1015,11 @@ namespace PitScan2016.Forms
 
              MailClientSender.SendMail(zo.UserEmail);
          }
+#endif
 
 
 
+#if PELNONIX
          /// <summary>
          /// Loads every online file that has XML, numbering files from 1 in enumeration order.
          /// Files without XML still advance the number, so the labels in calculation items keep
@@ -1323,6 +1335,7 @@ namespace PitScan2016.Forms
 
 
          }
+#endif
 
          /// <summary>
          /// Returns an empty list for null or empty input, so no month checkbox is set in that
@@ -1338,6 +1351,7 @@ namespace PitScan2016.Forms
              return l;
          }
 
+#if PELNONIX
          public void ShowPelnoNixPreview()
          {
              var s = new CreateZestawSPDialog(m_documents.ZestawOnline,true);
@@ -1361,6 +1375,7 @@ namespace PitScan2016.Forms
                  Pity.Base.CommonDialogs.MessageBoxInfo("Wysłano pliki na serwis");
              }
          }
+#endif
          #endregion
 
          /// <summary>

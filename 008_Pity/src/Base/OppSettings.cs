@@ -111,6 +111,7 @@ namespace Pity.Base
 
         static OppSettings()
         {
+            Load();
         }
 
         public static List<OppItem> OppList 

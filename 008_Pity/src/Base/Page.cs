@@ -970,11 +970,11 @@ namespace Pity.Base
                 c.Name = name;
                 if (OppSettings.OppData.Target.Editable)
                 {
-                    c.SetOppAttribute(PageComboOppField.OppAttribute.Editable);
+                    c.SetOppAttribute(PageOppField.OppAttribute.Editable);
                 }
                 else
                 {
-                    c.SetOppAttribute(PageComboOppField.OppAttribute.List);
+                    c.SetOppAttribute(PageOppField.OppAttribute.List);
                 }
 
                 c.SetDataSource(ds, "", "");
@@ -1019,11 +1019,11 @@ namespace Pity.Base
             c.Name = name;
             if (OppSettings.OppData.Target.Editable)
             {
-                c.SetOppAttribute(PageComboOppField.OppAttribute.Editable);
+                c.SetOppAttribute(PageOppField.OppAttribute.Editable);
             }
             else
             {
-                c.SetOppAttribute(PageComboOppField.OppAttribute.List);
+                c.SetOppAttribute(PageOppField.OppAttribute.List);
             }
 
             c.SetDataSource(null, "", "");

@@ -51,11 +51,10 @@ namespace Pity.Fields
             float size = 6f;
 
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-            XFont font = new XFont("Arial", size, XFontStyle.Regular, options);
+            XFont font = new XFont("Arial", size, XFontStyleEx.Regular, options);
             XBrush brush = XBrushes.Black;            
             
             XStringFormat textFormatHighlight = XStringFormats.TopLeft;
-            textFormatHighlight.FormatFlags = XStringFormatFlags.MeasureTrailingSpaces;
             textFormatHighlight.Alignment = XStringAlignment.Near;
             textFormatHighlight.LineAlignment = XLineAlignment.Near;
 

@@ -190,10 +190,9 @@ namespace Pity.Base.Classes
                     //dodaje informacje o producencie
                     var rect = new PdfSharp.Drawing.XRect(0, 0, pdfPage.Width.Value, pdfPage.Height.Value);
                     var options = new PdfSharp.Drawing.XPdfFontOptions(PdfSharp.Pdf.PdfFontEncoding.WinAnsi, PdfSharp.Pdf.PdfFontEmbedding.Always);
-                    var font = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyle.Regular, options);
+                    var font = new PdfSharp.Drawing.XFont("Arial", 10, PdfSharp.Drawing.XFontStyleEx.Regular, options);
                     var brush = PdfSharp.Drawing.XBrushes.Black;
                     var format = PdfSharp.Drawing.XStringFormats.BottomCenter;
-                    format.FormatFlags = PdfSharp.Drawing.XStringFormatFlags.MeasureTrailingSpaces;
                     format.Alignment = PdfSharp.Drawing.XStringAlignment.Center;
                     format.LineAlignment = PdfSharp.Drawing.XLineAlignment.Far;
                     gfx.DrawString(OppSettings.OppData.Manufacturer, font, brush, rect, format);

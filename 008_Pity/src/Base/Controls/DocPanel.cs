@@ -240,8 +240,8 @@ namespace Pity.Base.Controls
     //====================================================================================
     private void InitializeComponent()
     {
-      this.m_panelView = new Pity.Base.Controls.DocumentPanel();
-      this.m_panelPreview = new Pity.Base.Controls.DocumentPanel();
+      this.m_panelView = new Pity.Base.DocumentPanel();
+      this.m_panelPreview = new Pity.Base.DocumentPanel();
       this.m_panelView.SuspendLayout();
       this.SuspendLayout();
       // 

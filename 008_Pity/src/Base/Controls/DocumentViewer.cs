@@ -8,8 +8,6 @@ namespace Pity.Base.Controls {
 	using Pit.Types;
 	using Pity.Base.Classes;
 	using Pity.Base.Documents;
-	using Pity.Base.Documents.PIT37;
-	using Pity.Base.Tools;
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
@@ -452,6 +450,12 @@ namespace Pity.Base.Controls {
 
 		public void HideBroszura() {
 			this.pityTabControl.TabPages.Remove( this.broszuraTab );
+		}
+
+		public bool BroszuraExist(string name) {
+			foreach ( object item in this.broszuraBackstageViewControl.Items )
+				if ( ( item as DevExpress.XtraBars.Ribbon.BackstageViewTabItem )?.Caption == name ) return true;
+			return false;
 		}
 		#endregion
 

@@ -73,7 +73,7 @@ namespace Pity.Base.Dialogs {
             kwotaItem = new RepositoryItemTextEdit();
             ((ISupportInitialize)m_errorProvider).BeginInit();
             gridCalc.BeginInit();
-            calcClassBindingSource.BeginInit();
+            ((ISupportInitialize)calcClassBindingSource).BeginInit();
             viewCalc.BeginInit();
             kwotaItem.BeginInit();
             SuspendLayout();
@@ -147,7 +147,7 @@ namespace Pity.Base.Dialogs {
             Controls.SetChildIndex(this.gridCalc, 0);
             ((ISupportInitialize)m_errorProvider).EndInit();
             gridCalc.EndInit();
-            calcClassBindingSource.EndInit();
+            ((ISupportInitialize)calcClassBindingSource).EndInit();
             viewCalc.EndInit();
             kwotaItem.EndInit();
             ResumeLayout(false);

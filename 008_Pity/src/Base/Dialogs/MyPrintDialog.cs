@@ -12,6 +12,7 @@ namespace Pity.Base.Dialogs {
     {
         private PrinterSettings printerSettings = new PrinterSettings();
         public PrintingClass PrintingClass { get; set; }
+        public bool DocPrint { get; set; }
         AppPrinting printingOption;
         private PrintDocument document;
         public MyPrintDialog()

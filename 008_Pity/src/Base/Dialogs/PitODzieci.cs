@@ -25,7 +25,7 @@ namespace Pity.Base.Dialogs
         private Pit.Controls.SpinUpDownControl liczbaDzieci;
         private Document m_document;
         private decimal dochod;
-        private Documents docs_list;
+        private Documents.Documents docs_list;
         /// <summary>
         /// Ordinal of the next child to be added, counted across all PitZ documents, so numbering
         /// carries on from other attachments instead of restarting at 1.
@@ -96,7 +96,7 @@ namespace Pity.Base.Dialogs
             set { ulgaMalzonekCalosc = value; }
         }        
 
-        public PitODzieci(Document m_document,Documents docs_list)
+        public PitODzieci(Document m_document,Documents.Documents docs_list)
         {            
             this.m_document = m_document;
             this.docs_list = docs_list;
@@ -124,6 +124,7 @@ namespace Pity.Base.Dialogs
             {
                 liczbaDzieci.Value = 1.00M;
             }
+            else liczbaDzieci.Value = m_document.ToDecimal("40");
 
             liczbaDzieci.Properties.MinValue = 1;
         }
@@ -151,7 +152,7 @@ namespace Pity.Base.Dialogs
                 // been written by then.
                 if (!d.ValidateForm())
                 {
-                    Pity.Base.Controls.CommonDialogs.MessageBoxError("Uzupełnij dane dla dziecka nr " + d.KtoreDziecko.ToString());
+                    Pity.Base.CommonDialogs.MessageBoxError("Uzupełnij dane dla dziecka nr " + d.KtoreDziecko.ToString());
                     return;
                 }
 

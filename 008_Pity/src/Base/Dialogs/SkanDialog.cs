@@ -139,7 +139,7 @@ namespace Pity.Base.Dialogs
                             // An identity field is filled only when it is still empty, so a value
                             // already in the form is kept. All other fields are overwritten on
                             // each load.
-                            if (pole.Type == Pity.Base.Field.FieldType.NipPesel)
+                            if (pole.Type == Pity.Field.FieldType.NipPesel)
                             {
                                 if (string.IsNullOrEmpty(pole.Value.ToString()))
                                 {

@@ -13,6 +13,7 @@ namespace Pity.Base.Documents {
       case Pit.Types.DocType.RPPIT_11: nazwa = "PIT-11"; break;
       // The 11B variant deliberately shares the PIT-11 name, so two kinds can show the same text.
       case Pit.Types.DocType.RPPIT_11B: nazwa = "PIT-11"; break;
+      case Pit.Types.DocType.Pit11AKO: nazwa = "PIT-11"; break;
       case Pit.Types.DocType.RPPIT_28: nazwa = "PIT-28"; break;
       case Pit.Types.DocType.RPPIT_36: nazwa = "PIT-36"; break;
       case Pit.Types.DocType.RPPIT_36L: nazwa = "PIT-36L"; break;

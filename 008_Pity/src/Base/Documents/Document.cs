@@ -230,6 +230,12 @@ namespace Pity.Base.Documents
             m_masterDocument = null;
         }
 
+        // PDFsharp 6 resolves no font by itself: every XFont of the PDF export gets the Segoe WP faces shipped with it.
+        static Document()
+        {
+            PdfSharp.Fonts.GlobalFontSettings.FallbackFontResolver ??= new PdfSharp.Snippets.Font.FailsafeFontResolver();
+        }
+
         public Document(Documents docItems, bool bPodatnik)
         {
             m_bPodatnik = bPodatnik;
@@ -315,7 +321,7 @@ namespace Pity.Base.Documents
         /// Keeps exactly one box checked. When the count is not 1, all boxes are cleared and only
         /// the box the user just changed is set.
         /// </summary>
-        protected void CheckBoxesOnlyOne(PageField pf, string[] names)
+        protected void CheckBoxesOnlyOne(PageField pf, params string[] names)
         {
             if (pf == null)
                 return;
@@ -391,7 +397,7 @@ namespace Pity.Base.Documents
         /// <summary>
         /// Fields that are missing are skipped. If none of the names exist, the result is true.
         /// </summary>
-        protected bool IsAllEmpty(string[] names)
+        protected bool IsAllEmpty(params string[] names)
         {
             bool result = true;
 
@@ -430,7 +436,7 @@ namespace Pity.Base.Documents
         /// Fields that are missing are skipped. If no listed field exists, or the list is empty,
         /// the result is false.
         /// </summary>
-        public bool IsAllEntered(string[] names)
+        public bool IsAllEntered(params string[] names)
         {
             bool result = false;
 
@@ -950,7 +956,7 @@ namespace Pity.Base.Documents
         /// give r = 20: the last field drops from 15 to 0, leaving r = 5, and the next field goes
         /// from 30 to 25. Nothing happens when the sum is not over the limit.
         /// </summary>
-        protected void CheckSum(decimal currentSum, decimal maxValue, string[] fields)
+        protected void CheckSum(decimal currentSum, decimal maxValue, params string[] fields)
         {
             if (currentSum > maxValue)
             {
@@ -999,6 +1005,8 @@ namespace Pity.Base.Documents
         /// Besides checking its own data, a master document also validates its PRZELEW children,
         /// because the transfer follows the master's amounts.
         /// </summary>
+        public void Validate(PageField pf, bool validate_main) { Validate(pf); }
+        public void Validate() { Validate(null); }
         public virtual void Validate(PageField pf)
         {
             CheckNipsPesels();
@@ -1105,6 +1113,8 @@ namespace Pity.Base.Documents
         /// </summary>
         protected virtual void DisplayWarningMessages()
         { }
+
+        public bool KorektaExist => GetTagField("pit.korekta") != null && GetTagField("pit.zlozenie") != null;
 
         public bool IsKorekta()
         {
@@ -1971,6 +1981,10 @@ namespace Pity.Base.Documents
 
             us_kod = us.Kod;
         }
+        public void SetUSByKod(string kod)
+        {
+            SetUSNazwa(Entities.Instance?.UrzedySkarbowe.FirstOrDefault(u => u.Kod == kod));
+        }
         /// <summary>
         /// podaje nr KRS i ew szczegolowy cel przekazaania 1%
         /// </summary>
@@ -2088,12 +2102,13 @@ namespace Pity.Base.Documents
         }
         protected void AddWybierz(PageField f)
         {
+            AddButton(f.Name, "Wybierz OPP...", new AddButtonHandler(buttonWybierz_Click), 150, null, false, "opp");
         }
         /// <summary>
         /// A missing field means the button is silently not added. The button's name carries the
         /// field name, which the click handlers use to find their field.
         /// </summary>
-        protected void AddButton(string field_name, string text, AddButtonHandler ev, int width, object tag, bool with_tooltip, string calc_name)
+        protected void AddButton(string field_name, string text, AddButtonHandler ev, int width, object tag, bool with_tooltip = false, string calc_name = "")
         {
             PageField pf = GetField(field_name);
             if (pf == null)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Pity.Base.Controls;
-using Pity.Controls;
 
 namespace Pity.Base.Documents
 {

@@ -36,13 +36,13 @@ namespace Pity.Base.Documents
             PageTextField countyField;
 
             #region Nazwisko
-            f = p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 356, 28), 81, Pity.Base.Field.Kategoria.Nazwisko);
+            f = p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 356, 28), 81, Pity.Field.Kategoria.Nazwisko);
             f.SetValue("");
             f.Tag = person + ".Name";
             #endregion
             
 			#region Imie
-            f = p.AddTextField((startName++).ToString(), new Rectangle(x + 372, (int)ty, 305, 28), 30, Pity.Base.Field.Kategoria.Imie);
+            f = p.AddTextField((startName++).ToString(), new Rectangle(x + 372, (int)ty, 305, 28), 30, Pity.Field.Kategoria.Imie);
             f.SetValue("");
             f.Tag = person + ".Surname";
             #endregion
@@ -56,50 +56,50 @@ namespace Pity.Base.Documents
             // pitch.
             ty += cy;
             #region PodatnikOsoba.Kraj
-            f = country = p.AddCountryField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 200, 28));
+            f = country = (PageCountryField)p.AddCountryField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 200, 28));
             country.SetValue("");
             f.Tag = person + ".Country";
             #endregion
             #region Wojewodztwo
-            f = dzielnicaField = p.AddWojewodztwo2Field((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
+            f = dzielnicaField = (PageWojewodztwo2Field)p.AddWojewodztwo2Field((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
             dzielnicaField.SetValue("");
             f.Tag = person + ".Wojewodztwo";
             #endregion
             #region Powiat
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 664, (int)ty, 300, 28), 36, Field.Kategoria.Powiat);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 664, (int)ty, 300, 28), 36, Field.Kategoria.Powiat);
             countyField.SetValue("");
             f.Tag = person + ".Powiat";
             #endregion
             ty += cy;
             #region Gmina
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 250, 28), 36, Field.Kategoria.Gmina);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 250, 28), 36, Field.Kategoria.Gmina);
             countyField.SetValue("");
             f.Tag = person + ".Gmina";
             #endregion
 			#region Ulica
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 261, (int)ty, 500, 28), 65, Field.Kategoria.Ulica);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 261, (int)ty, 500, 28), 65, Field.Kategoria.Ulica);
             countyField.SetValue("");
             f.Tag = person + ".Street";
             #endregion
             #region NrDomu
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 778, (int)ty, 90, 28), 9, Field.Kategoria.NrDomu);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 778, (int)ty, 90, 28), 9, Field.Kategoria.NrDomu);
             countyField.SetValue("");
             f.Tag = person + ".NrDomu";
             #endregion
             #region NrLokalu
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 891, (int)ty, 90, 28), 10, Field.Kategoria.NrLokalu);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 891, (int)ty, 90, 28), 10, Field.Kategoria.NrLokalu);
             countyField.SetValue("");
             f.Tag = person + ".NrLokalu";
             #endregion
             ty += cy;
 			#region Miejscowosc
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 410, 28), 56, Pity.Base.Field.Kategoria.Miasto);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 410, 28), 56, Pity.Field.Kategoria.Miasto);
             countyField.SetValue("");
             f.Tag = person + ".City";
             #endregion
             #region KodPocztowy
             PageTextField kodPocztowyField;
-            f = kodPocztowyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 430, (int)ty, 150, 28), Field.Kategoria.KodPocztowy);
+            f = kodPocztowyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 430, (int)ty, 150, 28), Field.Kategoria.KodPocztowy);
             // The pattern accepts only two digits, a dash and three digits, so "00-000" passes and
             // "00000" fails.
             kodPocztowyField.SetRegexPattern(@"^[0-9][0-9]-[0-9][0-9][0-9]$");
@@ -109,7 +109,7 @@ namespace Pity.Base.Documents
 
             #endregion
             #region Poczta
-            f = countyField = p.AddTextField((startName++).ToString(), new Rectangle(x + 598, (int)ty, 380, 28), 56, Pity.Base.Field.Kategoria.Poczta);
+            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 598, (int)ty, 380, 28), 56, Pity.Field.Kategoria.Poczta);
             countyField.SetValue("");
             f.Tag = person + ".Poczta";
             #endregion

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Pit.Types;
 
-using Pity.Base.Dane;
 namespace Pity.Base.Documents
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using Pit.Controls;
-using Pit.Dao;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -48,7 +48,7 @@ namespace Pity.Base.Documents
             return bEmpty;
         }
 
-        public override void Validate(Pit.Controls.PageField pf)
+        public override void Validate(PageField pf)
         {
             Document doc = this;
 

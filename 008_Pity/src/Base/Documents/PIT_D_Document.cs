@@ -94,7 +94,7 @@ namespace Pity.Base.Documents
             doc["20"] = doc["18"] + doc["19"];
             // Here the raw field value is tested rather than the indexer. The default rule is the
             // same as for 11.
-            if (this.m_masterDocument.DocType == Pit.Types.DocType.PIT && this.GetField("21").Value == 0)
+            if (this.m_masterDocument.DocType == Pit.Types.DocType.PIT && ToDecimal(this.GetField("21").Value) == 0)
                 doc["21"] = doc["20"];
 
             if (doc["21"] > doc["20"])
@@ -125,7 +125,7 @@ namespace Pity.Base.Documents
                 doc["26"] = 0;
 
             doc["29"] = doc["27"] + doc["28"];
-            if (this.m_masterDocument.DocType == Pit.Types.DocType.PIT && this.GetField("30").Value == 0)
+            if (this.m_masterDocument.DocType == Pit.Types.DocType.PIT && ToDecimal(this.GetField("30").Value) == 0)
                 doc["30"] = doc["29"];
 
             if (doc["30"] > doc["29"])

@@ -233,19 +233,19 @@ namespace Pity.Base.Documents
                 this.EnableDaneDzieckaPodatnik(true, Field.FieldAttribute.Normal, i + 1);
                 if (m_documents.MainDocument.IsRazem)
                 {
-                    this.EnableDaneDzieckaMalzonek(true, Pity.Base.Field.FieldAttribute.Normal, i + 1);
+                    this.EnableDaneDzieckaMalzonek(true, Pity.Field.FieldAttribute.Normal, i + 1);
                 }
                 else
                 {
-                    this.EnableDaneDzieckaMalzonek(false, Pity.Base.Field.FieldAttribute.ReadOnly, i + 1);
+                    this.EnableDaneDzieckaMalzonek(false, Pity.Field.FieldAttribute.ReadOnly, i + 1);
                 }
             }
             // Child slots past the declared count are made read-only and reset: text to "", ticks
             // to false, amounts to 0.
             for (int i = nrOfChild + 1; i <= 6; i++)
             {
-                this.EnableDaneDzieckaPodatnik(false, Pity.Base.Field.FieldAttribute.ReadOnly, i);
-                this.EnableDaneDzieckaMalzonek(false, Pity.Base.Field.FieldAttribute.ReadOnly, i);
+                this.EnableDaneDzieckaPodatnik(false, Pity.Field.FieldAttribute.ReadOnly, i);
+                this.EnableDaneDzieckaMalzonek(false, Pity.Field.FieldAttribute.ReadOnly, i);
             }
 
         }
@@ -1101,6 +1101,7 @@ namespace Pity.Base.Documents
                     this.GetField("14").SetValue(f.DarReligie);
                     this.GetField("16").SetValue(f.DarKrwiodawstwo);
                 }
+                this.Validate(null);
             }
         }
 

@@ -28,7 +28,7 @@ namespace Pity.Base.Documents
             m_docType = DocType.PIT_SSER;
         }
 
-        public override void Validate(PageField pf, bool validate_main = true)
+        public override void Validate(PageField pf)
         {
             Document self = this;
 

@@ -13,7 +13,7 @@ using PdfSharp.Pdf;
 using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
 using O2S.Components.PDFRender4NET;
-using Pity.Base.OppSettings;
+using static Pity.Base.OppSettings;
 
 namespace Pity.Base.Printing
 {
@@ -124,10 +124,9 @@ namespace Pity.Base.Printing
                 //stopka
                 XRect loc = new XRect(0, 0, Page.Width.Value, Page.Height.Value);                                
                 XPdfFontOptions opt = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.Default);
-                XFont font = new XFont("Arial", 10, XFontStyle.Regular,opt);
+                XFont font = new XFont("Arial", 10, XFontStyleEx.Regular,opt);
                 XBrush brush = XBrushes.Black;
                 var style = XStringFormats.BottomCenter;
-                style.FormatFlags = XStringFormatFlags.MeasureTrailingSpaces;
                 style.Alignment = XStringAlignment.Center;
                 style.LineAlignment = XLineAlignment.Far;
                 xgr.DrawString(OppData.Manufacturer, font, brush, loc, style);                              
