@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using PitDB;
 
 namespace PitScan2016.Tests
@@ -34,6 +36,31 @@ namespace PitScan2016.Tests
         {
             DBConntector connector = new DBConntector(NewFolder());
             Entities.Initialize(connector.ConnectionString);
+        }
+
+        /// <summary>
+        /// When a dialog of type T opens (modally, from the code under test), fills it and presses its OK.
+        /// </summary>
+        public static void OnDialog<T>(Action<T> fill) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null || !dialog.Visible) return;
+                timer.Stop();
+                fill(dialog);
+                typeof(T).GetMethod("onOkClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// A private field of an object (a dialog's editor).
+        /// </summary>
+        public static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
     }
 }
