@@ -703,3 +703,55 @@ INSERT INTO CountryCode(Skrot,Nazwa) VALUES
 ('ZM','Zambia'),
 ('ZW','Zimbabwe');
 COMMIT;
+
+-- Foreign income (ZagranicaDialog): Kraje, StawkiDiet, KursyWalut.
+-- StawkiDiet.Stawka = the per-diem of the regulation on business travel abroad in force in 2016
+-- (Dz.U. 2013 poz. 167, annex), entered from memory for the countries below, not checked against the
+-- published text; Stawka2 is read by nobody and left 0. Kraje.KodWaluty is the currency of that
+-- per-diem, which the dialog also takes as the currency of the income.
+-- KursyWalut are NOT the daily NBP fixings (they could not be downloaded): each currency has one rate
+-- per month of 2016, close to the month's average of NBP table A (reconstructed), repeated on every
+-- NBP publication day (Monday to Friday except public holidays), plus the table of 31 Dec 2015 stored
+-- as DayOfYear 0 (no year column). Przelicznik is 1 everywhere, JPY too (per 1 yen), because the
+-- per-diem is multiplied by Kurs without Przelicznik. The rows of a currency hang on its first country.
+BEGIN TRANSACTION;
+CREATE TEMP TABLE Dieta(KodKraju, KodWaluty, Stawka);
+INSERT INTO Dieta VALUES
+('AF','EUR',47),('AL','EUR',41),('DZ','EUR',50),('AO','USD',61),('SA','EUR',56),('AR','USD',50),('AM','EUR',42),('AU','AUD',88),
+('AT','EUR',52),('AZ','EUR',43),('BD','USD',50),('BE','EUR',48),('BY','EUR',42),('BA','EUR',41),('BR','EUR',43),('BG','EUR',40),
+('CL','USD',60),('CN','EUR',55),('HR','EUR',42),('CY','EUR',43),('ME','EUR',40),('CZ','EUR',41),('DK','DKK',406),('EG','USD',55),
+('EC','USD',44),('EE','EUR',41),('ET','USD',50),('FI','EUR',48),('FR','EUR',50),('GR','EUR',48),('GE','EUR',41),('ES','EUR',50),
+('NL','EUR',50),('ID','USD',51),('IQ','USD',60),('IR','EUR',41),('IE','EUR',52),('IS','EUR',56),('JP','JPY',7532),('YE','USD',48),
+('JO','EUR',40),('KH','USD',45),('CA','CAD',71),('QA','EUR',56),('KZ','EUR',41),('KE','EUR',41),('KG','EUR',41),('CO','EUR',49),
+('KR','EUR',46),('CR','USD',50),('CU','EUR',42),('KW','EUR',39),('LA','USD',54),('LB','USD',57),('LY','EUR',52),('LT','EUR',39),
+('LU','EUR',48),('LV','EUR',57),('MK','EUR',39),('MY','EUR',41),('MT','EUR',43),('MA','EUR',41),('MX','USD',53),('MD','EUR',45),
+('MN','EUR',45),('DE','EUR',49),('NG','EUR',46),('NO','NOK',451),('NZ','USD',58),('PK','EUR',38),('PE','USD',50),('PT','EUR',49),
+('RU','EUR',48),('RO','EUR',38),('RS','EUR',40),('SG','USD',45),('SK','EUR',43),('SI','EUR',41),('US','USD',59),('CH','CHF',88),
+('SE','SEK',459),('TJ','EUR',41),('TH','USD',42),('TN','EUR',41),('TR','USD',53),('TM','EUR',47),('UA','EUR',41),('UY','EUR',50),
+('UZ','EUR',41),('VE','USD',60),('HU','EUR',44),('GB','GBP',35),('VN','USD',53),('IT','EUR',48),('AE','EUR',56);
+-- K0 = 31 Dec 2015, K1..K12 = January..December 2016 (PLN for 1 unit).
+CREATE TEMP TABLE Waluta(KodWaluty, NazwaWaluty, K0, K1, K2, K3, K4, K5, K6, K7, K8, K9, K10, K11, K12);
+INSERT INTO Waluta VALUES
+('EUR','euro',4.2615,4.4078,4.4033,4.2959,4.3000,4.4086,4.3702,4.3882,4.2939,4.3024,4.3032,4.4055,4.4287),
+('USD','dolar amerykański',3.9011,4.0587,3.9694,3.8702,3.7922,3.8976,3.8919,3.9644,3.8297,3.8373,3.9028,4.0795,4.2006),
+('GBP','funt szterling',5.7862,5.8413,5.6774,5.4805,5.4287,5.6624,5.5213,5.2378,5.0385,5.0554,4.8206,5.0734,5.2301),
+('CHF','frank szwajcarski',3.9394,4.0269,4.0008,3.9329,3.9352,3.9764,4.0230,4.0366,3.9412,3.9385,3.9537,4.1000,4.1182),
+('NOK','korona norweska',0.4438,0.4590,0.4597,0.4559,0.4610,0.4739,0.4663,0.4690,0.4623,0.4653,0.4766,0.4799,0.4908),
+('SEK','korona szwedzka',0.4637,0.4748,0.4678,0.4640,0.4679,0.4765,0.4692,0.4640,0.4522,0.4486,0.4428,0.4460,0.4566),
+('DKK','korona duńska',0.5710,0.5906,0.5900,0.5759,0.5778,0.5928,0.5876,0.5898,0.5769,0.5777,0.5784,0.5921,0.5957),
+('JPY','jen (Japonia)',0.032411,0.034350,0.034576,0.034260,0.034597,0.035781,0.036895,0.038075,0.037835,0.037668,0.037592,0.037676,0.036185),
+('CAD','dolar kanadyjski',2.8192,2.8535,2.8776,2.9188,2.9535,3.0083,3.0189,3.0360,2.9479,2.9248,2.9458,3.0353,3.1474),
+('AUD','dolar australijski',2.8606,2.8335,2.8348,2.8981,2.9050,2.8514,2.8802,2.9921,2.9300,2.9206,2.9825,3.0638,3.0909);
+INSERT INTO Kraje(KodKraju,KodWaluty,NazwaWaluty) SELECT d.KodKraju, d.KodWaluty, w.NazwaWaluty FROM Dieta d JOIN Waluta w USING(KodWaluty) ORDER BY d.rowid;
+INSERT INTO StawkiDiet(Stawka,Stawka2,KrajID) SELECT d.Stawka, 0, k.ID FROM Dieta d JOIN Kraje k USING(KodKraju) ORDER BY k.ID;
+WITH RECURSIVE Dni(n, d) AS (SELECT 0, '2015-12-31' UNION ALL SELECT n + 1, date(d, '+1 day') FROM Dni WHERE n < 366)
+INSERT INTO KursyWalut(DayOfYear,Przelicznik,Kurs,KrajID)
+SELECT n, 1, CASE WHEN n = 0 THEN K0 ELSE CASE CAST(strftime('%m', d) AS int) WHEN 1 THEN K1 WHEN 2 THEN K2 WHEN 3 THEN K3 WHEN 4 THEN K4
+  WHEN 5 THEN K5 WHEN 6 THEN K6 WHEN 7 THEN K7 WHEN 8 THEN K8 WHEN 9 THEN K9 WHEN 10 THEN K10 WHEN 11 THEN K11 ELSE K12 END END,
+  (SELECT min(ID) FROM Kraje k WHERE k.KodWaluty = w.KodWaluty)
+FROM Dni, Waluta w
+WHERE strftime('%w', d) NOT IN ('0','6') AND strftime('%m-%d', d) NOT IN ('01-01','01-06','03-28','05-03','05-26','08-15','11-01','11-11','12-26')
+ORDER BY w.rowid, n;
+DROP TABLE Dieta;
+DROP TABLE Waluta;
+COMMIT;

@@ -19,6 +19,7 @@ namespace PitScan2016
 
             ApplicationOptions opt = new ApplicationOptions();
             opt.Load();
+            opt.Save();
 
             DBConntector connector = new DBConntector(opt.Data.DatabaseFolder);
             if (connector.IsError)

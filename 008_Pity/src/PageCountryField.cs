@@ -37,7 +37,7 @@ namespace Pity
 				if (String.IsNullOrEmpty(m_value.ToString()))
 					return String.Empty;
 
-				var c = PitDB.Entities.Instance.CountryCode.FirstOrDefault(g => g.Nazwa.Equals(m_value.ToString()));
+				var c = PitDB.Entities.Instance.CountryCode.AsEnumerable().FirstOrDefault(g => string.Equals(g.Nazwa, m_value.ToString(), StringComparison.CurrentCultureIgnoreCase)); // the field stores the name upper-cased
 
 				if (c != null)
 					return c.Skrot;
@@ -88,6 +88,7 @@ namespace Pity
 
 			switch (doc.DocType)
 			{
+				case Pit.Types.DocType.PIT_O when Name.StartsWith("D"):
 				case Pit.Types.DocType.D12:
 
 					var index_12 = Convert.ToInt32(this.Name[1].ToString());

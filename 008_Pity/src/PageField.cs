@@ -273,7 +273,9 @@ namespace Pity {
         }
         private void M_editControl_Enter(object sender, EventArgs e)
         {
-            m_editControl.Select();
+            // A container editor (country, voivodeship) already passes focus to its child; selecting it again re-enters under Mono.
+            if (!(m_editControl is System.Windows.Forms.ContainerControl))
+                m_editControl.Select();
         }
         protected virtual void Init(Document doc, RectangleF r, Base.Page p, Kategoria kategoria) {
             m_document = doc;

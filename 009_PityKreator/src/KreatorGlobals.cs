@@ -1,6 +1,5 @@
 using System;
 using Pity.Base.Documents;
-using Pity.Kreator.KreatorPit36L;
 
 
 namespace Pity.Kreator

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -61,6 +62,32 @@ namespace PitScan2016.Tests
         public static object Field(object o, string name)
         {
             return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// The repository's root folder (the one holding stubs/).
+        /// </summary>
+        public static string RepoRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            return dir;
+        }
+
+        /// <summary>
+        /// Starts a local stand-in server (a python3 script under stubs/) and waits for its first line of output.
+        /// </summary>
+        public static Process StartServer(string script, params string[] args)
+        {
+            var psi = new ProcessStartInfo("python3", "\"" + Path.Combine(RepoRoot(), script) + "\" " + string.Join(" ", args))
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            Process p = Process.Start(psi);
+            p.StandardOutput.ReadLine();
+            return p;
         }
     }
 }

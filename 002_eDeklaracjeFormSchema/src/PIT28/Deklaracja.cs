@@ -20,9 +20,6 @@ namespace eDeklaracje.Form.Schema.PIT28
         
         private DeklaracjaZalaczniki zalacznikiField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
-        public DaneAutoryzujace DaneAutoryzujace;
-        
         public TNaglowek Naglowek {
             get {
                 return this.naglowekField;
@@ -67,5 +64,8 @@ namespace eDeklaracje.Form.Schema.PIT28
                 this.zalacznikiField = value;
             }
         }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://e-deklaracje.mf.gov.pl/Repozytorium/Definicje/Podpis/")]
+        public DaneAutoryzujace DaneAutoryzujace { get; set; }
     }
 }

@@ -649,11 +649,11 @@ namespace PitScan2016.Forms
                             pf.Elements = s.Elements;
                         }
                         //wczytaj z pit calcfield
-                        var calc_list = pit.CalcItem.Where(a=>a.Field==s.FieldName).ToList();
+                        var calc_list = pit.CalcItem.Where(a=>a.Field==pf.Name).ToList();
                         if (calc_list.Count > 0)
                         {
                             CalcField cf = new CalcField();
-                            cf.FieldName = s.FieldName;
+                            cf.FieldName = pf.Name;
 
                             foreach (var cItem in calc_list)
                             {
@@ -747,6 +747,8 @@ namespace PitScan2016.Forms
                          continue;
 
                      document.PitBD.Dane = Tools.GetXmlData(document);
+                     Entities.Instance.CalcItem.RemoveRange(document.PitBD.CalcItem.ToList());
+                     AddCalcToDB(document.PitBD, document);
                      document.Stan_dok = StanDokumentu.New;
                      Entities.Instance.SaveChanges();
                  }
@@ -887,28 +889,12 @@ namespace PitScan2016.Forms
                          }
                      }
 
-                     // On these form types the loaded main document gets field "6.2" set and "6.1"
-                     // cleared, or "10.2" set and "10.1" cleared, replacing whatever those two
-                     // fields held in the stored data.
-                     switch (m_documents.MainDocument.DocType)
+                     // The loaded main document gets its correction box (tag pit.korekta) set and
+                     // pit.zlozenie cleared, replacing whatever those two fields held in the stored data.
+                     if (m_documents.MainDocument.KorektaExist)
                      {
-                         case DocType.PIT_36:
-                         case DocType.PIT_36L:
-                         case DocType.PIT_37:
-                         case DocType.PIT_38:
-                         case DocType.PIT_39:
-                             {
-                                 m_documents.MainDocument.GetField("6.2").SetValue(true);
-                                 m_documents.MainDocument.GetField("6.1").SetValue(false);
-                                 break;
-                             }
-                         case DocType.PIT_16A:
-                         case DocType.PIT_28:
-                             {
-                                 m_documents.MainDocument.GetField("10.2").SetValue(true);
-                                 m_documents.MainDocument.GetField("10.1").SetValue(false);
-                                 break;
-                             }
+                         m_documents.MainDocument.GetTagField("pit.korekta").SetValue(true);
+                         m_documents.MainDocument.GetTagField("pit.zlozenie").SetValue(false);
                      }
                          
 

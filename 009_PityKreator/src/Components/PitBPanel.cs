@@ -61,12 +61,12 @@ namespace Pity.Kreator.Components
             foreach (DzialalnoscGospItem item in list1)
             {
                 // Requires SetKreator to have been called first; otherwise kreator is null here.
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.RodzajDzialalnosci);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.REGON);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.MiejsceProwadzeniaDz);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.Przychod);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.Koszty);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.DochodStrata);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.RodzajDzialalnosci);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.REGON);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.MiejsceProwadzeniaDz);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.Przychod);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.Koszty);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.DochodStrata);
             }
             // Partnerships start at field 19, right after 18, the last activity field. Three
             // shares of 11 fields each take fields 19 to 51.
@@ -77,17 +77,17 @@ namespace Pity.Kreator.Components
             list2.Add(spolkaItem3);
             foreach (SpolkaItem item in list2)
             {
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.NazwaSpolki);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.Udzial);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.NIP);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.REGON);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.MiejsceProwDzialalnosci);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.Przychod);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.PrzychodPodatnika);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.Koszty);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.KosztyPodatnika);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.DochodStrata);
-                kreator.AddAttachmentValue(DocType.PIT_11B, NumberZal, (start++).ToString(), item.DochodStrataPodatnika);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.NazwaSpolki);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.Udzial);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.NIP);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.REGON);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.MiejsceProwDzialalnosci);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.Przychod);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.PrzychodPodatnika);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.Koszty);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.KosztyPodatnika);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.DochodStrata);
+                kreator.AddAttachmentValue(DocType.PITB, NumberZal, (start++).ToString(), item.DochodStrataPodatnika);
             }
             // Runs only after all 45 values have been added.
             kreator.CommitZestawDaneLiczbowe();

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Pit.Types;
 using Pity.Base.Classes;
-using Pity.Base.Exceptions;
 
 namespace Pity.Kreator.KreatorPit36
 {    

@@ -1,4 +1,3 @@
-using Pit.BusinessLogic.KGSP_I.DeclarationsIn;
 namespace Pity.Kreator.KreatorPit36
 {
     partial class KreatorPit36

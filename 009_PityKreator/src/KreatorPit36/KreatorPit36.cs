@@ -1,6 +1,5 @@
 using Pity.Base.Interfaces;
 using Pit.Types;
-using Pity.Base.Pity.Kreator;
 using DevExpress.XtraWizard;
 using DevExpress.XtraEditors.DXErrorProvider;
 

@@ -1,15 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Pity.Kreator;
-using PotEntities;
-using PotEntities.CONTEXT;
-using PotEntities.DANE;
 using Pity.Base;
 using DevExpress.XtraWizard;
 using Pit;
-using Pit.Base.Enums;
 using PitDB;
-using PotEntities.ENUM;
 using Pity.Kreator.Events;
 using Keys = System.Windows.Forms.Keys;
 using Pit.Controls;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using Pity.Base;
 using Pity.Base.Interfaces;
 using Pit.Controls;
+using CommonDialogs = Pity.Base.CommonDialogs;
 using Pit.Types;
 using Pity.Kreator.Components;
 using Pity.Kreator.Events;

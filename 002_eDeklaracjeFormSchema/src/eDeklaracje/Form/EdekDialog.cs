@@ -124,6 +124,7 @@ namespace eDeklaracje.Form
             {
                 Documents docs = new Documents();
                 UPO_Document upoDoc = new UPO_Document(docs, false);
+                upoDoc.SetUpo(currDek.Upo);
                 ExportPdfClass exportToPdf = new ExportPdfClass();
                 exportToPdf.Doc = upoDoc;
                 exportToPdf.SaveToPdf();

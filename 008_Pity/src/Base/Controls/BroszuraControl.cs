@@ -10,7 +10,7 @@ namespace Pity.Base.Controls
     /// </summary>
     public class BroszuraControl : UserControl
     {
-        private readonly LinkLabel m_link = new LinkLabel { Dock = DockStyle.Top, Height = 40, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
+        private readonly LinkLabel m_link = new LinkLabel { Dock = DockStyle.Top, Height = 40 };
         private string m_path;
 
         public BroszuraControl()

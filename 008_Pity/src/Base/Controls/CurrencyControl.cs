@@ -20,8 +20,8 @@ namespace Pity.Base.Controls {
                 decimal d;
                 d = new decimal(0);
                 // Dots become commas before parsing, so "12.50" and "12,50" read alike under a
-                // culture whose decimal separator is a comma; unparsable or empty text gives 0.
-                decimal.TryParse(Text.Replace(".",","), out d);
+                // culture whose decimal separator is a comma (pl-PL, whatever the machine's culture); unparsable or empty text gives 0.
+                decimal.TryParse(Text.Replace(".",","), System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.GetCultureInfo("pl-PL"), out d);
                 return d;
             }
             set {

@@ -127,6 +127,10 @@ namespace Pity.Base.Dialogs {
 
         private void InitForm()
         {
+            // The preview button stands at the left of the OK/Anuluj row.
+            Controls.Add(btnPodglad);
+            btnPodglad.Location = new System.Drawing.Point(12, ClientSize.Height - 38);
+            btnPodglad.BringToFront();
         }
 
         private void SetSettings()
@@ -380,12 +384,15 @@ namespace Pity.Base.Dialogs {
         {
           Pity.Base.WaitCursor.Show();
             SetPrintSettings();
+            // Mono's preview leaves its own controller on the document; OK must print with the one it had.
+            PrintController controller = document.PrintController;
             MyPrintPreviewDialog dlg = new MyPrintPreviewDialog();
             dlg.PrintPreviewControl.Zoom = 0.9;
             dlg.Document = document;
             dlg.Document.BeginPrint += Document_BeginPrint;
             dlg.Text = "Podgląd wydruku";
             dlg.ShowDialog();
+            document.PrintController = controller;
             dlg.Refresh();
         }
 

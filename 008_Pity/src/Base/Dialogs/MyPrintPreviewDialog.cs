@@ -39,22 +39,27 @@ namespace Pity.Base.Dialogs
         /// </summary>
         private void Init()
         {
-            (this.Controls[1] as ToolStrip).Items[2].Visible = false;
-            (this.Controls[1] as ToolStrip).Items[3].Visible = false;
-            (this.Controls[1] as ToolStrip).Items[4].Visible = false;
-            (this.Controls[1] as ToolStrip).Items[5].Visible = false;
-            (this.Controls[1] as ToolStrip).Items[6].Visible = false;
-            (this.Controls[1] as ToolStrip).Items[7].Visible = false;
+            // Mono's dialog has an old-style ToolBar (its first control) in place of the ToolStrip; it
+            // keeps its own buttons.
+            if (this.Controls[1] is ToolStrip)
+            {
+                (this.Controls[1] as ToolStrip).Items[2].Visible = false;
+                (this.Controls[1] as ToolStrip).Items[3].Visible = false;
+                (this.Controls[1] as ToolStrip).Items[4].Visible = false;
+                (this.Controls[1] as ToolStrip).Items[5].Visible = false;
+                (this.Controls[1] as ToolStrip).Items[6].Visible = false;
+                (this.Controls[1] as ToolStrip).Items[7].Visible = false;
 
 
-            (this.Controls[1] as ToolStrip).Items[0].Image = Resources.print;
-            (this.Controls[1] as ToolStrip).Items[0].ToolTipText = "Szybki wydruk";
-            (this.Controls[1] as ToolStrip).Items[1].Image = Resources._btnZoom_Image;
-            (this.Controls[1] as ToolStrip).Items[1].ToolTipText = "Powiększ";
-            (this.Controls[1] as ToolStrip).Items[9].ToolTipText = "Zamknij";
-            (this.Controls[1] as ToolStrip).Items[9].Text = "Zamknij";
-            (this.Controls[1] as ToolStrip).Items[11].Text = "Strona";
-            (this.Controls[0] as PrintPreviewControl).BackColor = Color.MintCream;
+                (this.Controls[1] as ToolStrip).Items[0].Image = Resources.print;
+                (this.Controls[1] as ToolStrip).Items[0].ToolTipText = "Szybki wydruk";
+                (this.Controls[1] as ToolStrip).Items[1].Image = Resources._btnZoom_Image;
+                (this.Controls[1] as ToolStrip).Items[1].ToolTipText = "Powiększ";
+                (this.Controls[1] as ToolStrip).Items[9].ToolTipText = "Zamknij";
+                (this.Controls[1] as ToolStrip).Items[9].Text = "Zamknij";
+                (this.Controls[1] as ToolStrip).Items[11].Text = "Strona";
+            }
+            this.PrintPreviewControl.BackColor = Color.MintCream;
             this.StartPosition = FormStartPosition.CenterParent;
 
             this.Size = new System.Drawing.Size(800, 600);

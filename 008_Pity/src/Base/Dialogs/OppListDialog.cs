@@ -81,6 +81,8 @@ namespace Pity.Base.Dialogs {
         }
 
         private void wybierzButton_ButtonClick(object sender, ButtonPressedEventArgs e) {
+            selected_item = oppView.GetFocusedRow() as OppItem;
+            if (selected_item != null) DialogResult = DialogResult.OK;
         }
     }
 }

@@ -302,6 +302,8 @@ namespace Pity.Base.Dialogs
             this.colUpoImg.Name = "colUpoImg";
             this.colUpoImg.OptionsColumn.ReadOnly = true;
             this.colUpoImg.UnboundType = DevExpress.Data.UnboundColumnType.Object;
+            this.colUpoImg.Visible = true;
+            this.colUpoImg.VisibleIndex = 7;
             this.colUpoImg.Width = 40;
             // 
             // upoItem
@@ -322,6 +324,9 @@ namespace Pity.Base.Dialogs
             this.colActions.Caption = "Akcje";
             this.colActions.ColumnEdit = this.actionItem;
             this.colActions.Name = "colActions";
+            this.colActions.Visible = true;
+            this.colActions.VisibleIndex = 8;
+            this.colActions.Width = 230;
             // 
             // actionItem
             // 

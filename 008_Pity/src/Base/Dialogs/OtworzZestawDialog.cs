@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Pit.Types;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Data.Entity;
 using static Pity.Base.CommonDialogs;
@@ -239,6 +240,8 @@ namespace Pity.Base.Dialogs
             }
             // The set is removed from the database and saved before it leaves the list, so if
             // SaveChanges throws, the row stays visible.
+            PitDB.Entities.Instance.CalcItem.RemoveRange(z.Pit.SelectMany(p => p.CalcItem).ToList());
+            PitDB.Entities.Instance.Pit.RemoveRange(z.Pit.ToList());
             PitDB.Entities.Instance.Zestawy.Remove(z);
             PitDB.Entities.Instance.SaveChanges();
             zestawyBindingSource.Remove(z);

@@ -34,7 +34,7 @@ namespace Pity.Base.Dialogs
         public PodatnikDialog(bool edit)
         {
             m_edit = edit;
-            TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true, Padding = new Padding(8) };
+            TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true, Padding = new Padding(8) };
             for (int i = 0; i < Pola.GetLength(0); i++)
             {
                 Control c = Pola[i, 0] == "Adresy.Wojewodztwo" ? new ComboBox { Width = 300 } : (Control)new TextEdit { Width = 300 };
@@ -54,7 +54,7 @@ namespace Pity.Base.Dialogs
             usCombo.Format += (s, e) => e.Value = (e.ListItem as UrzedySkarbowe)?.Nazwa ?? "";
             Controls.Add(table);
             table.BringToFront();
-            ClientSize = new Size(460, 560);
+            ClientSize = new Size(460, 490);
             Text = edit ? "Edycja podatnika" : "Nowy podatnik";
             OkButtonText = "Zapisz";
             SetData(m_podatnik);

@@ -61,7 +61,7 @@ namespace Pity.Base.Dialogs
 
         private void CreateDocument()
         {
-            Document doc = docs_list.AddDocument(true, DocType.Pit11, true);
+            Document doc = docs_list.AddDocument(true, DocType.Pit11, true, new DocumentParameters());
             // The cast assumes AddDocument returns a PIT_11_Document for DocType.Pit11. Any other
             // type throws InvalidCastException here.
             this.pit11 = (PIT_11_Document)doc;
@@ -81,7 +81,7 @@ namespace Pity.Base.Dialogs
         {
             try
             {
-                this.WaitCursor.ShowWaitForm();
+                WaitCursor.ShowWaitForm();
 
                 if (!ocr.StartOcr(file))
                 {
@@ -102,7 +102,7 @@ namespace Pity.Base.Dialogs
             }
             finally
             {
-                this.WaitCursor.CloseWaitForm();
+                WaitCursor.CloseWaitForm();
             }
         }
         private void SendStats()

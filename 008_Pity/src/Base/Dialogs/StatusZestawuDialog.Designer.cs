@@ -28,7 +28,7 @@ namespace Pity.Base.Dialogs
             {
                 if (pit.CzyMaster.Value)
                     mainFormLabel.Text = ((Pit.Types.DocType)pit.Rodzaj.Value).ToString();
-                else za = za + pit.Rodzaj + "\n";
+                else za = za + (Pit.Types.DocType)pit.Rodzaj.Value + "\n";
             }
             zalacznikiLabel.Text = za;
 
@@ -110,7 +110,7 @@ namespace Pity.Base.Dialogs
             this.mainFormLabel.Location = new System.Drawing.Point(161, 69);
             this.mainFormLabel.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.mainFormLabel.Name = "mainFormLabel";
-            this.mainFormLabel.Size = new System.Drawing.Size(229, 17);
+            this.mainFormLabel.Size = new System.Drawing.Size(229, 18);
             this.mainFormLabel.TabIndex = 4;
             this.mainFormLabel.Text = "[---------------------]";
             // 

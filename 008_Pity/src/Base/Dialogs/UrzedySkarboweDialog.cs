@@ -29,6 +29,7 @@ namespace Pity.Base.Dialogs
             urzedyList.Format += (s, e) => e.Value = string.Format("{0}  {1}", ((UrzedySkarbowe)e.ListItem).Kod, ((UrzedySkarbowe)e.ListItem).Nazwa);
             urzedyList.DoubleClick += (s, e) => onOkClick();
             szukajEdit.EditValueChanged += (s, e) => Filtruj();
+            Shown += (s, e) => szukajEdit.Focus();
             ClientSize = new Size(560, 450);
             Text = "Wybierz urząd skarbowy";
             OkButtonText = "Wybierz";

@@ -1225,7 +1225,7 @@ namespace Pity.Base.Dialogs
         private System.Windows.Forms.MonthCalendar m_monthCalendarPrzychody;
         private System.Windows.Forms.TabPage m_tabPageInfo;
         private System.Windows.Forms.Label m_labelDate;
-        private DataSetZagranica dataSetZagranica;
+        private Pity.Base.Datasets.DataSetZagranica dataSetZagranica;
         private Pity.Base.Controls.CurrencyControl przychodCurrencyControl;
         private Pity.Base.Controls.CurrencyControl podatekCurrencyControl;
         private Pity.Base.Controls.CurrencyControl zdrowotneCurrencyControl;

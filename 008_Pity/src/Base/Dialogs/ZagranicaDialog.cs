@@ -569,7 +569,7 @@ namespace Pity.Base.Dialogs
 
                             // Period 10–20 with income on days 12 and 15 gives rows 10–12 and
                             // 13–15, each 3 days.
-                            if (nextOkresDay == -1)
+                            if (nextOkresDay < okresRow.DayOfYearBegin)
                             {
                                 dayBegin = okresRow.DayOfYearBegin;
                             }
@@ -590,7 +590,6 @@ namespace Pity.Base.Dialogs
                                     okresyArray.Remove(okresRow);
                                     break;
                                 case -1:
-                                    nextOkresDay = -1;
                                     break;
                             }
 
@@ -811,7 +810,8 @@ namespace Pity.Base.Dialogs
         {
             base.onOkClick();
             // The base handler runs before the return's fields are filled.
-            this.UpdatePit();
+            try { this.UpdatePit(); DialogResult = DialogResult.OK; }
+            catch (Exception ex) { CommonDialogs.MessageBoxError(ex.Message); }
         }
 
         /// <summary>

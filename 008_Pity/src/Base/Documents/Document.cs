@@ -2102,7 +2102,8 @@ namespace Pity.Base.Documents
         }
         protected void AddWybierz(PageField f)
         {
-            AddButton(f.Name, "Wybierz OPP...", new AddButtonHandler(buttonWybierz_Click), 150, null, false, "opp");
+            // The page is not yet in m_pages while the form builds it, so the button goes on the field itself.
+            AddButton(f, "Wybierz OPP...", new AddButtonHandler(buttonWybierz_Click), 150, null, false, "opp");
         }
         /// <summary>
         /// A missing field means the button is silently not added. The button's name carries the
@@ -2110,9 +2111,14 @@ namespace Pity.Base.Documents
         /// </summary>
         protected void AddButton(string field_name, string text, AddButtonHandler ev, int width, object tag, bool with_tooltip = false, string calc_name = "")
         {
-            PageField pf = GetField(field_name);
+            AddButton(GetField(field_name), text, ev, width, tag, with_tooltip, calc_name);
+        }
+
+        protected void AddButton(PageField pf, string text, AddButtonHandler ev, int width, object tag, bool with_tooltip = false, string calc_name = "")
+        {
             if (pf == null)
                 return;
+            string field_name = pf.Name;
             ZestawSimpleButton bt = new ZestawSimpleButton();
 
             bt.Name = field_name;
@@ -2124,7 +2130,7 @@ namespace Pity.Base.Documents
             bt.FieldNr = field_name;
             bt.CaclName = calc_name;
             if (with_tooltip)
-                m_toolTip.SetToolTip(bt, text);
+                m_toolTip.SetToolTip(bt, ToolTipsClass.GetToolTip(calc_name) is { Length: > 0 } tip ? tip : text);
             bt.AddButtonEvent += ev;
 
             pf.AddButton(bt);
@@ -2141,7 +2147,7 @@ namespace Pity.Base.Documents
         protected Document m_masterDocument;
         private bool is_open;
         protected string guid_document = String.Empty;
-        protected ToolTip m_toolTip = new ToolTip();
+        protected ToolTip m_toolTip = new ToolTip { ShowAlways = true };
 
         protected readonly decimal IKZE_LIMIT = 4866.00M;
 

@@ -171,7 +171,7 @@ namespace Pity.Base.Documents
 
             if (zestaw != null)
             {
-                if (zestaw.Deklaracje.CzyPobranoUpo)
+                if (zestaw.Deklaracje != null && zestaw.Deklaracje.CzyPobranoUpo)
                 {
                     CommonDialogs.MessageBoxInfo("Brak możliwości wstawiania danych do wysłanego zestawu.");
                     return;

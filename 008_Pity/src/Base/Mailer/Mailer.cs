@@ -15,11 +15,13 @@ namespace Pity.Base.Mailer
             this.recipient = recipient;
         }
 
-        public void SendMessage(string subject, string body)
+        public void SendMessage(string subject, string body, params string[] files)
         {
             using (SmtpClient client = new SmtpClient(Settings.Default.MailHost, Settings.Default.MailPort))
             using (MailMessage message = new MailMessage(Settings.Default.MailFrom, recipient, subject, body))
             {
+                foreach (string file in files)
+                    message.Attachments.Add(new Attachment(file));
                 client.Send(message);
             }
         }

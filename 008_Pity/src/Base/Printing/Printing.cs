@@ -339,6 +339,15 @@ namespace Pity.Base.Printing
         {
             Page m_page = m_printPages[m_currentPageIndex];
             ev.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            // Mono's printer graphics (PostScript) place text in points but shapes and images in 1/100 inch;
+            // in points scaled by 0.72 both land on 1/100 inch. The graphics keep this from page to page,
+            // hence the reset. The preview draws on a bitmap as it is.
+            if (!((PrintDocument)sender).PrintController.IsPreview)
+            {
+                ev.Graphics.PageUnit = GraphicsUnit.Point;
+                ev.Graphics.ResetTransform();
+                ev.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
 
             if (!m_page.EmptyPage)
             {

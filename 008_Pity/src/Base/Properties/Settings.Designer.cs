@@ -26,7 +26,7 @@ namespace Pity.Base.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("https://stats.example:443/stats_api/api.php")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1:8735/stats_api/api.php")]
         public string Pity_Base_StatsService_Statystyki {
             get {
                 return ((string)(this["Pity_Base_StatsService_Statystyki"]));

@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Pit.Types;
+using Pity.Base.Datasets;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Xunit;
+
+namespace PitScan2016.Tests
+{
+    /// <summary>
+    /// Foreign income on PIT/ZG (job J10): conversion at the rate of the last working day before the
+    /// income day, per-diems of the periods of stay, the fields written.
+    /// </summary>
+    [Collection("Database")]
+    public class ZagranicaTests
+    {
+        /// <summary>
+        /// Opens the dialog from the PIT/ZG form's button, picks the country, enters income days and
+        /// periods (fill), presses OK; returns the dialog's data.
+        /// </summary>
+        static DataSetZagranica Run(Document zg, string country, Action<DataSetZagranica> fill)
+        {
+            DataSetZagranica data = null;
+            TestData.OnDialog<CountryDialog>(c =>
+            {
+                c.SetValue(country);
+                TestData.OnDialog<ZagranicaDialog>(z => fill(data = (DataSetZagranica)TestData.Field(z, "dataSetZagranica")));
+            });
+            zg.GetType().GetMethod("buttonZagranica_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(zg, new object[] { null, null });
+            return data;
+        }
+
+        static void Income(DataSetZagranica ds, int day, decimal przychod, decimal podatek = 0)
+        {
+            DataSetZagranica.PrzychodyRow row = ds.Przychody.Rows.Find(day) as DataSetZagranica.PrzychodyRow;
+            row.Przychod = przychod;
+            row.Podatek = podatek;
+        }
+
+        [Fact]
+        public void Pit36SetFillsPitZgFromIncomeInEuroOverTwoStays()
+        {
+            var zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            Document zg = zf.m_documents.GetFirstDocument(DocType.PIT_ZG);
+
+            DataSetZagranica ds = Run(zg, "Niemcy", d =>
+            {
+                d.OkresyPobytu.AddOkresyPobytuRow(1, 4, 1);
+                d.OkresyPobytu.AddOkresyPobytuRow(46, 61, 1);
+                Income(d, 4, 1000m);     // Mon 4 Jan: back over the weekend and 1 Jan to 31 Dec 2015
+                Income(d, 61, 2000m);    // Tue 1 Mar: rate of Mon 29 Feb
+            });
+
+            var rows = ds.Przychody.Select("Entered > 0", "DayOfYear ASC").Cast<DataSetZagranica.PrzychodyRow>().ToArray();
+            Assert.Equal(new[] { 4.2615m, 4.4033m }, rows.Select(r => r.Kurs));
+            Assert.Equal(new[] { 4261.50m, 8806.60m }, rows.Select(r => r.PrzychodPln));
+            // 30% of 49 EUR a day: 4 days at 4.2615 and 16 days at 4.4033; costs 139.06 for Jan, Feb, Mar
+            Assert.Equal(new[] { 4, 16 }, ds.DietyReport.Cast<DataSetZagranica.DietyReportRow>().Select(r => r.LiczbaDni));
+            Assert.Equal(3, ds.KosztyReport.Rows.Count);
+            Assert.Equal("NIEMCY", zg.GetField("6").Value.ToString());
+            Assert.Equal("DE", zg.GetField("7").Value.ToString());
+            Assert.Equal(Math.Round(13068.10m - 1286.23236m - 417.18m, 2), zg["8"]);
+            Assert.Equal(0m, zg["9"]);
+        }
+
+        [Fact]
+        public void PerDiemsOfTwoIncomesInOneStayDoNotOverlapWhenAnotherStayFollows()
+        {
+            var zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            DataSetZagranica ds = Run(zf.m_documents.GetFirstDocument(DocType.PIT_ZG), "Niemcy", d =>
+            {
+                d.OkresyPobytu.AddOkresyPobytuRow(11, 20, 1);
+                d.OkresyPobytu.AddOkresyPobytuRow(32, 40, 1);
+                Income(d, 13, 500m);
+                Income(d, 20, 500m);
+                Income(d, 35, 500m);
+            });
+
+            Assert.Equal(new[] { "2016-01-11-2016-01-13:3", "2016-01-14-2016-01-20:7", "2016-02-01-2016-02-04:4" },
+                ds.DietyReport.Cast<DataSetZagranica.DietyReportRow>().Select(r =>
+                    DateTime.Parse(r.DateFrom).ToString("yyyy-MM-dd") + "-" + DateTime.Parse(r.DateTo).ToString("yyyy-MM-dd") + ":" + r.LiczbaDni));
+        }
+
+        [Fact]
+        public void IncomeFromAProportionalDeductionCountryGoesToColumnCWithItsTax()
+        {
+            var zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            Document zg = zf.m_documents.GetFirstDocument(DocType.PIT_ZG);
+            Run(zg, "Stany Zjednoczone Ameryki", d => Income(d, 92, 1000m, 150m));   // Fri 1 Apr: rate of Thu 31 Mar
+
+            Assert.Equal(0m, zg["8"]);
+            Assert.Equal(3870.20m, zg["9"]);
+            Assert.Equal(580.53m, zg["10"]);
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using Pit.Types;
+using Pity.Base.CalcItems;
+using Pity.Base.Dialogs;
+using Pity.Base.Documents;
+using Entities = PitDB.Entities;
+using PitScan2016.Forms;
+using Xunit;
+using static PitScan2016.Tests.ZestawTests;
+
+namespace PitScan2016.Tests
+{
+    /// <summary>
+    /// Saving a set under a name, opening it again, the taxpayer check (job J5).
+    /// </summary>
+    [Collection("Database")]
+    public class ZestawSaveTests
+    {
+        /// <summary>
+        /// Closes every message box the code under test shows and keeps its text.
+        /// </summary>
+        static List<string> CloseMessages(out Timer timer)
+        {
+            var texts = new List<string>();
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    texts.Add((string)TestData.Field(f, "msgbox_text"));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return texts;
+        }
+
+        static void TypeTaxpayer(Document pit40)
+        {
+            string[] values = { "44051401359", "KOWALSKI", "JAN", "14-05-1944", "POLSKA", "MAŁOPOLSKIE", "KRAKÓW", "KRAKÓW", "DŁUGA", "7", "", "KRAKÓW", "31-147", "KRAKÓW" };
+            string[] fields = { "10", "14", "15", "16", "17", "18", "19", "20", "21", "22", "23", "24", "25", "26" };
+            for (int i = 0; i < fields.Length; i++)
+                Type(pit40, fields[i], values[i]);
+        }
+
+        [Fact]
+        public void SavedSetOpensWithValuesAndCalculatorItems()
+        {
+            ZestawForm zf = NewSet(DocType.Pit40, new Dictionary<DocType, int> { { DocType.PIT_O, 1 } });
+            Document pit40 = zf.m_documents.MainDocument;
+            Document pito = zf.m_documents.GetFirstDocument(DocType.PIT_O);
+            TypeTaxpayer(pit40);
+            Type(pit40, "29", "50000,00");
+            TestData.OnDialog<KalkulatorDialog>(d =>
+            {
+                var items = (BindingList<CalcItem>)TestData.Field(d, "m_items");
+                items.Clear();
+                items.Add(new CalcItem { Opis = "leki", Wartosc = 120.50m });
+                items.Add(new CalcItem { Opis = "turnus", Wartosc = 79.25m });
+            });
+            pito.ButtonSumatorClick("17");
+            TestData.OnDialog<SaveDialog>(d => d.NazwaZestawu = "Kowalski 2016");
+            List<string> messages = CloseMessages(out Timer timer);
+
+            bool saved = zf.SaveZestaw();
+            zf.Close();
+            foreach (var entry in Entities.Instance.ChangeTracker.Entries().ToList())
+                entry.State = System.Data.Entity.EntityState.Detached;
+            ZestawForm opened = new ZestawForm();
+            opened.OpenZestaw(Entities.Instance.Zestawy.Single(z => z.Nazwa == "Kowalski 2016"));
+            timer.Stop();
+
+            Assert.True(saved, string.Join("\n", messages));
+            Document pit40b = opened.m_documents.MainDocument;
+            Document pitob = opened.m_documents.GetFirstDocument(DocType.PIT_O);
+            Assert.Equal("KOWALSKI", pit40b.GetField("14").Value.ToString());
+            Assert.Equal("44051401359", pit40b.GetField("10").Value.ToString());
+            Assert.Equal(50000m, pit40b["29"]);
+            Assert.Equal(199.75m, pitob["17"]);
+            Assert.Equal(new[] { "leki", "turnus" }, pitob.GetCalcField("17").CalcItems.Select(c => c.Opis));
+            Assert.Equal(79.25m, pitob.GetCalcField("17").CalcItems[1].Wartosc);
+        }
+
+        [Fact]
+        public void SetWithoutTaxpayerDataIsRefused()
+        {
+            ZestawForm zf = NewSet(DocType.Pit40);
+            Type(zf.m_documents.MainDocument, "29", "50000,00");
+            List<string> messages = CloseMessages(out Timer timer);
+
+            bool saved = zf.SaveZestaw();
+            timer.Stop();
+
+            Assert.False(saved);
+            Assert.Equal(new[] { "Uzupełnij dane podatnika" }, messages);
+            Assert.Empty(Entities.Instance.Zestawy);
+        }
+    }
+}
