@@ -22,6 +22,7 @@ namespace eDeklaracje.WebService
             switch (type)
             {
                 case DocType.PIT_28: return new Form.Schema.PIT28.Pit_28_Adapter();
+                case DocType.PIT_36: return new Form.Schema.PIT36.Pit_36_Adapter();
                 case DocType.PIT_36L: return new Form.Schema.PIT36L.Pit_36L_Adapter();
                 case DocType.PIT_37: return new Form.Schema.PIT37.Pit_37_Adapter();
                 case DocType.PIT_38: return new Form.Schema.PIT38.Pit_38_Adapter();

@@ -51,8 +51,7 @@ namespace Pity.Kreator
         public void AddDanePodatkowe(string key, Object value)
         {
             // Only string values lose their spaces. Numbers and other types are stored as given.
-            if (value.GetType() == typeof(string))
-                value = value.ToString().Replace(" ", "");
+            value = BezSpacji(value);
 
             if (DanePodatkowe.ContainsKey(key))
             {
@@ -64,12 +63,21 @@ namespace Pity.Kreator
             }
         }
 
+        /// <summary>
+        /// A formatted amount such as "1 200,00 zł" loses its spaces and currency; other text (names, addresses) is kept as typed.
+        /// </summary>
+        static Object BezSpacji(Object value)
+        {
+            string s = value as string;
+            string liczba = s == null ? null : s.Replace("zł", "").Replace(" ", "").Replace("\u00a0", "").Trim();
+            return liczba != null && decimal.TryParse(liczba, out _) ? liczba : value;
+        }
+
         public void AddAttachmentValue(DocType doc, string pole, Object value)
         {
             // Strips the currency suffix and spaces so a formatted amount such as "1 200 zł" is
             // stored as "1200".
-            if (value.GetType() == typeof(string))
-                value = value.ToString().Replace("zł", "").Replace(" ", "").Trim();
+            value = BezSpacji(value);
 
             List<Document> docs = KreatorGlobals.Docs.GetDocuments(doc);
             // Only the first attachment of the type is written, and the call does nothing if none
@@ -83,8 +91,7 @@ namespace Pity.Kreator
 
         public void AddAttachmentValue(DocType doc, int doc_ind, string pole, Object value)
         {
-            if (value.GetType() == typeof(string))
-                value = value.ToString().Replace("zł", "").Replace(" ", "").Trim();
+            value = BezSpacji(value);
 
             List<Document> docs = KreatorGlobals.Docs.GetDocuments(doc);
             // An index past the end is ignored silently.

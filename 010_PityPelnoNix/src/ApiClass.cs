@@ -22,9 +22,9 @@ namespace Pity.PelnoNix
 
         public ApiClass()
         {
-            rest_client = new RestClient(api_url);
             settings = new PelnoNixSettingMain();
             settings.Load();
+            rest_client = new RestClient(string.IsNullOrEmpty(settings.Settings.ApiUrl) ? api_url : settings.Settings.ApiUrl);
         }
 
 

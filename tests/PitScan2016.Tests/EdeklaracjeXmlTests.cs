@@ -131,6 +131,46 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
+        public void Pit36SetWithPitBAndPitOGivesItsDeclarationXml()
+        {
+            ZestawForm zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_B, 1 }, { DocType.PIT_O, 1 } });
+            Document doc = zf.m_documents.MainDocument;
+            Podatnik(doc, "1234563218");
+            ZestawTests.Type(doc, "43", "52000,00");
+            ZestawTests.Type(doc, "44", "12000,00");
+            Document pitB = zf.m_documents.GetFirstDocument(DocType.PIT_B);
+            ((Field)pitB.GetField("7")).SetValue("Sklep");
+            ((Field)pitB.GetField("8")).SetValue("123456785");
+            ((Field)pitB.GetField("9")).SetValue("Warszawa");
+            ZestawTests.Type(pitB, "10", "30000,00");
+            ZestawTests.Type(pitB, "11", "10000,00");
+            Document pitO = zf.m_documents.GetFirstDocument(DocType.PIT_O);
+            ((Field)pitO.GetField("5")).SetValue("Kowalski");
+
+            XDocument x = Xml(zf);
+
+            Assert.Equal("http://crd.gov.pl/wzor/2016/08/18/3470/", x.Root.Name.NamespaceName);
+            Assert.Equal("PIT-36", Value(x, "KodFormularza"));
+            Assert.Equal("1471", Value(x, "KodUrzedu"));
+            Assert.Equal("1234563218", Value(x, "NIP"));
+            Assert.Equal("52000", Value(x, "P_43"));
+            Assert.Equal("12000", Value(x, "P_44"));
+            Assert.Equal("40000", Value(x, "P_45"));
+            XElement zal = x.Root.Elements().Single(e => e.Name.LocalName == "Zalaczniki");
+            Assert.Equal(new[] { "Zalacznik_PIT_B", "Zalacznik_PIT_O" }, zal.Elements().Select(e => e.Name.LocalName).ToArray());
+            XElement b = zal.Elements().First();
+            Assert.Equal("http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2016/06/13/eD/PITB36/", b.Name.NamespaceName);
+            Assert.Equal("PIT/B", Value(x, "KodFormularza", b));
+            Assert.Equal("SKLEP", Value(x, "P_7", b));
+            Assert.Equal("30000", Value(x, "P_10", b));
+            Assert.Equal("20000", Value(x, "P_12", b));
+            Assert.Equal("30000", Value(x, "P_52", b));
+            XElement o = zal.Elements().Last();
+            Assert.Equal("PIT/O (22)", o.Descendants().First(e => e.Name.LocalName == "KodFormularza").Attribute("kodSystemowy").Value);
+            Assert.Equal("KOWALSKI", Value(x, "Nazwisko", o));
+        }
+
+        [Fact]
         public void Pit38SetGivesItsDeclarationXml()
         {
             ZestawForm zf = ZestawTests.NewSet(DocType.PIT_38, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });

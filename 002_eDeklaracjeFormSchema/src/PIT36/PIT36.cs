@@ -117,7 +117,7 @@ namespace eDeklaracje.Form.Schema.PIT36
 
         public TNaglowek_PIT_OKodFormularza()
         {
-            this.kodSystemowyField = "PIT/OD (22)";
+            this.kodSystemowyField = "PIT/O (22)";
             this.wersjaSchemyField = "1-0E";
         }
 

@@ -108,7 +108,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             // SetFieldValue whether the mapped field is numeric. Every number in the range must
             // exist in DicName or the lookup throws.
             for(int i = 43; i <= 150; i++)
-                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.MasterDocument.DicName[i.ToString()]) == "double"));
+                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.DicName[i.ToString()]) == "double"));
 
             decimal d1, d2;
 
@@ -132,13 +132,13 @@ namespace eDeklaracje.Form.Schema.PIT36
             }
 
             for(int i = 153; i <= 201; i++)
-                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.MasterDocument.DicName[i.ToString()]) == "double"));
+                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.DicName[i.ToString()]) == "double"));
 
             dek36.PozycjeSzczegolowe.P_202 = doc.ToDecimal("202");
             dek36.PozycjeSzczegolowe.P_203 = doc.ToDecimal("203");
 
             for(int i = 204; i <= 207; i++)
-                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.MasterDocument.DicName[i.ToString()]) == "double"));
+                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.DicName[i.ToString()]) == "double"));
 
             // 208 and 209 are alternatives in one choice element: a positive 208 is written,
             // otherwise 209 is written, even when it is zero.
@@ -155,7 +155,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             }
 
             for (int i = 210; i <= 223; i++)
-                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.MasterDocument.DicName[i.ToString()]) == "double"));
+                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.DicName[i.ToString()]) == "double"));
 
             d1 = doc.ToDecimal("224");
             d2 = doc.ToDecimal("226");
@@ -209,7 +209,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             }
 
             for (int i = 232; i <= 327; i++)
-                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.MasterDocument.DicName[i.ToString()]) == "double"));
+                AdapterHelper.SetFieldValue(doc, dek36.PozycjeSzczegolowe, i, (doc.GetFieldType(doc.DicName[i.ToString()]) == "double"));
 
             d1 = doc.ToDecimal("328");
             if (d1 > 0)

@@ -52,6 +52,15 @@ namespace PitScan2016.Forms
             podatnicy.DropDownItems.Add(MenuItem("Wstaw dane podatnika do zestawu...", "wstawPodatnika"));
             podatnicy.DropDownItems.Add(MenuItem("Wstaw dane małżonka do zestawu...", "wstawMalzonka"));
             this.mainMenu.Items.Add(podatnicy);
+            ToolStripMenuItem online = new ToolStripMenuItem("Serwis");
+            online.DropDownItems.Add(MenuItem("Ustawienia serwisu...", "serwisUstawienia"));
+            online.DropDownItems.Add(MenuItem("Pobierz zestawy z serwisu...", "serwisPobierz"));
+            online.DropDownItems.Add(MenuItem("Pobrane zestawy...", "serwisPobrane"));
+            online.DropDownItems.Add(MenuItem("Otwórz zestaw z serwisu...", "serwisOtworz"));
+            online.DropDownItems.Add(MenuItem("Podgląd danych z serwisu", "serwisPodglad"));
+            online.DropDownItems.Add(MenuItem("Wyślij wyniki do serwisu...", "serwisWyslij"));
+            online.DropDownItems.Add(MenuItem("Wyślij e-mail do klienta", "serwisMail"));
+            this.mainMenu.Items.Add(online);
             ToolStripMenuItem pomoc = new ToolStripMenuItem("Pomoc");
             pomoc.DropDownItems.Add(MenuItem("Pobierz aktualizację...", "aktualizacja"));
             this.mainMenu.Items.Add(pomoc);
@@ -124,9 +133,9 @@ namespace PitScan2016.Forms
         /// </summary>
         private void Kreator(Pity.Base.Controls.CreateZestawControl c)
         {
-            if (c.TypDokumentu != Pit.Types.DocType.Pit37 && c.TypDokumentu != Pit.Types.DocType.Pit36)
+            if (Array.IndexOf(new[] { DocType.Pit37, DocType.Pit36, DocType.Pit28, DocType.Pit36L, DocType.Pit38, DocType.Pit39 }, c.TypDokumentu) < 0)
             {
-                Pity.Base.CommonDialogs.MessageBoxInfo("Kreator jest dostępny dla formularzy PIT-36 i PIT-37");
+                Pity.Base.CommonDialogs.MessageBoxInfo("Kreator jest dostępny dla formularzy PIT-28, PIT-36, PIT-36L, PIT-37, PIT-38 i PIT-39");
                 return;
             }
             KreatorClass kc = new KreatorClass { TypDokumentu = c.TypDokumentu, SposobRozliczenia = c.Sposob, Opcja = c.Opcja, Korekta = c.Korekta };
@@ -136,9 +145,26 @@ namespace PitScan2016.Forms
             ZestawForm zf = new ZestawForm();
             zf.NewZestaw(KreatorGlobals.Docs, kc.SposobRozliczenia, kc.Opcja, kc.Korekta, kc.TypDokumentu, kc.ZalacznikiPodatnika, kc.ZalacznikiMalzonek);
             ShowZestaw(zf);
-            using (KreatorRozlDlg dlg = new KreatorRozlDlg(KreatorGlobals.Docs.MainDocument.IsRazem, kc, zf))
+            using (KreatorRozlDlg dlg = new KreatorRozlDlg(KreatorGlobals.Docs.MainDocument.IsRazem, kc, zf) { StartPosition = FormStartPosition.CenterScreen })
                 dlg.ShowDialog(this);
             zf.Refresh();
+        }
+
+        /// <summary>
+        /// Nowy zestaw z danych pobranych z serwisu: formularze wybrane w oknie zestawu online, wypełnione z PIT-11 i ulg.
+        /// </summary>
+        private void NowyZestawOnline(PitDB.ZestawyOnline zo)
+        {
+            using (var dlg = new Pity.PelnoNix.Dialogs.CreateZestawSPDialog(zo, false))
+            {
+                if (dlg.ShowDialog(this) != DialogResult.OK)
+                    return;
+                var c = dlg.createZestawControl1;
+                ZestawForm zf = new ZestawForm();
+                zf.NewZestaw(new Documents { ZestawOnline = zo }, c.Sposob, c.Opcja, c.Korekta, c.TypDokumentu, c.Zalaczniki(true), c.Zalaczniki(false));
+                zf.LoadFromPelnoNix(zo);
+                ShowZestaw(zf);
+            }
         }
 
         /// <summary>
@@ -146,7 +172,7 @@ namespace PitScan2016.Forms
         /// </summary>
         public void MenuNav(string tag)
         {
-            if (ActiveZestaw == null && tag != "nowyZestaw" && tag != "otworzZestaw" && tag != "korektaZestawu" && tag != "kreator" && tag != "zakoncz" && tag != "podatnicy" && tag != "aktualizacja" && tag != "edeklaracje")
+            if (ActiveZestaw == null && tag != "nowyZestaw" && tag != "otworzZestaw" && tag != "korektaZestawu" && tag != "kreator" && tag != "zakoncz" && tag != "podatnicy" && tag != "aktualizacja" && tag != "edeklaracje" && tag != "serwisUstawienia" && tag != "serwisPobierz" && tag != "serwisPobrane" && tag != "serwisOtworz")
                 return;
             switch (tag)
             {
@@ -251,6 +277,42 @@ namespace PitScan2016.Forms
                 case "edeklaracje":
                     using (eDeklaracje.Form.EdekDialog ed = new eDeklaracje.Form.EdekDialog(Properties.Settings.Default.test_gate))
                         ed.ShowDialog(this);
+                    break;
+                case "serwisUstawienia":
+                    using (var psd = new Pity.PelnoNix.Dialogs.PelnoNixSettingsDialog())
+                        psd.ShowDialog(this);
+                    break;
+                case "serwisPobierz":
+                    Pity.Base.ApplicationOptions opt = new Pity.Base.ApplicationOptions();
+                    opt.Load();
+                    using (var zd = new Pity.PelnoNix.Dialogs.ZestawyDialog(opt.Data.DataFolder))
+                        zd.ShowDialog(this);
+                    break;
+                case "serwisPobrane":
+                    using (var zdd = new Pity.PelnoNix.Dialogs.ZestawyDownloadDialog())
+                    {
+                        if (zdd.ShowDialog(this) == DialogResult.OK && zdd.ZestawOnline != null)
+                            NowyZestawOnline(zdd.ZestawOnline);
+                    }
+                    break;
+                case "serwisOtworz":
+                    using (var ozo = new Pity.PelnoNix.Dialogs.OtworzZestawOnlineDialog())
+                    {
+                        if (ozo.ShowDialog(this) == DialogResult.OK && ozo.Zestaw != null)
+                            ShowZestaw(OtworzZestaw(ozo.Zestaw));
+                    }
+                    break;
+                case "serwisPodglad":
+                    if (ActiveZestaw.m_documents.ZestawOnline == null)
+                        Pity.Base.CommonDialogs.MessageBoxInfo(this, "Zestaw nie pochodzi z serwisu");
+                    else
+                        ActiveZestaw.ShowPelnoNixPreview();
+                    break;
+                case "serwisWyslij":
+                    ActiveZestaw.SendToPelnoNix();
+                    break;
+                case "serwisMail":
+                    ActiveZestaw.SendMailToUser();
                     break;
                 case "zakoncz":
                     this.Close();

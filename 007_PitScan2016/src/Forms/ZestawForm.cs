@@ -1127,11 +1127,11 @@ namespace PitScan2016.Forms
              if(String.IsNullOrEmpty(pf.Value.ToString()))
                  pf.SetValue(pit11.Poczta);
 
-             // Amounts are mapped only for PIT_16A and PIT_28 main documents; for any other type
+             // Amounts are mapped only for PIT-37 and PIT-36 main documents; for any other type
              // only personal data is filled. Several source positions go into the same target
              // field and are summed by AddOnlineFieldItem. The taxpayer and the spouse use
              // separate target fields.
-             if (doc.DocType == Pit.Types.DocType.PIT_16A)
+             if (doc.DocType == Pit.Types.DocType.Pit37)
              {
                  if (podatnik)
                  {
@@ -1196,7 +1196,7 @@ namespace PitScan2016.Forms
                      AddOnlineFieldItem(doc, "119", String.Format("Pit11_{0} poz. {1}", i, 73), pit11.Poz73);
                  }
              }
-             else if (doc.DocType == Pit.Types.DocType.PIT_28)
+             else if (doc.DocType == Pit.Types.DocType.Pit36)
              {
                  if (podatnik)
                  {

@@ -48,7 +48,7 @@ namespace Pit.Types
     /// <summary>Settlement mode (boxes 6.1-6.4); stored in Zestawy.SposobRozliczenia: 1 individual, 2/3 with the spouse, 4 single parent.</summary>
     public enum SposobRozliczenia
     {
-        Brak = 0, Indywidualne = 1, Podatnik = 1, Malzonek = 2, MalzonkowieRazem = 3, MalzonkowieRazemZeWspolnitymRozliczeniem = 4,
+        Brak = 0, Indywidualne = 1, Podatnik = 1, Malzonek = 2, MalzonkowieRazem = 3, Łączne = 3, MalzonkowieRazemZeWspolnitymRozliczeniem = 4,
         RazemNaJednegoPodatnika = 5, RozdzielnoZWspolnymDochodem = 6, Malzenstwo = 7, Wdowiec = 8, uldz = 9
     }
 

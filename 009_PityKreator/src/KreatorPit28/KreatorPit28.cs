@@ -360,7 +360,7 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.AddAttachmentValue(DocType.PIT_2K, "15", this.pit2KPanel1.pit2Kpoz15Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
 
-            e.Valid = !this.Kreator.IsErrors();
+            e.Valid = this.Kreator.IsErrors();
 
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
@@ -587,10 +587,9 @@ namespace Pity.Kreator.KreatorPit28
                 PitODzieci pitODzieci = new PitODzieci(listPity28[0], KreatorGlobals.Docs);
                 Pity.Base.Documents.Document doc = KreatorGlobals.Docs.MainDocument;
 
-                // The child relief dialog opens only when the tax sum from fields 115, 99, 100,
-                // 116 and 117 of the main document is above zero. A sum of zero or less shows a
-                // message and leaves the panel unchanged.
-                decimal podatek = Convert.ToDecimal(doc.GetField("115").Value) + Convert.ToDecimal(doc.GetField("99").Value) + Convert.ToDecimal(doc.GetField("100").Value) + Convert.ToDecimal(doc.GetField("116").Value) + Convert.ToDecimal(doc.GetField("117").Value);
+                // The child relief dialog opens only when the flat-rate tax (field 114) is above
+                // zero. Zero shows a message and leaves the panel unchanged.
+                decimal podatek = doc.ToDecimal("114");
 
                 if (podatek <= 0)
                 {
@@ -598,9 +597,8 @@ namespace Pity.Kreator.KreatorPit28
                     return;
                 }
 
-                // The income passed to the dialog is field 103 plus field 104 of the main
-                // document. For example, 40000 and 2500 give 42500.
-                pitODzieci.Dochod = Convert.ToDecimal(doc.GetField("103").Value) + Convert.ToDecimal(doc.GetField("104").Value);
+                // The income passed to the dialog is the revenue after deductions (field 86).
+                pitODzieci.Dochod = doc.ToDecimal("86");
                 pitODzieci.SetData();
 
                 // The child count and relief amounts are copied back only when the dialog is
@@ -609,7 +607,6 @@ namespace Pity.Kreator.KreatorPit28
                 {
                     pitOPodatekPanel.LiczbaDzieci = pitODzieci.LiczbaDzieci;
                     this.pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pitODzieci.UlgaPodatnikCalosc;
-                    this.pitOPodatekPanel1.ulgaDzieciPodatnikEdit.Wartosc = pitODzieci.UlgaMalzonekCalosc;
                 }
             }
         }

@@ -7,7 +7,7 @@ using Pit.Types;
 
 namespace Pity.Kreator.KreatorPit36L
 {
-    public partial class KreatorPit36L : Pity.Kreator.Components.KreatorComponent
+    public partial class KreatorPit36L : Pity.Kreator.KreatorComponent
     {
 
         public KreatorPit36L(IFormZestaw form_Zestaw)
@@ -31,6 +31,7 @@ namespace Pity.Kreator.KreatorPit36L
             // The advance-payments panel is shared with PIT-36 and switches to the PIT-36L item
             // set here.
             zaliczkiPit36Panel1.SetPit36LItems();
+            pitZgPage.PageValidating += (s, e) => { if (e.Direction == Direction.Forward) PitZgPola.Zapisz(pitZgPanel1, "29", "30"); };
         }
 
         private void VisibleZalaczniki()
@@ -43,7 +44,7 @@ namespace Pity.Kreator.KreatorPit36L
 
             if (is_ZalPitZg)
             {
-                pitZgPanel1.SetDocs(KreatorClass.KrajePitZg, KreatorClass.KrajeZgMalzonek);
+                pitZgPanel1.SetDocs(KreatorClass.KrajePitZg ?? PitZgPola.Nazwy(true), KreatorClass.KrajeZgMalzonek ?? PitZgPola.Nazwy(false));
             }
         }
         #endregion inicjacja kreatora

@@ -6,10 +6,8 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraWizard;
 
 using Pit.Types;
-using PityUtils;
 using Pit.Controls;
 using Pity.Base;
-using Pity.Base.DataObjects;
 using Pity.Base.Interfaces;
 using Pity.Kreator.Components;
 using Pity.Kreator.Components.PIT38;
@@ -33,6 +31,7 @@ namespace Pity.Kreator.KreatorPit38
 			base.InitKreator();
 			daneIdentyfikacyjnePodatPanel.SetKreator(Kreator);
 			daneIdentyfikacyjnePodatPanel.Malzonek=false;
+			pitZgPage.PageValidating += (s, e) => { if (e.Direction == Direction.Forward) PitZgPola.Zapisz(pitZgPanel1, "31", "32"); };
 			VisibleZalaczniki();
 		}
 
@@ -43,7 +42,7 @@ namespace Pity.Kreator.KreatorPit38
 			bool podlacznikPitZg = KreatorClass.Attachment.ContainsKey(DocType.PITZG);
 			pitZgPage.Visible = podlacznikPitZg;
 			if (podlacznikPitZg)
-				pitZgPanel1.SetDocs(KreatorClass.KrajePitZg, KreatorClass.KrajeZgMalzonek);
+				pitZgPanel1.SetDocs(KreatorClass.KrajePitZg ?? PitZgPola.Nazwy(true), KreatorClass.KrajeZgMalzonek ?? PitZgPola.Nazwy(false));
 		}
 
 		private void podatnikDaneIdentPage_PageValidating(object sender, WizardPageValidatingEventArgs e)

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Pity.Base.Interfaces;
 using Pit.Types;
-using PitDB.Interfaces;
-using Pit.Components;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraWizard;
 
@@ -29,6 +27,9 @@ namespace Pity.Kreator.KreatorPit39
             base.InitKreator();
             daneIdentyfikacyjnePodatPanel.SetKreator(this.Kreator);
             this.daneIdentyfikacyjnePodatPanel.Malzonek = false;
+            this.dochodStrataPit39Panel1.poz23Edit.CurrencyValueChange += poz23Edit_CurrencyValueChange;
+            this.czescDEPit39Panel1.poz25Edit.CurrencyValueChange += poz25Edit_CurrencyValueChange;
+            this.pitZgPage.PageValidating += (s, e) => { if (e.Direction == Direction.Forward) Components.PitZgPola.Zapisz(pitZgPanel1, "33", "34"); };
 
             VisibleZalaczniki();
         }
@@ -44,8 +45,8 @@ namespace Pity.Kreator.KreatorPit39
             if (visible)
             {
                 this.pitZgPanel1.SetDocs(
-                    this.KreatorClass.KrajePitZg,
-                    this.KreatorClass.KrajeZgMalzonek);
+                    this.KreatorClass.KrajePitZg ?? Components.PitZgPola.Nazwy(true),
+                    this.KreatorClass.KrajeZgMalzonek ?? Components.PitZgPola.Nazwy(false));
             }
         }
 

@@ -55,7 +55,7 @@ namespace Pity.PelnoNix.Dialogs
                     createZestawControl1.Sposob = Pit.Types.SposobRozliczenia.Łączne;
                 }
                 // InitNewZestaw runs after AddPitO and Sposob are set.
-                createZestawControl1.InitNewZestaw(Pit.Types.DocType.PIT28);
+                createZestawControl1.InitNewZestaw(Pit.Types.DocType.Pit37);
             }
 
             // Scans and relief lists load in both modes, so read-only viewing still shows them.

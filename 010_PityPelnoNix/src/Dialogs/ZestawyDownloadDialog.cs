@@ -32,7 +32,7 @@ namespace Pity.PelnoNix.Dialogs
 		private LayoutControlItem layoutControlItem2;
 		private GridControl zestawyDlGrid;
 		private GridView zestawyDlView;
-		private Pit.Controls.Label label1;
+		private global::Pit.Controls.Label label1;
 		private LayoutControlItem layoutControlItem1;
 		private LayoutControlItem layoutControlItem3;
 		private GridColumn colUserEmail;
@@ -87,7 +87,7 @@ namespace Pity.PelnoNix.Dialogs
 			this.colStatus = new GridColumn();
 			this.colDataPobrania = new GridColumn();
 			this.lineSeparator2 = new LineSeparator();
-			this.label1 = new Pit.Controls.Label();
+			this.label1 = new global::Pit.Controls.Label();
 			this.layoutControlGroup1 = new LayoutControlGroup();
 			this.layoutControlItem1 = new LayoutControlItem();
 			this.layoutControlItem2 = new LayoutControlItem();
@@ -96,7 +96,7 @@ namespace Pity.PelnoNix.Dialogs
 			this.layoutControl1.BeginInit();
 			this.layoutControl1.SuspendLayout();
 			this.zestawyDlGrid.BeginInit();
-			this.zestawyOnlineBindingSource.BeginInit();
+			((ISupportInitialize)this.zestawyOnlineBindingSource).BeginInit();
 			this.zestawyDlView.BeginInit();
 			this.lineSeparator2.BeginInit();
 			this.layoutControlGroup1.BeginInit();
@@ -314,7 +314,7 @@ namespace Pity.PelnoNix.Dialogs
 			this.layoutControl1.EndInit();
 			this.layoutControl1.ResumeLayout(false);
 			this.zestawyDlGrid.EndInit();
-			this.zestawyOnlineBindingSource.EndInit();
+			((ISupportInitialize)this.zestawyOnlineBindingSource).EndInit();
 			this.zestawyDlView.EndInit();
 			this.lineSeparator2.EndInit();
 			this.layoutControlGroup1.EndInit();
@@ -331,7 +331,7 @@ namespace Pity.PelnoNix.Dialogs
 			// stays open and asks the user to pick a set.
 			if (this.zestawyDlView.FocusedRowHandle < 0)
 			{
-				CommonDialogs.MessageBoxInfo("Wybierz zestaw do wczytania");
+				Pity.Base.CommonDialogs.MessageBoxInfo("Wybierz zestaw do wczytania");
 			}
 			else
 			{

@@ -245,8 +245,8 @@ namespace Pity.Base.Controls {
 
 			// read all
 			foreach ( ErrorClass z in errorClassBindingSource.List ) {
-				// The document type is compared by its enum name.
-				if ( z.WarringType != WarningType.Info & z.TypDokumentu == typ.ToString() ) {
+				// Entries hold the form's title (e.g. "PIT-37"); DocType names have aliases and never match it.
+				if ( z.WarringType != WarningType.Info & z.TypDokumentu == Pity.Base.Documents.DocFunction.GetFriendlyName( typ ) ) {
 					blad += string.Format( "{0} (pole {1}): {2}\n", z.TypDokumentu, z.Pole, z.BladMsg );
 				}
 			}

@@ -46,12 +46,32 @@ namespace Pity.Base.Dialogs
             Controls.Add(buttons);
             CancelButton = m_cancelButton;
             m_okButton.Click += (s, e) => onOkClick();
+            m_cancelButton.Click += (s, e) => onAlunujClick();
         }
 
         public string OkButtonText
         {
             get => m_okButton.Text;
             set => m_okButton.Text = value;
+        }
+
+        public bool OkButtonVisible
+        {
+            get => m_okButton.Visible;
+            set => m_okButton.Visible = value;
+        }
+
+        public string AnulujButtonText
+        {
+            get => m_cancelButton.Text;
+            set => m_cancelButton.Text = value;
+        }
+
+        /// <summary>
+        /// Anuluj was clicked (the dialog, when modal, closes with Cancel after this).
+        /// </summary>
+        protected virtual void onAlunujClick()
+        {
         }
 
         /// <summary>

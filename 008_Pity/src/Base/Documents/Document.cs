@@ -103,6 +103,17 @@ namespace Pity.Base.Documents
         {
             get { return m_masterDocument; }
         }
+        // Field name by form position: the forms name their fields by their position numbers.
+        public Dictionary<string, string> DicName
+        {
+            get { return m_pages.SelectMany(p => Enumerable.Range(0, p.GetFieldCount()).Select(p.GetField)).Select(f => f.Name).Distinct().ToDictionary(n => n); }
+        }
+        // "double" for a field holding an amount with decimals, "string" for any other.
+        public string GetFieldType(string name)
+        {
+            var f = GetField(name);
+            return f != null && (f.Type == Field.FieldType.Currency || f.Type == Field.FieldType.Double || f.Type == Field.FieldType.SignedCurrency) ? "double" : "string";
+        }
         public void AddChild(Document doc)
         {
             // The back link is set before the reorder, so the child already points at this master
