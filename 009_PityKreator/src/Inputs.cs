@@ -81,8 +81,8 @@ namespace Pity.Kreator.Inputs
         public DocType TypDokumentu { get; set; }
         public string ToolTipText { get; set; }
 
-        /// <summary>True: the amount is entered only through the calculator (itemised), the box is read-only.</summary>
-        public bool ReadOlny { get => box.ReadOnly; set { box.ReadOnly = value; if (value) VisibleKalkulator = true; } }
+        /// <summary>True: the amount is shown, not typed (a computed amount).</summary>
+        public bool ReadOlny { get => box.ReadOnly; set { box.ReadOnly = value; box.TabStop = !value; } }
         public bool Calculator { get => VisibleKalkulator; set => VisibleKalkulator = value; }
         public bool VisibleKalkulator { get => calcBtn.Visible; set { calcBtn.Visible = value; Rozmiesc(); } }
         public bool VisibleHelp { get => helpBtn.Visible; set { helpBtn.Visible = value; Rozmiesc(); } }

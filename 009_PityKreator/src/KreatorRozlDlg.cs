@@ -4,13 +4,11 @@ using Pity.Base;
 using Pity.Base.Dialogs;
 using Pity.Base.Interfaces;
 using Pity.Kreator.Events;
-#if KREATOR2
 using Pity.Kreator.KreatorPit28;
-using Pity.Kreator.KreatorPit36L;
-using Pity.Kreator.KreatorPit38;
-#endif
 using Pity.Kreator.KreatorPit36;
+using Pity.Kreator.KreatorPit36L;
 using Pity.Kreator.KreatorPit37;
+using Pity.Kreator.KreatorPit38;
 using System.Windows.Forms;
 
 namespace Pity.Kreator
@@ -53,12 +51,11 @@ namespace Pity.Kreator
                 case DocType.Pit37:
                     kreator = new KreatorPit37.KreatorPit37(malzonek, form_Zestaw);
                     break;
-                case DocType.Pit36:
-                    kreator = new KreatorPit36.KreatorPit36(malzonek, form_Zestaw);
-                    break;
-#if KREATOR2
                 case DocType.Pit28:
                     kreator = new KreatorPit28.KreatorPit28(form_Zestaw);
+                    break;
+                case DocType.Pit36:
+                    kreator = new KreatorPit36.KreatorPit36(malzonek, form_Zestaw);
                     break;
                 case DocType.Pit36L:
                     kreator = new KreatorPit36L.KreatorPit36L(form_Zestaw);
@@ -69,7 +66,6 @@ namespace Pity.Kreator
                 case DocType.Pit39:
                     kreator = new KreatorPit39.KreatorPit39(form_Zestaw);
                     break;
-#endif
 
                 default:
                     break;

@@ -20,8 +20,12 @@ namespace PitScan2016.Tests
     /// The guided wizards (job J4): a new set is filled page by page and ends computed; the rules that stop a page.
     /// </summary>
     [Collection("Database")]
-    public class KreatorTests
+    public class KreatorTests : IDisposable
     {
+        Timer komunikaty;
+
+        public void Dispose() { komunikaty?.Stop(); }
+
         static object Get(object o, string name)
         {
             for (Type t = o.GetType(); t != null; t = t.BaseType)
@@ -49,9 +53,9 @@ namespace PitScan2016.Tests
         }
 
         /// <summary>Closes the message boxes the pages show (info after saving, errors), so a run never waits on one.</summary>
-        static void ZamykajKomunikaty()
+        void ZamykajKomunikaty()
         {
-            var t = new Timer { Interval = 200 };
+            var t = komunikaty = new Timer { Interval = 200 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
@@ -183,6 +187,7 @@ namespace PitScan2016.Tests
             Assert.Equal("|podsumowanie", Next(k));
 
             Assert.Equal(120000m, pit36.ToDecimal("53"));
+            Assert.Equal("WARSZAWA", Convert.ToString(pit36.GetTagField("Podatnik.Poczta").Value));
             Assert.Equal(100000m, pit36.ToDecimal("55"));
             Assert.Equal(2500m, pit36.ToDecimal("57"));
             Assert.Equal(1000m, pit36.ToDecimal("280"));

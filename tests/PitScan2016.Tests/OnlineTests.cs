@@ -24,8 +24,12 @@ namespace PitScan2016.Tests
     /// from the downloaded data, save, preview, results sent back, the user mailed.
     /// </summary>
     [Collection("Database")]
-    public class OnlineTests
+    public class OnlineTests : IDisposable
     {
+        System.Windows.Forms.Timer komunikaty;
+
+        public void Dispose() { komunikaty?.Stop(); }
+
         const string Url = "http://127.0.0.1:18733";
 
         /// <summary>
@@ -40,10 +44,10 @@ namespace PitScan2016.Tests
         /// <summary>
         /// Closes every message box the code under test shows and keeps its text.
         /// </summary>
-        static List<string> CloseMessages()
+        List<string> CloseMessages()
         {
             var texts = new List<string>();
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            var timer = komunikaty = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
@@ -118,7 +122,7 @@ namespace PitScan2016.Tests
                     Assert.Equal(4300m, pit37["116"]);
                     Assert.Equal("KOWALSKI", pit37.GetField("11").Value.ToString());
                     Assert.Equal("80051212340", pit37.GetField("1").Value.ToString());
-                    Assert.Contains("Bolesławcu", pit37.GetField("4").Value.ToString());
+                    Assert.Equal("URZĄD SKARBOWY W BOLESŁAWCU", pit37.GetField("4").Value.ToString());
                     Document pitO = docs.GetFirstDocument(DocType.PIT_O);
                     Assert.Equal("13210501232", pitO.GetField("E1.1").Value.ToString());
                     Assert.Equal(true, pitO.GetField("E1.5").Value);
@@ -161,8 +165,12 @@ namespace PitScan2016.Tests
                     Assert.Equal(2, ((ListBox)TestData.Field(TestData.Field(preview, "scanPreviewControl1"), "lista")).Items.Count);
                     preview.Close();
 
+                    // The blank forms are found in the program's folder (here the test runner's), as PrintPdfMailTests does.
+                    foreach (Document doc in docs.DocItems)
+                        typeof(Document).GetField("m_pathToSoftware", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(doc, AppDomain.CurrentDomain.BaseDirectory);
                     TestData.OnDialog<SendDataDialog>(d => { });
                     mf.MenuNav("serwisWyslij");
+                    Assert.Equal("Wysłano pliki na serwis", messages.Last());
                     JToken ready = Posted().Single(p => (string)p["path"] == "ApiBiuro/zestaw/ready");
                     Assert.Equal(101, (int)ready["zestawId"]);
                     Assert.Equal("u101", (string)ready["userID"]);

@@ -54,10 +54,10 @@ namespace PitScan2016.Tests
         /// <summary>
         /// Closes every message box as it opens and keeps its text.
         /// </summary>
-        static System.Collections.Generic.List<string> CloseMessageBoxes()
+        static System.Collections.Generic.List<string> CloseMessageBoxes(out System.Windows.Forms.Timer timer)
         {
             var texts = new System.Collections.Generic.List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
@@ -170,10 +170,11 @@ namespace PitScan2016.Tests
                 Thread.Sleep(300);
                 ZestawForm zf = NewSet();
                 ZestawTests.Type(zf.m_documents.MainDocument, "29", "50000,00");
-                var boxes = CloseMessageBoxes();
+                var boxes = CloseMessageBoxes(out var timer);
 
                 TestData.OnDialog<AdresEmailDialog>(d => d.Adres = "jan@example.com");
                 zf.SendEmail();
+                timer.Stop();
                 server.Kill();
 
                 Assert.Equal(new[] { "Zakończono pomyślnie." }, boxes.Select(b => b.Trim()));

@@ -50,8 +50,17 @@ namespace PitScan2016.Tests
                 T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
                 if (dialog == null || !dialog.Visible) return;
                 timer.Stop();
-                fill(dialog);
-                typeof(T).GetMethod("onOkClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                try
+                {
+                    fill(dialog);
+                    typeof(T).GetMethod("onOkClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, null);
+                }
+                catch (Exception ex)
+                {
+                    // A fault must fail the test, not leave it waiting on an open dialog.
+                    Console.WriteLine(ex);
+                    dialog.Close();
+                }
             };
             timer.Start();
         }

@@ -19,15 +19,11 @@ using Pity.Base.Documents;
 using Pity.Base.Dialogs;
 using Pity.Base.Printing;
 using Pity.Base.CalcItems;
-#if MAILING
 using Pity.Base.Mailing;
-#endif
 using Pity.Base.Classes;
 using Pity.Base.Interfaces;
 
-#if PELNONIX
 using Pity.PelnoNix.Dialogs;
-#endif
 
 
 using System.Data.Entity;
@@ -197,13 +193,11 @@ namespace PitScan2016.Forms
             
         }
 
-#if MAILING
         public void SendEmail()
         {
             var mail = new MailClientSender();
             mail.SendClientMail(m_documents);
         }
-#endif
 
         /// <summary>
         /// Attachments are added one copy at a time, and the main document is validated once after
@@ -767,7 +761,6 @@ namespace PitScan2016.Forms
              return true;
          }
 
-#if EDEKLARACJE
          /// <summary>
          /// Sending requires at least one document and zero check errors. An unsaved zestaw must be
          /// saved first, because the sending dialog works on the stored Zestaw. After the dialog
@@ -839,7 +832,6 @@ namespace PitScan2016.Forms
              if (m_documents.Zestaw.Deklaracje != null && m_documents.Zestaw.Deklaracje.CzyPobranoUpo)
                  ReadOlnyFields();
          }
-#endif
 
          private Boolean PrompToSaveMust()
          {
@@ -952,7 +944,6 @@ namespace PitScan2016.Forms
              SaveZestaw2(m_documents.MainDocument,txt,false,k);
          }
 
-#if OCR
          public void ImportPit11()
          {
              OpenFileDialog ofd = new OpenFileDialog();
@@ -971,7 +962,6 @@ namespace PitScan2016.Forms
                  if (a != null) a.InsertDataFromXml(fields);
              }
          }
-#endif
 
          private void closeButton_Click(object sender, EventArgs e)
          {
@@ -980,7 +970,6 @@ namespace PitScan2016.Forms
              mf.MenuNav("zamknijZestaw");
          }
 
-#if MAILING
          /// <summary>
          /// Needs a saved zestaw linked to an online zestaw; the mail goes to that online user's
          /// address.
@@ -1001,11 +990,9 @@ namespace PitScan2016.Forms
 
              MailClientSender.SendMail(zo.UserEmail);
          }
-#endif
 
 
 
-#if PELNONIX
          /// <summary>
          /// Loads every online file that has XML, numbering files from 1 in enumeration order.
          /// Files without XML still advance the number, so the labels in calculation items keep
@@ -1321,7 +1308,6 @@ namespace PitScan2016.Forms
 
 
          }
-#endif
 
          /// <summary>
          /// Returns an empty list for null or empty input, so no month checkbox is set in that
@@ -1337,7 +1323,6 @@ namespace PitScan2016.Forms
              return l;
          }
 
-#if PELNONIX
          public void ShowPelnoNixPreview()
          {
              var s = new CreateZestawSPDialog(m_documents.ZestawOnline,true);
@@ -1361,7 +1346,6 @@ namespace PitScan2016.Forms
                  Pity.Base.CommonDialogs.MessageBoxInfo("Wysłano pliki na serwis");
              }
          }
-#endif
          #endregion
 
          /// <summary>

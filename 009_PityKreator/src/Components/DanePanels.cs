@@ -46,7 +46,7 @@ namespace Pity.Kreator.Components
                 urzad.Items.AddRange(Entities.Instance.UrzedySkarbowe.OrderBy(u => u.Nazwa).ToArray());
                 wojewodztwo.Items.AddRange(Entities.Instance.Wojewodztwa.Select(w => w.Nazwa).OrderBy(w => w).ToArray());
             }
-            urzad.Format += (s, e) => e.Value = ((UrzedySkarbowe)e.ListItem).Nazwa;
+            urzad.DisplayMember = "Nazwa";
         }
 
         public string NazwaPodatnika { get => Title; set => Title = value; }
@@ -111,7 +111,7 @@ namespace Pity.Kreator.Components
             cel.Text = Convert.ToString(Main.GetTagField("opp.cel_szczeg")?.Value);
             info.Text = Convert.ToString(Main.GetTagField("opp.info")?.Value);
             zgoda.Checked = Main.GetTagField("opp.zgoda")?.Value is bool b && b;
-            kwota.Text = string.Format("Kwota 1% podatku: {0:N2} zł", Convert.ToDecimal(Main.GetTagField("opp.1procent")?.Value ?? 0m));
+            kwota.Text = string.Format(CultureInfo.GetCultureInfo("pl-PL"), "Kwota 1% podatku: {0:N2} zł", Convert.ToDecimal(Main.GetTagField("opp.1procent")?.Value ?? 0m));
         }
 
         public void SetOppData()
@@ -142,7 +142,7 @@ namespace Pity.Kreator.Components
         {
             Document main = KreatorGlobals.Docs.MainDocument;
             decimal podatek = Convert.ToDecimal(main.GetTagField("pit.tax")?.Value ?? 0m), nadplata = Convert.ToDecimal(main.GetTagField("pit.nadplata")?.Value ?? 0m);
-            wynik.Text = string.Format("{0}: {1:N2} zł", nadplata > 0 ? "Nadpłata" : "Podatek do zapłaty", nadplata > 0 ? nadplata : podatek);
+            wynik.Text = string.Format(CultureInfo.GetCultureInfo("pl-PL"), "{0}: {1:N2} zł", nadplata > 0 ? "Nadpłata" : "Podatek do zapłaty", nadplata > 0 ? nadplata : podatek);
             KreatorGlobals.Docs.DocsViewer?.ClearViewMessages();
             KreatorGlobals.Docs.CheckDocuments();
             string msg = KreatorGlobals.Docs.DocsViewer?.GetErrorsMsg();

@@ -117,7 +117,6 @@ namespace Pity.Kreator.Components
             ulgaUbezpSpolecznieGostPodatnikEdit = Kwota("Składki społeczne (art. 27b ust. 1)", true);
             ulgaDzieciPodatnikEdit = Kwota("Ulga na dzieci");
             ulgaDzieciPodatnikEdit.ReadOlny = true;
-            ulgaDzieciPodatnikEdit.VisibleKalkulator = false;
             ulgaDzieciPodatnikBtn = Wiersz("", new SimpleButton { Text = "Oblicz ulgę na dzieci..." });
             dzieci.Location = new Point(12, ulgaDzieciPodatnikBtn.Top + 4);
             Controls.Add(dzieci);
@@ -133,7 +132,7 @@ namespace Pity.Kreator.Components
         public int LiczbaDzieci { get => liczbaDzieci; set { liczbaDzieci = value; dzieci.Text = "Liczba dzieci: " + value; } }
 
         /// <summary>The panel now holds the spouse's amounts (the even boxes of PIT/O).</summary>
-        public void SetMalzonekFields() => numerUlgiDzieci = "42";
+        public void SetMalzonekFields() { numerUlgiDzieci = "42"; Title = Title.Replace("podatnika", "małżonka"); }
     }
 
     /// <summary>One donee of PIT/O part D.</summary>

@@ -80,15 +80,12 @@ namespace Pity.Base.Documents
             Document pit36 = m_documents.GetFirstDocument(Pit.Types.DocType.PIT_36, Podatnik);
             if (pit36 != null)
             {
-                pit36["6"] = pitB["52"];
-                pit36["7"] = pitB["53"];
-                pit36["8"] = pitB["54"];
-                pit36["9"] = pitB["55"];
-
-                pit36["23"] = pitB["52"];
-                pit36["24"] = pitB["53"];
-                pit36["25"] = pitB["54"];
-                pit36["26"] = pitB["55"];
+                // PIT-36 part D, business row: 53-56 (the spouse's +51).
+                int o = Podatnik ? 0 : 51;
+                pit36[(53 + o).ToString()] = pitB["52"];
+                pit36[(54 + o).ToString()] = pitB["53"];
+                pit36[(55 + o).ToString()] = pitB["54"];
+                pit36[(56 + o).ToString()] = pitB["55"];
 
                 pit36.Validate(null);
             }
