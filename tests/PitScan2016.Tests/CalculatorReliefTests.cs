@@ -88,5 +88,18 @@ namespace PitScan2016.Tests
             Assert.Equal(199.75m, pito["17"]);
             Assert.Equal(2, pito.GetCalcField("17").CalcItems.Count);
         }
+    
+        [Fact]
+        public void CostsOfEarningIncomeFromMonthsWorkedAndCommuting()
+        {
+            ZestawForm zf = NewSet(DocType.Pit40);
+            Document pit11 = zf.m_documents.AddDocument(true, DocType.Pit11, true, new DocumentParameters());
+
+            TestData.OnDialog<KosztyUzyskaniaDialog>(d => { d.Miesiace = 12; d.MiesiacePodwyzszone = 4; });
+            Press(pit11, "30", "sum");
+
+            // 8 * 111.25 + 4 * 139.06
+            Assert.Equal(1446.24m, pit11["30"]);
+        }
     }
 }

@@ -225,10 +225,9 @@ namespace Pity.Base.Documents
             m_pages.Add(p);
 
             System.Collections.Generic.List<string> list;
-            // These fields take a sumator button. Field 30 is missing from the list even though
-            // ButtonSumatorClick has a special case for it.
+            // These fields take a sumator button; field 30's opens the costs dialog (ButtonSumatorClick).
             list = new System.Collections.Generic.List<string> {
-                "29", "34", "33", "35", "36", "38",
+                "29", "30", "34", "33", "35", "36", "38",
                 "39", "42", "43", "45", "46",
                 "48", "49", "50", "52", "53", "54",
                 "56", "57", "59", "60", "61", "62", "63", "65"
