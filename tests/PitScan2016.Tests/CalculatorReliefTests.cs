@@ -20,12 +20,6 @@ namespace PitScan2016.Tests
     [Collection("Database")]
     public class CalculatorReliefTests
     {
-        static void Press(Document doc, string field, string calcName)
-        {
-            Control button = doc.GetField(field).GetFieldButton(calcName);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
-
         [Fact]
         public void ChildReliefForTwoChildrenOverPartOfTheYear()
         {
@@ -43,7 +37,7 @@ namespace PitScan2016.Tests
                 dzieci[1].LipiecPodatnik = dzieci[1].SierpienPodatnik = dzieci[1].WrzesienPodatnik = true;
                 dzieci[1].PazdziernikMalzonek = dzieci[1].ListopadMalzonek = dzieci[1].GrudzienMalzonek = true;
             });
-            Press(pito, "41", "dzieci_calc");
+            TestData.Press(pito, "41", "dzieci_calc");
 
             // 12 * 92.67 for the first child; 3 * 92.67 for each parent of the second
             Assert.Equal(1112.04m, pito["E1.7"]);
@@ -62,7 +56,7 @@ namespace PitScan2016.Tests
             Type(pito, "13", "800,00");
 
             TestData.OnDialog<DarowiznyPitO>(d => d.DarOrganizacje = 2500m);
-            Press(pito, "11", "darowizny_calc");
+            TestData.Press(pito, "11", "darowizny_calc");
 
             // 6 % of 50000 = 3000, of which 800 is already taken by field 13
             Assert.Equal(2200m, pito["11"]);
@@ -96,7 +90,7 @@ namespace PitScan2016.Tests
             Document pit11 = zf.m_documents.AddDocument(true, DocType.Pit11, true, new DocumentParameters());
 
             TestData.OnDialog<KosztyUzyskaniaDialog>(d => { d.Miesiace = 12; d.MiesiacePodwyzszone = 4; });
-            Press(pit11, "30", "sum");
+            TestData.Press(pit11, "30", "sum");
 
             // 8 * 111.25 + 4 * 139.06
             Assert.Equal(1446.24m, pit11["30"]);

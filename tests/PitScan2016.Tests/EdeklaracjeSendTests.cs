@@ -53,19 +53,11 @@ namespace PitScan2016.Tests
         /// </summary>
         static List<string> WithGateway(Action run, params string[] serverArgs)
         {
-            var texts = new List<string>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    texts.Add((string)TestData.Field(f, "msgbox_text"));
-                    f.Close();
-                }
-            };
+            List<string> texts;
+            Timer timer;
             using (Process server = TestData.StartServer("stubs/EDeklaracje/server.py", serverArgs))
             {
-                timer.Start();
+                texts = TestData.CloseMessages(out timer);
                 try
                 {
                     run();

@@ -44,21 +44,7 @@ namespace PitScan2016.Tests
         /// <summary>
         /// Closes every message box the code under test shows and keeps its text.
         /// </summary>
-        List<string> CloseMessages()
-        {
-            var texts = new List<string>();
-            var timer = komunikaty = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    texts.Add(((string)TestData.Field(box, "msgbox_text")).Trim());
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return texts;
-        }
+        List<string> CloseMessages() => TestData.CloseMessages(out komunikaty);
 
         /// <summary>
         /// From the main window: the service's settings typed in its dialog, the sample set downloaded, then built

@@ -52,25 +52,6 @@ namespace PitScan2016.Tests
         }
 
         /// <summary>
-        /// Closes every message box as it opens and keeps its text.
-        /// </summary>
-        static System.Collections.Generic.List<string> CloseMessageBoxes(out System.Windows.Forms.Timer timer)
-        {
-            var texts = new System.Collections.Generic.List<string>();
-            timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    texts.Add((string)TestData.Field(box, "msgbox_text"));
-                    box.Close();
-                }
-            };
-            timer.Start();
-            return texts;
-        }
-
-        /// <summary>
         /// CUPS with its PDF printer (Debian packages cups, printer-driver-cups-pdf), started as the README says.
         /// </summary>
         static void StartCups()
@@ -170,7 +151,7 @@ namespace PitScan2016.Tests
                 Thread.Sleep(300);
                 ZestawForm zf = NewSet();
                 ZestawTests.Type(zf.m_documents.MainDocument, "29", "50000,00");
-                var boxes = CloseMessageBoxes(out var timer);
+                var boxes = TestData.CloseMessages(out var timer);
 
                 TestData.OnDialog<AdresEmailDialog>(d => d.Adres = "jan@example.com");
                 zf.SendEmail();

@@ -23,12 +23,6 @@ namespace PitScan2016.Tests
     [Collection("Database")]
     public class TaxpayerLookupTests
     {
-        static void Press(Document doc, string field, string calcName)
-        {
-            Control button = doc.GetField(field).GetFieldButton(calcName);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
-
         static object Call(object o, string method, params object[] args)
         {
             return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
@@ -122,7 +116,7 @@ namespace PitScan2016.Tests
                 var list = (ListBox)TestData.Field(d, "urzedyList");
                 list.SelectedIndex = 0;
             });
-            Press(pit37, "4", "us");
+            TestData.Press(pit37, "4", "us");
 
             Assert.Equal("0209", pit37.USKod);
             Assert.Contains("KŁODZKU", pit37.GetUSName().ToUpper());
@@ -139,7 +133,7 @@ namespace PitScan2016.Tests
                 ((TextEdit)TestData.Field(d, "krsEdit")).Text = "0000000007";
                 ((CheckEdit)TestData.Field(d, "zgodaCheck")).Checked = true;
             });
-            Press(pit37, krs.Name, "opp");
+            TestData.Press(pit37, krs.Name, "opp");
 
             Assert.Equal("0000000007", krs.Value.ToString());
             Assert.Equal(true, pit37.GetTagField("opp.zgoda").Value);
@@ -155,7 +149,7 @@ namespace PitScan2016.Tests
                 try
                 {
                     TestData.OnDialog<RegonDialog>(d => ((TextEdit)TestData.Field(d, "numerEdit")).Text = "123-456-32-18");
-                    Press(pitb, "19", "gus_get");
+                    TestData.Press(pitb, "19", "gus_get");
                 }
                 finally
                 {

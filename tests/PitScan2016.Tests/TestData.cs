@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -97,6 +98,34 @@ namespace PitScan2016.Tests
             Process p = Process.Start(psi);
             p.StandardOutput.ReadLine();
             return p;
+        }
+
+        /// <summary>
+        /// Closes every message box the code under test shows and keeps its text; stop the timer when done.
+        /// </summary>
+        public static List<string> CloseMessages(out Timer timer)
+        {
+            var texts = new List<string>();
+            timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                {
+                    texts.Add((string)Field(f, "msgbox_text"));
+                    f.Close();
+                }
+            };
+            timer.Start();
+            return texts;
+        }
+
+        /// <summary>
+        /// Clicks the button a form put on one of its fields (by its calc name).
+        /// </summary>
+        public static void Press(Pity.Base.Documents.Document doc, string field, string calcName)
+        {
+            Control button = doc.GetField(field).GetFieldButton(calcName);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
         }
     }
 }

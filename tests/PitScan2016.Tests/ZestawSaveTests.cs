@@ -19,25 +19,6 @@ namespace PitScan2016.Tests
     [Collection("Database")]
     public class ZestawSaveTests
     {
-        /// <summary>
-        /// Closes every message box the code under test shows and keeps its text.
-        /// </summary>
-        static List<string> CloseMessages(out Timer timer)
-        {
-            var texts = new List<string>();
-            timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
-                {
-                    texts.Add((string)TestData.Field(f, "msgbox_text"));
-                    f.Close();
-                }
-            };
-            timer.Start();
-            return texts;
-        }
-
         static void TypeTaxpayer(Document pit40)
         {
             string[] values = { "44051401359", "KOWALSKI", "JAN", "14-05-1944", "POLSKA", "MAŁOPOLSKIE", "KRAKÓW", "KRAKÓW", "DŁUGA", "7", "", "KRAKÓW", "31-147", "KRAKÓW" };
@@ -63,7 +44,7 @@ namespace PitScan2016.Tests
             });
             pito.ButtonSumatorClick("17");
             TestData.OnDialog<SaveDialog>(d => d.NazwaZestawu = "Kowalski 2016");
-            List<string> messages = CloseMessages(out Timer timer);
+            List<string> messages = TestData.CloseMessages(out Timer timer);
 
             bool saved = zf.SaveZestaw();
             zf.Close();
@@ -89,7 +70,7 @@ namespace PitScan2016.Tests
         {
             ZestawForm zf = NewSet(DocType.Pit40);
             Type(zf.m_documents.MainDocument, "29", "50000,00");
-            List<string> messages = CloseMessages(out Timer timer);
+            List<string> messages = TestData.CloseMessages(out Timer timer);
 
             bool saved = zf.SaveZestaw();
             timer.Stop();
