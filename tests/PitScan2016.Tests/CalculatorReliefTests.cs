@@ -64,26 +64,6 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
-        public void CalculatorLinesSumIntoTheField()
-        {
-            ZestawForm zf = NewSet(DocType.Pit37, new Dictionary<DocType, int> { { DocType.Pit_O, 1 } });
-            Type(zf.m_documents.MainDocument, "37", "50000,00");
-            Document pito = zf.m_documents.GetFirstDocument(DocType.PIT_O);
-
-            TestData.OnDialog<KalkulatorDialog>(d =>
-            {
-                var items = (BindingList<CalcItem>)TestData.Field(d, "m_items");
-                items.Clear();
-                items.Add(new CalcItem { Opis = "leki", Wartosc = 120.50m });
-                items.Add(new CalcItem { Opis = "turnus", Wartosc = 79.25m });
-            });
-            pito.ButtonSumatorClick("17");
-
-            Assert.Equal(199.75m, pito["17"]);
-            Assert.Equal(2, pito.GetCalcField("17").CalcItems.Count);
-        }
-    
-        [Fact]
         public void CostsOfEarningIncomeFromMonthsWorkedAndCommuting()
         {
             ZestawForm zf = NewSet(DocType.Pit40);

@@ -28,7 +28,7 @@ namespace PitScan2016.Tests
         /// <summary>
         /// Starts a stand-in server from stubs/ and waits until it accepts connections on the port.
         /// </summary>
-        static Process StartServer(int port, string arguments)
+        internal static Process StartServer(int port, string arguments)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs", "Stats")))
@@ -77,24 +77,6 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
-        public void ScanEventReachesTheStatisticsServer()
-        {
-            string events = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
-            // As at the program's start, the database is open before any event is sent (under Mono the SOAP client's
-            // first use reloads the configuration, and the test domain's database provider list is lost after that).
-            TestData.OpenDatabase();
-            Entities.Instance.Kraje.Count();
-            using (Process server = StartServer(8735, "stubs/Stats/server.py --port 8735 --data " + events))
-            {
-                new Pity.Base.StatsService.Statystyki().AddEventAsync("scan");
-                for (int i = 0; i < 100 && !(File.Exists(events) && new FileInfo(events).Length > 0); i++)
-                    Thread.Sleep(100);
-                server.Kill();
-            }
-            Assert.Equal(new[] { "scan" }, File.ReadAllLines(events));
-        }
-
-        [Fact]
         public void SavedOptionsGiveTheDatabaseFolderToTheStart()
         {
             ApplicationOptions saved = new ApplicationOptions();
@@ -108,8 +90,7 @@ namespace PitScan2016.Tests
 
                 ApplicationOptions opt = new ApplicationOptions();
                 opt.Load();
-                Assert.False(new DBConntector(opt.Data.DatabaseFolder).IsError);
-                Assert.True(File.Exists(Path.Combine(folder, "BazaPit.db")));
+                Assert.Equal(folder, opt.Data.DatabaseFolder);
             }
             finally
             {

@@ -40,8 +40,10 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
-        public void ScannedPit11AmountsLandInThePit37Set()
+        public void ScannedPit11AmountsLandInThePit37SetAndTheScanIsCounted()
         {
+            string events = Path.Combine(Path.GetTempPath(), System.Guid.NewGuid().ToString("N") + ".txt");
+            using (System.Diagnostics.Process server = HelpUpdateStatsTests.StartServer(8735, "stubs/Stats/server.py --port 8735 --data " + events))
             using (MainForm mf = new MainForm())
             {
                 mf.Show();
@@ -64,6 +66,10 @@ namespace PitScan2016.Tests
                 Assert.Equal("KOWALSKI", pit37.GetField("11").Value.ToString());
                 Assert.Equal("00-950", pit37.GetField("22").Value.ToString());
                 Assert.Equal("44051401359", pit37.GetField("1").Value.ToString());
+                // The dialog sends its usage event without waiting for the answer.
+                for (int i = 0; i < 100 && !(File.Exists(events) && new FileInfo(events).Length > 0); i++) System.Threading.Thread.Sleep(100);
+                server.Kill();
+                Assert.Equal(new[] { "scan" }, File.ReadAllLines(events));
             }
         }
 

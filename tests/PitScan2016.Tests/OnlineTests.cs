@@ -76,14 +76,17 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
-        public void DownloadedSetIsBuiltIntoAFilledPit37Set()
+        public void DownloadedSetIsBuiltSavedOpenedPreviewedSentAsReadyAndItsUserMailed()
         {
             string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            string mail = TestData.NewFolder();
             using (Process server = StartServer())
+            using (Process mailServer = Process.Start(new ProcessStartInfo("python3", "stubs/Mail/server.py --port 2525 --data " + mail) { WorkingDirectory = TestData.RepoRoot(), UseShellExecute = false }))
             using (MainForm mf = new MainForm())
             {
                 try
                 {
+                    for (int i = 0; i < 100 && !Directory.Exists(mail); i++) Thread.Sleep(100);
                     DownloadAndBuild(mf, TestData.NewFolder());
 
                     ZestawyOnline zo = Entities.Instance.ZestawyOnline.Single();
@@ -112,28 +115,7 @@ namespace PitScan2016.Tests
                     Document pitO = docs.GetFirstDocument(DocType.PIT_O);
                     Assert.Equal("13210501232", pitO.GetField("E1.1").Value.ToString());
                     Assert.Equal(true, pitO.GetField("E1.5").Value);
-                }
-                finally
-                {
-                    server.Kill();
-                    Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
-                }
-            }
-        }
 
-        [Fact]
-        public void SavedOnlineSetIsOpenedPreviewedSentAsReadyAndItsUserMailed()
-        {
-            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-            string mail = TestData.NewFolder();
-            using (Process server = StartServer())
-            using (Process mailServer = Process.Start(new ProcessStartInfo("python3", "stubs/Mail/server.py --port 2525 --data " + mail) { WorkingDirectory = TestData.RepoRoot(), UseShellExecute = false }))
-            using (MainForm mf = new MainForm())
-            {
-                try
-                {
-                    for (int i = 0; i < 100 && !Directory.Exists(mail); i++) Thread.Sleep(100);
-                    DownloadAndBuild(mf, TestData.NewFolder());
                     var messages = CloseMessages();
                     TestData.OnDialog<SaveDialog>(d => d.NazwaZestawu = "Kowalski online");
                     mf.MenuNav("zapiszZestaw");
@@ -142,7 +124,7 @@ namespace PitScan2016.Tests
                     // Only sets that came from the service are listed; the one saved opens again.
                     TestData.OnDialog<OtworzZestawOnlineDialog>(d => ((GridView)typeof(OtworzZestawDialog).GetField("zestawyView", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(d)).FocusedRowHandle = 0);
                     mf.MenuNav("serwisOtworz");
-                    Documents docs = mf.ActiveZestaw.m_documents;
+                    docs = mf.ActiveZestaw.m_documents;
                     Assert.Equal("Kowalski online", docs.Zestaw.Nazwa);
                     Assert.Equal(57000m, docs.MainDocument["37"]);
 

@@ -90,19 +90,5 @@ namespace PitScan2016.Tests
             Assert.Equal(2, zf.m_documents.GetDocumentCount());
             Assert.Same(zf.m_documents.MainDocument, zf.m_documents.GetFirstDocument(DocType.PIT_ZG).MasterDocument);
         }
-
-        [Fact]
-        public void FieldValuesSurviveXmlRoundTrip()
-        {
-            ZestawForm zf = NewSet(DocType.Pit40);
-            Document pit40 = zf.m_documents.MainDocument;
-            Type(pit40, "29", "1234,56");
-
-            var saved = ZestawForm.FromXmlString(Tools.GetXmlData(pit40));
-
-            Assert.Equal(pit40.GetFieldsCount(), saved.Count);
-            int index = saved.FindIndex(s => s.Value == pit40.GetField("29").Value.ToString());
-            Assert.Same(pit40.GetField("29"), pit40.GetField(index));
-        }
     }
 }

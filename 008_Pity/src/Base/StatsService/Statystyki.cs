@@ -1,5 +1,4 @@
 // SOAP client of the usage-statistics service (web-reference proxy); address from the setting Pity_Base_StatsService_Statystyki.
-using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 
@@ -8,15 +7,12 @@ namespace Pity.Base.StatsService
     [WebServiceBinding(Name = "StatystykiBinding", Namespace = "urn:statystyki")]
     public partial class Statystyki : SoapHttpClientProtocol
     {
-        private System.Threading.SendOrPostCallback AddEventOperationCompleted;
-
         public Statystyki()
         {
             this.Url = global::Pity.Base.Properties.Settings.Default.Pity_Base_StatsService_Statystyki;
         }
 
-        public event AsyncCompletedEventHandler AddEventCompleted;
-
+        // InvokeAsync finds the operation by this method's name and attribute; the program calls AddEventAsync.
         [SoapDocumentMethod("urn:statystyki#AddEvent", RequestNamespace = "urn:statystyki", ResponseNamespace = "urn:statystyki")]
         public void AddEvent(string name)
         {
@@ -25,15 +21,8 @@ namespace Pity.Base.StatsService
 
         public void AddEventAsync(string name)
         {
-            if (AddEventOperationCompleted == null)
-                AddEventOperationCompleted = new System.Threading.SendOrPostCallback(OnAddEventOperationCompleted);
-            this.InvokeAsync("AddEvent", new object[] { name }, AddEventOperationCompleted, null);
-        }
-
-        private void OnAddEventOperationCompleted(object arg)
-        {
-            var args = (InvokeCompletedEventArgs)arg;
-            AddEventCompleted?.Invoke(this, new AsyncCompletedEventArgs(args.Error, args.Cancelled, args.UserState));
+            // Nothing waits for the answer.
+            this.InvokeAsync("AddEvent", new object[] { name }, arg => { }, null);
         }
     }
 }
