@@ -11,10 +11,10 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars.Navigation
 {
-    public enum ItemShowMode { Default, Image, Text, ImageAndText }
+    public enum ItemShowMode { Default, ImageAndText }
     public enum NavButtonAlignment { Default, Left, Right }
-    public enum NavigationPaneState { Default, Regular, Collapsed, Expanded }
-    public enum TileBarItemSize { Default, Medium, Wide }
+    public enum NavigationPaneState { Default, Regular, Collapsed }
+    public enum TileBarItemSize { Default }
 
     public class NavElementEventArgs : EventArgs
     {
@@ -278,8 +278,8 @@ namespace DevExpress.XtraBars.Navigation
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum BackstageViewStyle { Default, Office2010, Office2013 }
-    public enum RibbonControlColorScheme { Default, Yellow, Blue, Green, Orange, DarkBlue, Purple, Red, Teal }
+    public enum BackstageViewStyle { Default, Office2013 }
+    public enum RibbonControlColorScheme { Default }
 
     public class BackstageViewOffice2013StyleOptions { public Color HeaderBackColor { get; set; } }
     public class BackstageViewClientControl : UserControl { }

@@ -11,7 +11,7 @@ using DevExpress.XtraEditors.Controls;
 namespace DevExpress.XtraEditors
 {
     public enum Alignment { Default, Near, Center, Far }
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
 
     /// <summary>A control that lends its look to the editors that name it (the layout control).</summary>

@@ -5,7 +5,7 @@ using System.Text.RegularExpressions;
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Regular, Simple }
+    public enum MaskType { None, Numeric, DateTime, DateTimeAdvancingCaret, RegEx, Regular }
 
     /// <summary>The mask of a text editor: formats what is shown, turns text into the value and filters typing.</summary>
     public class MaskProperties

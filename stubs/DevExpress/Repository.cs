@@ -11,10 +11,10 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Delete, Plus, Minus, OK, Close, Search, Clear, SpinUp, SpinDown }
+    public enum BorderStyles { Default, NoBorder }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo, Delete, Plus, Minus, OK, Close, Clear, SpinUp, SpinDown }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum CameraMenuItemVisibility { Auto }
 
     public class EditorButton
     {
@@ -68,7 +68,6 @@ namespace DevExpress.XtraEditors.Controls
         internal event EventHandler Changed;
         public new void Add(EditorButton b) { base.Add(b); Changed?.Invoke(this, EventArgs.Empty); }
         public new void AddRange(IEnumerable<EditorButton> buttons) { base.AddRange(buttons); Changed?.Invoke(this, EventArgs.Empty); }
-        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
     public class ButtonPressedEventArgs : EventArgs

@@ -13,7 +13,7 @@ using PdfSharp.Pdf;
 
 namespace DevExpress.XtraPrinting
 {
-    public enum PdfJpegImageQuality { Lowest, Low, Medium, High, Highest }
+    public enum PdfJpegImageQuality { Lowest, Medium, Highest }
 
     public class PdfExportOptions
     {

@@ -10,12 +10,12 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
     public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum Locations { Default, Left, Top, Right, Bottom }
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum VertAlignment { Default, Top, Center }
+    public enum WordWrap { Default, Wrap }
+    public enum Locations { Default, Top }
+    public enum GroupElementLocation { Default, AfterText }
+    public enum EditorShowMode { Default, Click }
+    public enum FormatType { None, DateTime }
 
     public class AppearanceOptions
     {
@@ -152,7 +152,6 @@ namespace DevExpress.Utils
         readonly List<Image> list = new List<Image>();
         readonly Dictionary<int, string> keys = new Dictionary<int, string>();
         readonly Size ImageSize = new Size(16, 16);
-        public int Count => list.Count;
         public Image this[int index]
         {
             get
@@ -206,7 +205,7 @@ namespace DevExpress.Images
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
+    public enum LookAndFeelStyle { Flat }
 
     /// <summary>Skin settings: kept, not drawn (the controls use the WinForms look).</summary>
     public class UserLookAndFeel
@@ -226,8 +225,8 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Data
 {
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum UnboundColumnType { Bound, Object }
+    public enum SummaryItemType { Sum, Custom }
     public enum CustomSummaryProcess { Start, Calculate, Finalize }
 
     public class CustomSummaryEventArgs : EventArgs

@@ -59,7 +59,6 @@ namespace DevExpress.XtraWizard
         internal WizardCommandButton(Button button) { Button = button; }
         public bool Visible { get; set; }
         public bool Enabled { get; set; } = true;
-        public string Text { get => Button.Text; set => Button.Text = value; }
     }
 
     public class CustomizeCommandButtonsEventArgs : EventArgs

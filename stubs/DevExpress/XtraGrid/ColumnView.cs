@@ -23,7 +23,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; }
         public object Row { get; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
         public object Value { get; set; }
     }
 
@@ -39,7 +38,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
-    public class CustomDrawEventArgs : EventArgs { public bool Handled { get; set; } }
+    public class CustomDrawEventArgs : EventArgs { }
 
     /// <summary>Raised for each shown cell; DisplayText replaces the shown text.</summary>
     public class RowCellCustomDrawEventArgs : CustomDrawEventArgs
@@ -77,8 +76,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Kept; the search box shows no prompt.</summary>
         public string FindNullPrompt { get; set; } = "";
     }
-
-    public class ColumnViewOptionsSelection { public bool EnableAppearanceFocusedCell { get; set; } = true; }
 
     /// <summary>A view of a GridControl: creates the control the grid shows.</summary>
     public abstract class BaseView : Component, ISupportInitialize

@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { None, RowFocus, RowFullFocus }
 
     public class GridOptionsView
     {
@@ -329,7 +329,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column, EmptyRow }
+    public enum GridHitTest { None, RowCell, Row, RowIndicator, Column }
 
     public class GridHitInfo
     {

@@ -31,7 +31,7 @@ namespace DevExpress.XtraGrid.Views.Layout.Events
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public enum LayoutViewMode { SingleRecord, Row, Column, MultiRow, MultiColumn, Carousel }
+    public enum LayoutViewMode { SingleRecord, Column }
 
     public class LayoutViewField : LayoutControlItem { public int EditorPreferredWidth { get; set; } }
     public class LayoutViewCard : LayoutControlGroup { public GroupElementLocation HeaderButtonsLocation { get; set; } }

@@ -80,7 +80,6 @@ namespace Pity.Base.Datasets
             internal PrzychodyRow(DataRowBuilder builder) : base(builder) { }
 
             public int DayOfYear { get => (int)this["DayOfYear"]; set => this["DayOfYear"] = value; }
-            public int Entered => (int)this["Entered"];
             public decimal Przychod { get => (decimal)this["Przychod"]; set => this["Przychod"] = value; }
             public decimal Podatek { get => (decimal)this["Podatek"]; set => this["Podatek"] = value; }
             public decimal Spoleczne { get => (decimal)this["Spoleczne"]; set => this["Spoleczne"] = value; }
