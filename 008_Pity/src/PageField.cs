@@ -273,8 +273,9 @@ namespace Pity {
         }
         private void M_editControl_Enter(object sender, EventArgs e)
         {
-            // A container editor (country, voivodeship) already passes focus to its child; selecting it again re-enters under Mono.
-            if (!(m_editControl is System.Windows.Forms.ContainerControl))
+            // Under Mono, Enter comes before the editor is the active control, so selecting it again re-enters: a container editor
+            // (country, voivodeship) already passes focus to its child, and a check box takes it as it is.
+            if (!(m_editControl is System.Windows.Forms.ContainerControl || m_editControl is System.Windows.Forms.CheckBox))
                 m_editControl.Select();
         }
         protected virtual void Init(Document doc, RectangleF r, Base.Page p, Kategoria kategoria) {

@@ -110,7 +110,8 @@ namespace DevExpress.XtraEditors
             if (char.IsControl(e.KeyChar) || Box.ReadOnly) return;
             string before = Box.Text.Substring(0, Box.SelectionStart);
             string after = Box.Text.Substring(Box.SelectionStart + Box.SelectionLength);
-            if (Properties.Mask.Accepts(before + e.KeyChar + after)) return;
+            // A numeric mask takes no typed space ("50 000,00" gives 50000,00), as a number's text without one is what the form checks.
+            if (!(Properties.Mask.IsNumeric && char.IsWhiteSpace(e.KeyChar)) && Properties.Mask.Accepts(before + e.KeyChar + after)) return;
             e.Handled = true;
             string completed = after.Length == 0 ? Properties.Mask.AutoComplete(before, e.KeyChar) : null;
             if (completed != null) { Box.Text = completed; Box.SelectionStart = completed.Length; }

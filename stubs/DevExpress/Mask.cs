@@ -59,14 +59,14 @@ namespace DevExpress.XtraEditors.Mask
             try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch { return null; }
         }
 
-        /// <summary>Reads a number typed with either '.' or ',' as the decimal point; group separators, spaces and the currency sign are ignored.</summary>
+        /// <summary>Reads a number typed with either '.' or ',' as the decimal point; spaces, the currency sign and any other group separator are ignored.</summary>
         internal static decimal? ParseNumber(string text)
         {
             if (text == null) return null;
             var nf = CultureInfo.CurrentCulture.NumberFormat;
-            string t = text.Replace(nf.CurrencySymbol, "").Replace(nf.NumberGroupSeparator, "").Replace("\u00a0", "").Replace(" ", "").Trim();
+            string t = text.Replace(nf.CurrencySymbol, "").Replace("\u00a0", "").Replace(" ", "").Trim();
             if (nf.NumberGroupSeparator != "," && nf.NumberGroupSeparator != ".")
-                t = t.Replace(",", nf.NumberDecimalSeparator).Replace(".", nf.NumberDecimalSeparator);
+                t = t.Replace(nf.NumberGroupSeparator, "").Replace(",", nf.NumberDecimalSeparator).Replace(".", nf.NumberDecimalSeparator);
             if (t.Length == 0) return null;
             if (decimal.TryParse(t, NumberStyles.Float, CultureInfo.CurrentCulture, out var d)) return d;
             return decimal.TryParse(t.Replace(",", "."), NumberStyles.Float, CultureInfo.InvariantCulture, out d) ? d : (decimal?)null;
