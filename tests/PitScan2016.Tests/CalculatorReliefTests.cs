@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Pit.Types;
 using Pity.Base.CalcItems;
 using Pity.Base.Controls;
@@ -83,6 +86,31 @@ namespace PitScan2016.Tests
             Assert.Equal(2, pito.GetCalcField("17").CalcItems.Count);
         }
     
+        [Fact]
+        public void CalculatorLinesTypedWithDecimalCommaAddedOneAfterAnother()
+        {
+            ZestawForm zf = NewSet(DocType.Pit37, new Dictionary<DocType, int> { { DocType.Pit_O, 1 } });
+            Type(zf.m_documents.MainDocument, "37", "50000,00");
+            Document pito = zf.m_documents.GetFirstDocument(DocType.PIT_O);
+
+            TestData.OnDialog<KalkulatorDialog>(d =>
+            {
+                var view = (GridView)TestData.Field(d, "viewCalc");
+                IEnumerable<Control> all(Control c) => c.Controls.Cast<Control>().SelectMany(x => all(x).Prepend(x));
+                var dodaj = all(d).OfType<SimpleButton>().First(b => b.Text == "Dodaj pozycję");
+                foreach (string kwota in new[] { "550,75", "120,25" })
+                {
+                    view.FocusedColumn = view.Columns[1];
+                    view.ShowEditor();
+                    view.ActiveEditor.EditValue = kwota;
+                    dodaj.PerformClick();
+                }
+            });
+            pito.ButtonSumatorClick("17");
+
+            Assert.Equal(671m, pito["17"]);
+        }
+
         [Fact]
         public void CostsOfEarningIncomeFromMonthsWorkedAndCommuting()
         {

@@ -205,10 +205,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void Fill()
         {
             if (body == null) return;
+            CloseEditor();
             filling = true;
             try
             {
                 int focused = FocusedRowHandle, focusedColumn = body.CurrentCell?.ColumnIndex ?? 0;
+                // Mono keeps the current cell when its row is cleared, and setting the next one then fails on it.
+                body.CurrentCell = null;
                 var cols = VisibleColumns;
                 if (!cols.SequenceEqual(body.Columns.Cast<DataGridViewColumn>().Select(c => (GridColumn)c.Tag)))
                 {
@@ -241,7 +244,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridViewColumn col;
             if (IsImageColumn(c)) col = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             else if (c.ColumnEdit is RepositoryItemHyperLinkEdit) col = new DataGridViewLinkColumn { TrackVisitedState = false };
-            else col = new DataGridViewTextBoxColumn();
+            else col = new DataGridViewTextBoxColumn { CellTemplate = new Body.Cell() };
             if (col is DataGridViewImageColumn) col.DefaultCellStyle.NullValue = null;
             col.Tag = c;
             col.HeaderText = c.HeaderText;
@@ -314,6 +317,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             public Body(GridView view) { this.view = view; DoubleBuffered = true; }
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
                 => (view.GridControl?.RaiseProcessGridKey(keyData) ?? false) || base.ProcessCmdKey(ref msg, keyData);
+
+            /// <summary>A text cell whose typed text goes through CellParsing (the column's mask), which Mono's cells never raise.</summary>
+            internal sealed class Cell : DataGridViewTextBoxCell
+            {
+                public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+                {
+                    var e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, ValueType, cellStyle);
+                    ((Body)DataGridView).view.OnCellParsing(DataGridView, e);
+                    return e.ParsingApplied ? e.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                }
+            }
         }
 
         /// <summary>The in-cell text box seen as an editor (ActiveEditor).</summary>
