@@ -65,7 +65,9 @@ namespace DevExpress.XtraEditors
     {
         readonly ToolTip tip = new ToolTip();
         ImageLocation imageLocation;
-        public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
+        // Mono lays a button's caption out 4 px inside its edges and leaves out a line that does not fit whole there,
+        // so the 20 px buttons on the fields showed none: the padding gives the caption that room back.
+        public SimpleButton() { Padding = new Padding(-2); Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }

@@ -166,7 +166,7 @@ namespace DevExpress.XtraEditors
             foreach (var old in Controls.OfType<Button>().ToArray()) { Controls.Remove(old); old.Dispose(); }
             foreach (var eb in Properties.Buttons.Where(b => b.Visible))
             {
-                var b = new Button { Text = eb.Face, Image = eb.Image ?? (eb.Kind == ButtonPredefines.Combo && string.IsNullOrEmpty(eb.Caption) ? Arrow() : null), Enabled = eb.Enabled, TabStop = false, Tag = eb, Padding = Padding.Empty,
+                var b = new SimpleButton { Text = eb.Face, Image = eb.Image ?? (eb.Kind == ButtonPredefines.Combo && string.IsNullOrEmpty(eb.Caption) ? Arrow() : null), Enabled = eb.Enabled, TabStop = false, Tag = eb,
                     Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 20 : 24 + TextRenderer.MeasureText(eb.Caption, Font).Width) };
                 b.Click += (s, e) => { if (!ReadOnly || !eb.Enabled) OnButtonClick(eb); };
                 Controls.Add(b);
