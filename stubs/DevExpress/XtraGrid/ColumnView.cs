@@ -127,6 +127,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsFirstRow => FocusedRowHandle == 0;
         public bool IsLastRow => FocusedRowHandle >= 0 && FocusedRowHandle == Rows.Count - 1;
         public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList());
+        /// <summary>The columns the view shows, whose text the find box searches.</summary>
+        internal virtual IEnumerable<GridColumn> ShownColumns => VisibleColumns;
         public virtual void RefreshRow(int rowHandle) { }
         internal int RowHandleOf(object row) => Rows.IndexOf(row);
 
@@ -139,7 +141,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var list = GridControl?.List;
             if (list != null)
                 foreach (object row in list)
-                    if (find.Length == 0 || VisibleColumns.Any(c => (DisplayText(c, GetValue(row, c)) ?? "").IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                    if (find.Length == 0 || ShownColumns.Any(c => (DisplayText(c, GetValue(row, c)) ?? "").IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
                         Rows.Add(row);
             Fill();
             if (Columns.Any(c => c.Summary.Any(s => s.SummaryType == SummaryItemType.Custom))) UpdateSummary();

@@ -91,6 +91,7 @@ namespace DevExpress.XtraGrid.Views.Layout
 
         IEnumerable<LayoutViewColumn> Fields => Columns.OfType<LayoutViewColumn>().Where(c => c.LayoutViewField != null && !HiddenItems.Contains(c.LayoutViewField)
             && (TemplateCard == null || TemplateCard.Items.Contains(c.LayoutViewField)));
+        internal override IEnumerable<GridColumn> ShownColumns => Fields;
 
         Size CardSize
         {
