@@ -114,7 +114,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
-        /// <summary>Raised for a row added through the grid's new-item row, which these grids do not show.</summary>
+        /// <summary>Raised as the user starts editing the new-item row, which a grid view shows under its rows while this event is handled; the handler adds the row's item.</summary>
         public event InitNewRowEventHandler InitNewRow;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
@@ -207,6 +207,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool IsEditable(GridColumn c) => OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false) && ButtonItem(c) == null && !IsImageColumn(c);
         internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
         internal void RaiseShownEditor() => ShownEditor?.Invoke(this, EventArgs.Empty);
+        internal bool HasNewItemRow => InitNewRow != null;
+        internal void RaiseInitNewRow(int rowHandle) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
 
         /// <summary>The visible buttons of an in-cell button editor, right-aligned in the cell.</summary>
         internal static List<KeyValuePair<EditorButton, Rectangle>> LayoutButtons(RepositoryItemButtonEdit item, Rectangle cell, Font font)

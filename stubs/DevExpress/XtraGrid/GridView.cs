@@ -92,7 +92,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         Body body;
-        bool filling;
+        bool filling, adding;
         CellEditor editor;
         MaskProperties editMask;
 
@@ -190,7 +190,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var h = body.HitTest(e.X, e.Y);
                 if (e.Clicks == 2 && h.RowIndex >= 0) OnCellMouse(new DataGridViewCellMouseEventArgs(h.ColumnIndex, h.RowIndex, e.X, e.Y, e), 2);
             };
-            body.CellBeginEdit += (s, e) => e.Cancel = !IsEditable(ColumnAt(e.ColumnIndex)) || !RaiseShowingEditor();
+            body.CellBeginEdit += (s, e) =>
+            {
+                e.Cancel = !IsEditable(ColumnAt(e.ColumnIndex)) || !RaiseShowingEditor();
+                if (e.Cancel || e.RowIndex != Rows.Count) return;
+                // Editing the new-item row: its handler adds the item, which that row then shows.
+                adding = true;
+                try { RaiseInitNewRow(e.RowIndex); } finally { adding = false; }
+                RefreshRow(e.RowIndex);
+            };
             body.EditingControlShowing += (s, e) =>
             {
                 editMask = (FocusedColumn?.ColumnEdit as RepositoryItemTextEdit)?.Mask;
@@ -205,6 +213,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void Fill()
         {
             if (body == null) return;
+            // While the new-item row's item is added, that row already shows it: only a new one goes under it.
+            if (adding) { if (body.Rows.Count == Rows.Count) body.Rows.Add(); return; }
             CloseEditor();
             filling = true;
             try
@@ -234,6 +244,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     CustomDrawRowIndicator(this, e);
                     body.Rows[i].HeaderCell.Value = e.Info.DisplayText;
                 }
+                if (HasNewItemRow) body.Rows.Add();
                 if (Rows.Count > 0) Focus(Math.Min(focusedColumn, cols.Count - 1), Math.Max(0, Math.Min(focused, Rows.Count - 1)));
             }
             finally { filling = false; }

@@ -87,6 +87,13 @@ namespace Pity.Base.Dialogs
     /// </summary>
     public class CalcDialog : DialogBase
     {
+        /// <summary>
+        /// OK closes the calculator with its lines; an override checks them first.
+        /// </summary>
+        protected override void onOkClick()
+        {
+            DialogResult = DialogResult.OK;
+        }
     }
 
     /// <summary>

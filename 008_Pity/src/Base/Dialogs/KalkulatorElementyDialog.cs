@@ -112,8 +112,8 @@ namespace Pity.Base.Dialogs {
             colOpis.Caption = "Opis";
             colOpis.FieldName = "Opis";
             colOpis.Name = "colOpis";
-            colOpis.OptionsColumn.AllowEdit = false;
-            colOpis.OptionsColumn.ReadOnly = true;
+            colOpis.OptionsColumn.AllowEdit = true;
+            colOpis.OptionsColumn.ReadOnly = false;
             colOpis.Visible = true;
             colOpis.VisibleIndex = 0;
             colOpis.Width = 291;
