@@ -110,7 +110,8 @@ namespace DevExpress.XtraEditors
             if (char.IsControl(e.KeyChar) || Box.ReadOnly) return;
             string before = Box.Text.Substring(0, Box.SelectionStart);
             string after = Box.Text.Substring(Box.SelectionStart + Box.SelectionLength);
-            if (Properties.Mask.Accepts(before + e.KeyChar + after)) return;
+            // A numeric mask takes no typed space ("50 000,00" gives 50000,00), as a number's text without one is what the form checks.
+            if (!(Properties.Mask.IsNumeric && char.IsWhiteSpace(e.KeyChar)) && Properties.Mask.Accepts(before + e.KeyChar + after)) return;
             e.Handled = true;
             string completed = after.Length == 0 ? Properties.Mask.AutoComplete(before, e.KeyChar) : null;
             if (completed != null) { Box.Text = completed; Box.SelectionStart = completed.Length; }
@@ -165,7 +166,7 @@ namespace DevExpress.XtraEditors
             foreach (var old in Controls.OfType<Button>().ToArray()) { Controls.Remove(old); old.Dispose(); }
             foreach (var eb in Properties.Buttons.Where(b => b.Visible))
             {
-                var b = new Button { Text = eb.Face, Image = eb.Image ?? (eb.Kind == ButtonPredefines.Combo && string.IsNullOrEmpty(eb.Caption) ? Arrow() : null), Enabled = eb.Enabled, TabStop = false, Tag = eb, Padding = Padding.Empty,
+                var b = new SimpleButton { Text = eb.Face, Image = eb.Image ?? (eb.Kind == ButtonPredefines.Combo && string.IsNullOrEmpty(eb.Caption) ? Arrow() : null), Enabled = eb.Enabled, TabStop = false, Tag = eb,
                     Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Width = eb.Width > 0 ? eb.Width : (string.IsNullOrEmpty(eb.Caption) ? 20 : 24 + TextRenderer.MeasureText(eb.Caption, Font).Width) };
                 b.Click += (s, e) => { if (!ReadOnly || !eb.Enabled) OnButtonClick(eb); };
                 Controls.Add(b);

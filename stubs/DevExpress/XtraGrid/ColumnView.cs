@@ -111,7 +111,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
-        /// <summary>Raised for a row added through the grid's new-item row, which these grids do not show.</summary>
+        /// <summary>Raised as the user starts editing the new-item row, which a grid view shows under its rows while this event is handled; the handler adds the row's item.</summary>
         public event InitNewRowEventHandler InitNewRow;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
@@ -124,6 +124,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsFirstRow => FocusedRowHandle == 0;
         public bool IsLastRow => FocusedRowHandle >= 0 && FocusedRowHandle == Rows.Count - 1;
         public GridColumnReadOnlyCollection VisibleColumns => new GridColumnReadOnlyCollection(Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList());
+        /// <summary>The columns the view shows, whose text the find box searches.</summary>
+        internal virtual IEnumerable<GridColumn> ShownColumns => VisibleColumns;
         public virtual void RefreshRow(int rowHandle) { }
         internal int RowHandleOf(object row) => Rows.IndexOf(row);
 
@@ -136,7 +138,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var list = GridControl?.List;
             if (list != null)
                 foreach (object row in list)
-                    if (find.Length == 0 || VisibleColumns.Any(c => (DisplayText(c, GetValue(row, c)) ?? "").IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                    if (find.Length == 0 || ShownColumns.Any(c => (DisplayText(c, GetValue(row, c)) ?? "").IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
                         Rows.Add(row);
             Fill();
             if (Columns.Any(c => c.Summary.Any(s => s.SummaryType == SummaryItemType.Custom))) UpdateSummary();
@@ -202,6 +204,8 @@ namespace DevExpress.XtraGrid.Views.Base
         internal bool IsEditable(GridColumn c) => OptionsBehavior.Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly && !(c.ColumnEdit?.ReadOnly ?? false) && ButtonItem(c) == null && !IsImageColumn(c);
         internal bool RaiseShowingEditor() { var e = new CancelEventArgs(); ShowingEditor?.Invoke(this, e); return !e.Cancel; }
         internal void RaiseShownEditor() => ShownEditor?.Invoke(this, EventArgs.Empty);
+        internal bool HasNewItemRow => InitNewRow != null;
+        internal void RaiseInitNewRow(int rowHandle) => InitNewRow?.Invoke(this, new InitNewRowEventArgs(rowHandle));
 
         /// <summary>The visible buttons of an in-cell button editor, right-aligned in the cell.</summary>
         internal static List<KeyValuePair<EditorButton, Rectangle>> LayoutButtons(RepositoryItemButtonEdit item, Rectangle cell, Font font)

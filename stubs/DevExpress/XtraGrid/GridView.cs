@@ -92,7 +92,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         Body body;
-        bool filling;
+        bool filling, adding;
         CellEditor editor;
         MaskProperties editMask;
 
@@ -190,7 +190,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var h = body.HitTest(e.X, e.Y);
                 if (e.Clicks == 2 && h.RowIndex >= 0) OnCellMouse(new DataGridViewCellMouseEventArgs(h.ColumnIndex, h.RowIndex, e.X, e.Y, e), 2);
             };
-            body.CellBeginEdit += (s, e) => e.Cancel = !IsEditable(ColumnAt(e.ColumnIndex)) || !RaiseShowingEditor();
+            body.CellBeginEdit += (s, e) =>
+            {
+                e.Cancel = !IsEditable(ColumnAt(e.ColumnIndex)) || !RaiseShowingEditor();
+                if (e.Cancel || e.RowIndex != Rows.Count) return;
+                // Editing the new-item row: its handler adds the item, which that row then shows.
+                adding = true;
+                try { RaiseInitNewRow(e.RowIndex); } finally { adding = false; }
+                RefreshRow(e.RowIndex);
+            };
             body.EditingControlShowing += (s, e) =>
             {
                 editMask = (FocusedColumn?.ColumnEdit as RepositoryItemTextEdit)?.Mask;
@@ -205,10 +213,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void Fill()
         {
             if (body == null) return;
+            // While the new-item row's item is added, that row already shows it: only a new one goes under it.
+            if (adding) { if (body.Rows.Count == Rows.Count) body.Rows.Add(); return; }
+            CloseEditor();
             filling = true;
             try
             {
                 int focused = FocusedRowHandle, focusedColumn = body.CurrentCell?.ColumnIndex ?? 0;
+                // Mono keeps the current cell when its row is cleared, and setting the next one then fails on it.
+                body.CurrentCell = null;
                 var cols = VisibleColumns;
                 if (!cols.SequenceEqual(body.Columns.Cast<DataGridViewColumn>().Select(c => (GridColumn)c.Tag)))
                 {
@@ -231,6 +244,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     CustomDrawRowIndicator(this, e);
                     body.Rows[i].HeaderCell.Value = e.Info.DisplayText;
                 }
+                if (HasNewItemRow) body.Rows.Add();
                 if (Rows.Count > 0) Focus(Math.Min(focusedColumn, cols.Count - 1), Math.Max(0, Math.Min(focused, Rows.Count - 1)));
             }
             finally { filling = false; }
@@ -241,7 +255,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             DataGridViewColumn col;
             if (IsImageColumn(c)) col = new DataGridViewImageColumn { ImageLayout = DataGridViewImageCellLayout.Zoom };
             else if (c.ColumnEdit is RepositoryItemHyperLinkEdit) col = new DataGridViewLinkColumn { TrackVisitedState = false };
-            else col = new DataGridViewTextBoxColumn();
+            else col = new DataGridViewTextBoxColumn { CellTemplate = new Body.Cell() };
             if (col is DataGridViewImageColumn) col.DefaultCellStyle.NullValue = null;
             col.Tag = c;
             col.HeaderText = c.HeaderText;
@@ -314,6 +328,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             public Body(GridView view) { this.view = view; DoubleBuffered = true; }
             protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
                 => (view.GridControl?.RaiseProcessGridKey(keyData) ?? false) || base.ProcessCmdKey(ref msg, keyData);
+
+            /// <summary>A text cell whose typed text goes through CellParsing (the column's mask), which Mono's cells never raise.</summary>
+            internal sealed class Cell : DataGridViewTextBoxCell
+            {
+                public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+                {
+                    var e = new DataGridViewCellParsingEventArgs(RowIndex, ColumnIndex, formattedValue, ValueType, cellStyle);
+                    ((Body)DataGridView).view.OnCellParsing(DataGridView, e);
+                    return e.ParsingApplied ? e.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+                }
+            }
         }
 
         /// <summary>The in-cell text box seen as an editor (ActiveEditor).</summary>
