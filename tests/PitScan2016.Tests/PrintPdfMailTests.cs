@@ -168,5 +168,29 @@ namespace PitScan2016.Tests
             File.WriteAllBytes(pdf, Convert.FromBase64String(attachment.Groups[2].Value));
             Assert.Contains("50000,00", PdfText(pdf));
         }
+
+        [Fact]
+        public void EmptyMailAddressIsRefusedAsAnInvalidOne()
+        {
+            ZestawForm zf = NewSet();
+            string error = null;
+            var boxes = TestData.CloseMessages(out var timer);
+
+            // Wyślij with the address left empty; what the dialog then shows is read once the press is handled.
+            TestData.OnDialog<AdresEmailDialog>(d =>
+            {
+                d.Adres = "";
+                d.BeginInvoke((Action)(() =>
+                {
+                    error = ((DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider)TestData.Field(d, "m_errorProvider")).GetError((Control)TestData.Field(d, "adresEdit"));
+                    d.Close();
+                }));
+            });
+            zf.SendEmail();
+            timer.Stop();
+
+            Assert.Equal("Podaj poprawny adres e-mail", error);
+            Assert.Empty(boxes);
+        }
     }
 }

@@ -83,7 +83,7 @@ namespace Pity.Base.Mailing
         {
             base.onOkClick();
             bool ok;
-            try { ok = new MailAddress(Adres).Address == Adres; }
+            try { ok = Adres.Length > 0 && new MailAddress(Adres).Address == Adres; }
             catch (FormatException) { ok = false; }
             m_errorProvider.SetError(adresEdit, ok ? "" : "Podaj poprawny adres e-mail");
             if (ok)
