@@ -183,8 +183,9 @@ namespace Pity.Base.Dialogs
                 // whole import at this node while earlier nodes stay saved.
                 podatnik.Name = node.SelectSingleNode("Name").InnerText;
                 podatnik.Surname = node.SelectSingleNode("Surname").InnerText;
-                podatnik.Pesel = node.SelectSingleNode("Pesel").InnerText;
-                podatnik.Nip = node.SelectSingleNode("Nip").InnerText;
+                string pesel = node.SelectSingleNode("Pesel").InnerText, nip = node.SelectSingleNode("Nip").InnerText;
+                podatnik.Pesel = pesel == "" ? null : pesel;
+                podatnik.Nip = nip == "" ? null : nip;
 
                string birdth_date_string = node.SelectSingleNode("BirdthDate").InnerText;
                 if (!string.IsNullOrEmpty(birdth_date_string))
@@ -287,8 +288,8 @@ namespace Pity.Base.Dialogs
                                 else
                                     podatnik.Nip = pesel_nip.Replace("-", "");
                             }
-                            // The Nip column is read only when the Pesel column gave no NIP.
-                            if (string.IsNullOrEmpty(podatnik.Nip))
+                            // The Nip column is read only when the Pesel column gave no NIP and it holds one.
+                            if (string.IsNullOrEmpty(podatnik.Nip) && !string.IsNullOrWhiteSpace(row["Nip"].ToString()))
                                 podatnik.Nip = row["Nip"].ToString().Replace("-", "").Trim();
 
                             string birdth_date_string = row["BirdthDate"].ToString().Trim();

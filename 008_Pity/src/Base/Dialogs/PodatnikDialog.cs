@@ -117,7 +117,7 @@ namespace Pity.Base.Dialogs
                 return;
             }
             foreach (var pole in m_pola)
-                Property(pole.Key, out object obj).SetValue(obj, pole.Key == "Nip" ? nip : Tekst(pole.Key));
+                Property(pole.Key, out object obj).SetValue(obj, pole.Key == "Nip" ? (nip == "" ? null : nip) : pole.Key == "Pesel" ? (pesel == "" ? null : pesel) : Tekst(pole.Key));
             m_podatnik.BirdthDate = dataUrEdit.Checked ? dataUrEdit.Value.Date : (DateTime?)null;
             m_podatnik.UrzedySkarbowe = usCombo.SelectedItem as UrzedySkarbowe;
             if (!m_edit)
