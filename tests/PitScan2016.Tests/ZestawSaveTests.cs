@@ -79,5 +79,39 @@ namespace PitScan2016.Tests
             Assert.Equal(new[] { "Uzupełnij dane podatnika" }, messages);
             Assert.Empty(Entities.Instance.Zestawy);
         }
+
+        [Fact]
+        public void SingleParentSetFromTheNewSetDialogSavesWithoutSpouse()
+        {
+            TestData.OpenDatabase();
+            using (MainForm mf = new MainForm())
+            {
+                mf.Show();
+                TestData.OnDialog<CreateZestawDialog>(d =>
+                {
+                    var sposob = (DevExpress.XtraEditors.ComboBoxEdit)TestData.Field(d.createControl, "sposobCombo");
+                    sposob.SelectedIndex = sposob.Properties.Items.IndexOf("jako osoba samotnie wychowująca dzieci");
+                    ((Dictionary<DocType, DevExpress.XtraEditors.SpinEdit[]>)TestData.Field(d.createControl, "ilosci"))[DocType.Pit_O][1].Value = 1;
+                });
+                mf.MenuNav("nowyZestaw");
+                ZestawForm zf = mf.ActiveZestaw;
+                Document pit37 = zf.m_documents.MainDocument;
+                string[] values = { "44051401359", "KOWALSKA", "ANNA", "14-05-1944", "POLSKA", "MAŁOPOLSKIE", "KRAKÓW", "KRAKÓW", "DŁUGA", "7", "", "KRAKÓW", "31-147", "KRAKÓW" };
+                Type(pit37, "1", values[0]);
+                for (int i = 1; i < values.Length; i++)
+                    Type(pit37, (10 + i).ToString(), values[i]);
+                TestData.OnDialog<SaveDialog>(d => d.NazwaZestawu = "Kowalska 2016");
+                List<string> messages = TestData.CloseMessages(out Timer timer);
+
+                bool saved = zf.SaveZestaw();
+                timer.Stop();
+
+                Assert.True(saved, string.Join("\n", messages));
+                Assert.Equal(true, pit37.GetField("6.4").Value);
+                Assert.Equal(false, pit37.GetField("6.3").Value);
+                Assert.All(zf.m_documents.DocItems, doc => Assert.True(doc.Podatnik));
+                Assert.Equal("44051401359", Entities.Instance.Podatnicy.Single().Pesel);
+            }
+        }
     }
 }

@@ -41,7 +41,7 @@ namespace Pity.Base.Controls
         };
 
         private static readonly SposobRozliczenia[] sposoby = { SposobRozliczenia.Podatnik, SposobRozliczenia.Malzonek, SposobRozliczenia.MalzonkowieRazem, SposobRozliczenia.MalzonkowieRazemZeWspolnitymRozliczeniem };
-        private static readonly string[] sposobyOpis = { "indywidualnie", "wspólnie z małżonkiem", "jako osoba samotnie wychowująca dzieci", "jako wdowa / wdowiec" };
+        private static readonly string[] sposobyOpis = { "indywidualnie", "wspólnie z małżonkiem", "jako wdowa / wdowiec", "jako osoba samotnie wychowująca dzieci" };
         private static readonly OpcjaRozliczenia[] opcje = { OpcjaRozliczenia.Podstawowa, OpcjaRozliczenia.Uproszczona, OpcjaRozliczenia.Monitorowana };
 
         private ComboBoxEdit formularzCombo = new ComboBoxEdit();
@@ -117,7 +117,7 @@ namespace Pity.Base.Controls
 
         private bool ZMalzonkiem
         {
-            get { return (TypDokumentu == DocType.Pit36 || TypDokumentu == DocType.Pit37) && Sposob != SposobRozliczenia.Podatnik; }
+            get { return (TypDokumentu == DocType.Pit36 || TypDokumentu == DocType.Pit37) && (Sposob == SposobRozliczenia.Malzonek || Sposob == SposobRozliczenia.MalzonkowieRazem); }
         }
 
         /// <summary>
