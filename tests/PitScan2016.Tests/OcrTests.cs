@@ -81,8 +81,8 @@ namespace PitScan2016.Tests
             Assert.Equal(1335m, pit11["26"]);
             Assert.Equal(4180m, pit11["29"]);
             Assert.Equal("44051401359", pit11.GetField("10").Value.ToString());
-            Assert.Equal("KOWALSKI", pit11.GetTagField("Podatnik.Nazwisko").Value.ToString());
-            Assert.Equal("14-05-1944", pit11.GetTagField("Podatnik.DataUrodzenia").Value.ToString());
+            Assert.Equal("KOWALSKI", pit11.GetTagField("Podatnik.Name").Value.ToString());
+            Assert.Equal("14-05-1944", pit11.GetTagField("Podatnik.BirdthDate").Value.ToString());
             Assert.Equal("59-700", pit11.GetTagField("Podatnik.PostCode").Value.ToString());
             Assert.Equal("1234563218", pit11.GetField("1").Value.ToString());
             Assert.Equal(true, pit11.GetField("7.1").Value);

@@ -113,5 +113,43 @@ namespace PitScan2016.Tests
                 Assert.Equal("44051401359", Entities.Instance.Podatnicy.Single().Pesel);
             }
         }
+
+        [Fact]
+        public void ImportedPit11SetSavesAndOpensWithItsValues()
+        {
+            ZestawForm zf = NewSet(DocType.PIT11ALL);
+            var pit11 = (PIT_11ALL_Document)zf.m_documents.MainDocument;
+            // Ticking box 7.1 asks for the payer's name; the import then writes it from the file.
+            System.Action<Pity.Base.Pit11Dialogs.InsertOsobaNiefizycznaDialog> payer = d =>
+            {
+                ((DevExpress.XtraEditors.TextEdit)TestData.Field(d, "nazwaEdit")).Text = "PŁATNIK";
+                ((DevExpress.XtraEditors.TextEdit)TestData.Field(d, "regonEdit")).Text = "123456785";
+            };
+            TestData.OnDialog(payer);
+            pit11.InsertDataFromXml(new Pity.Base.Classes.Pit11ReadXml().ReadXml(System.IO.Path.Combine(TestData.RepoRoot(), "tests/PitScan2016.Tests/Data/pit11.xml")));
+            TestData.OnDialog<SaveDialog>(d => d.NazwaZestawu = "PIT-11 Kowalski");
+            List<string> messages = TestData.CloseMessages(out Timer timer);
+
+            bool saved = zf.SaveZestaw();
+            timer.Stop();
+            Assert.True(saved, string.Join("\n", messages));
+            zf.Close();
+            foreach (var entry in Entities.Instance.ChangeTracker.Entries().ToList())
+                entry.State = System.Data.Entity.EntityState.Detached;
+            ZestawForm opened = new ZestawForm();
+            // Opening ticks box 7.1 again, which asks again; the saved payer comes after it.
+            TestData.OnDialog(payer);
+            opened.OpenZestaw(Entities.Instance.Zestawy.Single(z => z.Nazwa == "PIT-11 Kowalski"));
+
+            Document pit11b = opened.m_documents.MainDocument;
+            Assert.Equal("KOWALSKI", pit11b.GetField("11").Value.ToString());
+            Assert.Equal(52000m, pit11b["25"]);
+            Assert.Equal(4180m, pit11b["29"]);
+            Assert.StartsWith("ZAKŁADY PRZYKŁADOWE", pit11b.GetField("8").Value.ToString());
+            PitDB.Podatnicy podatnik = Entities.Instance.Podatnicy.Single();
+            Assert.Equal("44051401359", podatnik.Pesel);
+            Assert.Equal("KOWALSKI", podatnik.Surname);
+            Assert.Equal("BOLESŁAWIEC", podatnik.Adresy.Miejscowosc);
+        }
     }
 }

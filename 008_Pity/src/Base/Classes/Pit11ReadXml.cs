@@ -48,12 +48,16 @@ namespace Pity.Base.Classes
         }
 
         /// <summary>
-        /// The tag of the PIT-11 field that takes an address element, where the names differ.
+        /// The tag of the PIT-11 field that takes a taxpayer's element, where the names differ.
         /// </summary>
         private static string Tag(string name)
         {
             switch (name)
             {
+                case "Nazwisko": return "Name";
+                case "ImiePierwsze": return "Surname";
+                case "DataUrodzenia": return "BirdthDate";
+                case "Ulica": return "Street";
                 case "KodKraju": return "Country";
                 case "Miejscowosc": return "City";
                 case "KodPocztowy": return "PostCode";

@@ -74,8 +74,7 @@ namespace Pity.Base.Documents
 
 		/// <summary>
 		/// startName is advanced once per field, 13 in all. The tags take the form person +
-		/// ".Nazwisko" and so on, so GetTagField can match imported keys such as
-		/// "Podatnik.Nazwisko".
+		/// ".Name" and so on, the names GetPodatnik and the other forms use.
 		/// </summary>
 		protected void AddPodatnikData(Page p, string person, ref int startName,
                                        int x, int y, float cy)
@@ -84,15 +83,15 @@ namespace Pity.Base.Documents
 
 			PageField field = p.AddTextField("" + startName++, new Rectangle(x + 0, (int)cur_y, 356, 28), 81, Field.Kategoria.Nazwisko);
 			field.SetValue("");
-			field.Tag = person + ".Nazwisko";
+			field.Tag = person + ".Name";
 
 			field = p.AddTextField("" + startName++, new Rectangle(x + 372, (int)cur_y, 305, 28), 30, Field.Kategoria.Imie);
 			field.SetValue("");
-			field.Tag = person + ".ImiePierwsze";
+			field.Tag = person + ".Surname";
 
 			field = p.AddDateField("" + startName++, new Rectangle(x + 722, (int)cur_y, 238, 28));
 			field.SetValue("");
-			field.Tag = person + ".DataUrodzenia";
+			field.Tag = person + ".BirdthDate";
 
 			cur_y = y + cy * 1 - 10;
 			field = p.AddCountryField("" + startName++, new Rectangle(x + 0, (int)cur_y, 200, 28));
@@ -116,7 +115,7 @@ namespace Pity.Base.Documents
 
 			field = p.AddTextField("" + startName++, new Rectangle(x + 261, (int)cur_y, 500, 28), 65, Field.Kategoria.Ulica);
 			field.SetValue("");
-			field.Tag = person + ".Ulica";
+			field.Tag = person + ".Street";
 
 			field = p.AddTextField("" + startName++, new Rectangle(x + 769, (int)cur_y, 90, 28), 9, Field.Kategoria.NrDomu);
 			field.SetValue("");
@@ -247,7 +246,7 @@ namespace Pity.Base.Documents
 				page.AddTextField($"{cName++}", new RectangleF(115, ny, 950, 26)).Attribute = Field.FieldAttribute.ReadOnly;
 
 				ny += 83;
-				page.AddNipPeselField($"{cName++}", new RectangleF(440, ny, 330, 26));
+				page.AddNipPeselField($"{cName++}", new RectangleF(440, ny, 330, 26)).Tag = "Podatnik.Nip";
 								
 				ny += 45; 
 				dm = 58;
