@@ -530,8 +530,6 @@ namespace Pity.Kreator.KreatorPit37
             this.Kreator.AddAttachmentValue(DocType.Pit_D, "18", this.pitDOdliczeniaDochodPanel1.pitDpoz18.Wartosc);
             this.Kreator.AddAttachmentValue(DocType.Pit_D, "19", this.pitDOdliczeniaDochodPanel1.pitDpoz19Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
-            // IsErrors is used here without negation, unlike in pit2kPage_PageValidating. The two
-            // pages therefore treat its result in opposite ways.
             e.Valid = this.Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
@@ -570,7 +568,7 @@ namespace Pity.Kreator.KreatorPit37
             this.Kreator.AddAttachmentValue(DocType.Pit_2K, "14", this.pit2KPanel1.pit2Kpoz14Edit.Text);
             this.Kreator.AddAttachmentValue(DocType.Pit_2K, "15", this.pit2KPanel1.pit2Kpoz15Edit.Wartosc);
             this.Kreator.CommitZestawDaneLiczbowe();
-            e.Valid = !this.Kreator.IsErrors();
+            e.Valid = this.Kreator.IsErrors();
             if (!e.Valid)
                 e.ErrorText = KreatorGlobals.Docs.DocsViewer.GetErrorsMsg();
         }
