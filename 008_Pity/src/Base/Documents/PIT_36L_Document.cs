@@ -111,6 +111,10 @@ namespace Pity.Base.Documents
             y += lineHeight + 40;
             for (id = 102; id <= 106; id++)
                 page.AddNumberRightField(string.Format("{0}", id), new RectangleF(100 + (id - 102) * 200, y, 60, 26));
+            // L: 1 % (107 - 111)
+            y += lineHeight + 20;
+            start = 100;
+            AddOppTable(page, null, ref id, ref y, ref start, 127, 45, 4, -5);
             m_pages.Add(page);
 
             // Pairs from - to of fields computed in Validate or taken from the attachments.
@@ -190,6 +194,8 @@ namespace Pity.Base.Documents
             doc["57"] = doc["50"];
             doc["58"] = doc["16"];
             doc["59"] = doc["21"];
+            GetTagField("opp.1procent").SetValue(SetOPPValue(doc["39"]));
+            ValidateOpp();
 
             SetFieldChildCount(DocType.PIT_B, "102");
             SetFieldChildCount(DocType.PIT_Z, "103");

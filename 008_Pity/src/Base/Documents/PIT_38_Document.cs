@@ -79,7 +79,7 @@ namespace Pity.Base.Documents
             m_pages.Add(page);
 
             SetReadOnlyFieldAttribute(new string[] { "24", "25", "26", "27", "29", "30", "31",
-                        "34", "35", "40", "41", "42", "43", "44", "56", "62" });
+                        "34", "35", "40", "41", "42", "43", "44", "62" });
 
             AddingSumator(new List<string> { "20", "21", "22", "23" }, new List<string>());
             AddUrzedySkarboweButton("5");
@@ -125,7 +125,7 @@ namespace Pity.Base.Documents
             doc["43"] = Math.Max(doc["39"] - doc["38"], 0);
             doc["44"] = doc["34"] + doc["40"] + doc["42"];
 
-            doc["56"] = SetOPPValue(doc["44"]);
+            doc["58"] = SetOPPValue(doc["44"]);
             ValidateOpp();
             SetFieldChildCount(DocType.PIT_ZG, "62");
 
