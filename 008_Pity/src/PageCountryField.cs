@@ -77,9 +77,9 @@ namespace Pity
 		}
 
 		/// <summary>
-		/// Only an empty value is checked. For D12 and D20 it is an error only when the related row
-		/// field is filled; the row number is the second character of the field name, e.g. "D3"
-		/// gives "D3.1" or "D3.22". Other document types always reject an empty country.
+		/// Only an empty value is checked. For D12, D20 and the D rows of PIT/O it is an error only
+		/// when the related row field is filled; the row number is the second character of the field
+		/// name, e.g. "D3" gives "D3.1" or "D3.22". Other fields always reject an empty country.
 		/// </summary>
 		protected override void Validate(string input)
 		{

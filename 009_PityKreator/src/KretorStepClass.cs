@@ -46,11 +46,12 @@ namespace Pity.Kreator
         }
 
         /// <summary>
-        /// A later value for the same key replaces the earlier one. A null value throws on GetType.
+        /// A later value for the same key replaces the earlier one.
         /// </summary>
         public void AddDanePodatkowe(string key, Object value)
         {
-            // Only string values lose their spaces. Numbers and other types are stored as given.
+            // Only strings that hold a number lose their spaces. Other text, numbers and other types
+            // are stored as given.
             value = BezSpacji(value);
 
             if (DanePodatkowe.ContainsKey(key))

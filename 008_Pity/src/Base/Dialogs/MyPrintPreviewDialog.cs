@@ -32,10 +32,9 @@ namespace Pity.Base.Dialogs
         }
 
         /// <summary>
-        /// Relies on the base dialog's built-in layout, with Controls[0] as the preview control and
-        /// Controls[1] as its toolbar, and addresses toolbar items by position. If that layout
-        /// differs, the casts return null and this throws. Items 2 to 7 are hidden; items 0, 1, 9
-        /// and 11 get new text or icons.
+        /// Relies on the base dialog's built-in layout, with Controls[1] as its toolbar, and addresses
+        /// toolbar items by position; a dialog whose Controls[1] is no ToolStrip keeps its toolbar as
+        /// it is. Items 2 to 7 are hidden; items 0, 1, 9 and 11 get new text or icons.
         /// </summary>
         private void Init()
         {
