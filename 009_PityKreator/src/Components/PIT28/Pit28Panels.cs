@@ -1,5 +1,6 @@
 // Pages of the PIT-28 wizard: deductions from revenue, revenue by rate with parts E-J, and part K-L; NumerPola are the PIT-28 boxes they fill.
 using System.Collections.Generic;
+using System.Linq;
 using DevExpress.XtraEditors;
 using Pity.Kreator.Inputs;
 
@@ -54,18 +55,21 @@ namespace Pity.Kreator.Components.PIT28
         }
     }
 
-    /// <summary>Flat-rate tax paid in the year (box 118); the form counts its attachments (139-143) itself, so there are no count boxes.</summary>
+    /// <summary>Flat-rate tax paid in the year (box 118) and the numbers of attachments (boxes 139-143).</summary>
     public class CzescKLPanel : PanelBase
     {
         public CurrentyControl poz109Edit;
-        public IEnumerable<IntControl> Items { get; } = new IntControl[0];
+        public IEnumerable<IntControl> Items { get; }
 
         public CzescKLPanel()
         {
-            Title = "Ryczałt zapłacony (części K - L)";
+            Title = "Ryczałt zapłacony i załączniki (części K - L)";
             LabelWidth = 300;
             poz109Edit = Kwota("Suma wpłaconego ryczałtu (poz. 118)", true);
             poz109Edit.NumerPola = "118";
+            Naglowek("Liczba załączników");
+            Items = new[] { ("PIT/O", "139"), ("PIT/D", "140"), ("PIT-2K", "141"), ("PIT-28A", "142"), ("PIT-28B", "143") }
+                .Select(z => Wiersz(z.Item1 + " (poz. " + z.Item2 + ")", new IntControl { NumerPola = z.Item2 }, 60)).ToArray();
         }
     }
 }
