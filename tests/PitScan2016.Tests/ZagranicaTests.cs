@@ -95,5 +95,43 @@ namespace PitScan2016.Tests
             Assert.Equal(3870.20m, zg["9"]);
             Assert.Equal(580.53m, zg["10"]);
         }
+
+        [Fact]
+        public void Pit36TaxesItsBaseAtTheRateWithExemptIncomeAndDeductsTaxPaidAbroad()
+        {
+            var zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 2 } });
+            Document pit36 = zf.m_documents.MainDocument;
+            Document[] zg = zf.m_documents.GetDocuments(DocType.PIT_ZG).ToArray();
+            ZestawTests.Type(pit36, "43", "70000,00");
+            ZestawTests.Type(pit36, "44", "1335,00");
+            ZestawTests.Type(pit36, "47", "5000");
+            ZestawTests.Type(pit36, "153", "8000,00");
+            ZestawTests.Type(pit36, "196", "3500,00");
+            ZestawTests.Type(zg[0], "8", "30000,00");
+            ZestawTests.Type(zg[1], "9", "10000,00");
+            ZestawTests.Type(zg[1], "10", "2500,00");
+
+            // base 60665 + exempt 30000 = 90665: scale tax 16482.86, rate 18.18 %, so 60665 * 18.18 % = 11028.90;
+            // tax paid abroad 2500 deducted up to 11028.90 * 10000 / 60665 = 1818; 11028.90 - 1818 - 3500 = 5711 due
+            Assert.Equal(30000m, pit36["183"]);
+            Assert.Equal(11028.90m, pit36["172"]);
+            Assert.Equal(1818m, pit36["177"]);
+            Assert.Equal(5711m, pit36["206"]);
+            Assert.Equal(711m, pit36["208"]);
+        }
+
+        [Fact]
+        public void Pit36LDeductsTaxPaidAbroadEnteredInTheDialog()
+        {
+            var zf = ZestawTests.NewSet(DocType.PIT36L, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            Document pit36l = zf.m_documents.MainDocument;
+            ZestawTests.Type(pit36l, "13", "100000,00");
+            ZestawTests.Type(pit36l, "14", "40000,00");
+            Run(zf.m_documents.GetFirstDocument(DocType.PIT_ZG), "Stany Zjednoczone Ameryki", d => Income(d, 92, 1000m, 150m));
+
+            // 60000 * 19 % = 11400; tax paid abroad 580.53 is below 11400 * 3870.20 / 60000 = 735.34
+            Assert.Equal(580.53m, pit36l["35"]);
+            Assert.Equal(10819m, pit36l["56"]);
+        }
     }
 }

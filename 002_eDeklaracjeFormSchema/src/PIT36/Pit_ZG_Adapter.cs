@@ -14,7 +14,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             z.Naglowek = new TNaglowek_PIT_ZG();
             z.Naglowek.KodFormularza = new TNaglowek_PIT_ZGKodFormularza();
             z.Naglowek.WariantFormularza = 5;
-            z.Podmiot1 = Pit36Helper.GetIdentyfikatorOsobyFizycznej1(doc.Podatnik ? "Podatnik" : "Malzonek", doc);
+            z.Podmiot1 = Pit36Helper.GetIdentyfikatorOsobyFizycznej1(doc.Podatnik ? "Podatnik" : "Malzonek", doc.MasterDocument);
             z.PozycjeSzczegolowe = new Zalacznik_PIT_ZGPozycjeSzczegolowe();
             var code = Pit36Helper.GetCountryCode(doc, "6");
             if (code.HasValue)

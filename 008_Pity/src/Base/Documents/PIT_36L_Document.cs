@@ -169,10 +169,10 @@ namespace Pity.Base.Documents
             doc["32"] = doc["31"] * 0.19M;
             doc["34"] = doc["32"] + doc["33"];
 
-            // Podatek zapłacony za granicą (PIT/ZG poz. 30) odlicza się do wysokości podatku
-            // przypadającego na dochód zagraniczny (PIT/ZG poz. 29).
+            // Podatek zapłacony za granicą (PIT/ZG poz. 30, albo poz. 28 wypełniona z dialogu dochodów z zagranicy)
+            // odlicza się do wysokości podatku przypadającego na dochód zagraniczny (PIT/ZG poz. 29 albo 27).
             var zg = GetChildDocuments(DocType.PIT_ZG);
-            doc["35"] = doc["31"] > 0 ? Math.Min(zg.Sum(d => d["30"]), doc["32"] * Math.Min(zg.Sum(d => d["29"]), doc["31"]) / doc["31"]) : 0;
+            doc["35"] = doc["31"] > 0 ? Math.Min(zg.Sum(d => d["30"] + d["28"]), doc["32"] * Math.Min(zg.Sum(d => d["29"] + d["27"]), doc["31"]) / doc["31"]) : 0;
             var odlPodatku = new string[] { "35", "36", "37" };
             CheckSum(odlPodatku.Sum(s => doc[s]), doc["34"], odlPodatku);
             doc["38"] = odlPodatku.Sum(s => doc[s]);

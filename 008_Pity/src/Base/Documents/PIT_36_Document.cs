@@ -11,7 +11,7 @@ namespace Pity.Base.Documents
         private static readonly int[] PolaD = { 43, 44, 47, 48, 49, 50, 52, 57, 58, 63, 64, 65, 68, 69, 70, 73,
             74, 75, 78, 79, 80, 81, 82, 85, 86, 89 };
         private static readonly string[] MalzonekPola = { "2", "37a", "38a", "39a", "40a", "42", "152", "154", "156", "166",
-            "174", "176", "178", "180", "182", "197", "199" };
+            "174", "176", "180", "182", "197", "199" };
         // Rows of part D with przychód, koszty, dochód, strata.
         private static readonly int[] Wiersze = { 43, 53, 59, 64, 69, 74, 81, 85 };
 
@@ -190,7 +190,7 @@ namespace Pity.Base.Documents
             var wejscie = PolaD.Concat(PolaD.Select(z => z + 51));
             SetReadOnlyFieldAttribute(Enumerable.Range(43, 102).Where(z => !wejscie.Contains(z)).Select(z => z.ToString())
                 .Concat(new[] { "145", "146", "147", "148", "149", "150", "157", "158", "159", "160", "161",
-                    "162", "163", "164", "167", "168", "169", "170", "171", "172", "195", "200", "201", "202", "203", "204", "206",
+                    "162", "163", "164", "167", "168", "169", "170", "171", "172", "177", "178", "183", "184", "195", "200", "201", "202", "203", "204", "206",
                     "207", "208", "209", "334", "335", "336", "337", "338", "339", "340", "341", "342", "343" }).ToArray());
             PreventChangePodatnikOrder();
             AddUrzedySkarboweButton("5");
@@ -217,10 +217,12 @@ namespace Pity.Base.Documents
                 GetField(doc.Podatnik ? "53" : "104").AddCalcValue(doc.GuidDocument, "52", "PIT/B", false);
                 GetField(doc.Podatnik ? "54" : "105").AddCalcValue(doc.GuidDocument, "53", "PIT/B", false);
             }
+            foreach (var doc in m_documents.GetDocuments(DocType.PIT_ZG))
+                GetField(doc.Podatnik ? "183" : "184").AddCalcValue(doc.GuidDocument, "26", "PIT/ZG", false);
         }
 
         // PIT/B keeps its totals on the person's first form (52/53), PIT/O on its first form
-        // (34/35 from income, 48/49 from tax); PIT/DS, PIT/M, PIT/D and PIT/BR are summed per person.
+        // (34/35 from income, 48/49 from tax); PIT/DS, PIT/M, PIT/D, PIT/BR and PIT/ZG are summed per person.
         public override void UpdateFromChilds()
         {
             base.UpdateFromChilds();
@@ -245,6 +247,7 @@ namespace Pity.Base.Documents
                 this[F(161 + i)] = pitD.Sum(z => (z["15"] > 0 ? z["15"] : z["12"]) + (z["25"] > 0 ? z["25"] : z["22"]));
                 this[F(202 + i)] = pitD.Sum(z => z["34"] > 0 ? z["34"] : z["31"]);
                 this[F(163 + i)] = m_documents.GetDocuments(DocType.PIT_BR).Where(z => z.Podatnik == podatnik).Sum(z => z["18"]);
+                this[F(183 + i)] = m_documents.GetDocuments(DocType.PIT_ZG).Where(z => z.Podatnik == podatnik).Sum(z => z["26"]);
             }
         }
 
@@ -290,7 +293,18 @@ namespace Pity.Base.Documents
             doc["169"] = razem ? doc["167"] + doc["168"] : doc["167"];
             doc["170"] = doc["169"];
             doc["171"] = polowa ? doc["170"] / 2 : 0;
-            doc["172"] = polowa ? 2 * CalcTax(doc["171"]) : CalcTax(doc["170"]);
+            // Art. 27 ust. 8: with income exempt under a tax treaty (PIT/ZG 26, boxes 183/184) the base is taxed at the
+            // rate (per cent to two decimals) of the scale's tax on the base plus that income.
+            decimal zwolniony = doc["183"] + doc["184"], lacznie = doc["170"] + zwolniony;
+            decimal podatek = polowa ? 2 * CalcTax(lacznie / 2) : CalcTax(lacznie);
+            doc["172"] = zwolniony > 0 ? doc["170"] * Math.Round(podatek * 100 / lacznie, 2, MidpointRounding.AwayFromZero) / 100 : podatek;
+            // Art. 27 ust. 9 i 9a: tax paid abroad (PIT/ZG 28) is deducted, taxpayer 177 and spouse 178, up to the part of
+            // the tax that falls on the income taxed abroad (PIT/ZG 27).
+            for (int i = 0; i < 2; i++)
+            {
+                var zg = m_documents.GetDocuments(DocType.PIT_ZG).Where(z => z.Podatnik == (i == 0));
+                doc[F(177 + i)] = doc["170"] > 0 ? Math.Min(zg.Sum(z => z["28"]), doc["172"] * Math.Min(zg.Sum(z => z["27"]), doc["170"]) / doc["170"]) : 0;
+            }
             doc["195"] = doc["172"] + doc["173"] + doc["174"] + doc["175"] + doc["176"]
                 - doc["177"] - doc["178"] - doc["179"] - doc["180"] - doc["181"] - doc["182"];
 
