@@ -191,6 +191,7 @@ namespace eDeklaracje
         public void Close()
         {
             EC2XadesCloseDLL(obj);
+            GC.SuppressFinalize(this);
         }
 
         /// <summary>
