@@ -39,11 +39,11 @@ namespace eDeklaracje.Form.Schema.PIT28
             if (!doc.Podatnik)
             {
                 Zalacznik_PIT_DPodmiot2 zalacznik_pit_dpodmiot2 = new Zalacznik_PIT_DPodmiot2();
-                // The spouse block reads the same fields (5, 4, 6) as the taxpayer, so its name
-                // and birth date match Podmiot1. Only the identifier comes from field 2.
-                zalacznik_pit_dpodmiot2.ImiePierwsze = doc.GetField("5").Value.ToString();
-                zalacznik_pit_dpodmiot2.Nazwisko = doc.GetField("4").Value.ToString();
-                zalacznik_pit_dpodmiot2.DataUrodzenia = AdapterHelper.GetDate(doc.GetField("6").Value.ToString());
+                // The spouse block reads its own fields (8, 7, 9), laid out like the taxpayer's
+                // fields 5, 4 and 6. The identifier comes from field 2.
+                zalacznik_pit_dpodmiot2.ImiePierwsze = doc.GetField("8").Value.ToString();
+                zalacznik_pit_dpodmiot2.Nazwisko = doc.GetField("7").Value.ToString();
+                zalacznik_pit_dpodmiot2.DataUrodzenia = AdapterHelper.GetDate(doc.GetField("9").Value.ToString());
                 PageNipPeselField field2 = (PageNipPeselField) doc.GetField("2");
                 if (field2.IsNip())
                 {
