@@ -329,10 +329,10 @@ namespace eDeklaracje.Form.Schema.PIT36
                 dek36.PozycjeSzczegolowe.P_343Specified = true;
             }
 
-            // These lists assign ItemsElementName and Items again, so when any of 346 or 347 is
-            // set, the 335/336 values written earlier are replaced.
-            List<ItemsChoiceType> itemsType = new List<ItemsChoiceType>();
-            List<object> oItems = new List<object>();
+            // These lists start from the 335/336 entries, so when any of 346 or 347 is set,
+            // the values written earlier are kept alongside them.
+            List<ItemsChoiceType> itemsType = new List<ItemsChoiceType>(items1);
+            List<object> oItems = new List<object>(items2);
 
             // Radio-style options: the first checked variant supplies the code, so at most one
             // entry per position is added.
