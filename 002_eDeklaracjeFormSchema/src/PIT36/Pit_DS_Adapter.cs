@@ -87,7 +87,7 @@ namespace eDeklaracje.Form.Schema.PIT36
             list_C = new List<PozycjeSzczegoloweP_C>();
 
             //C3.14 - C3.24
-            for (int part = 1; part < 3; part++)
+            for (int part = 1; part <= 3; part++)
             {
                 PozycjeSzczegoloweP_C sec_C = new PozycjeSzczegoloweP_C();
 
