@@ -109,7 +109,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
         public TNaglowek_PIT2KKodFormularza() {
             this.kodSystemowyField = "PIT-2K (8)";
             this.kodPodatkuField = "PIT";
-            this.wersjaSchemyField = "2-0E";
+            this.wersjaSchemyField = "1-0E";
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
