@@ -76,7 +76,8 @@ namespace eDeklaracje.Form.Schema.PIT38
                 if (!string.IsNullOrEmpty(nrLokalu)) adres.NrLokalu = nrLokalu;
                 string ulica = doc.GetTagField(rola + ".Street").Value.ToString();
                 if (!string.IsNullOrEmpty(ulica)) adres.Ulica = ulica;
-                adres.KodKraju = TKodKraju.PL;
+                if (!string.IsNullOrEmpty(kraj) && Enum.IsDefined(typeof(TKodKraju), kraj)) adres.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kraj);
+                else adres.KodKraju = TKodKraju.PL;
                 result.Item = adres;
             }
             return result;
