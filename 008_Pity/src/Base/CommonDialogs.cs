@@ -19,25 +19,27 @@ namespace Pity.Base
 
         public static void MessageBoxError(Exception ex)
         {
-            XtraMessageBox.Show(ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            XtraMessageBox.Show(ex.Message + "\n" + ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
             SendErrorEmail(ex);
         }
         public static void MessageBoxError(IWin32Window owner, Exception ex)
         {
-            XtraMessageBox.Show(owner, ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            XtraMessageBox.Show(owner, ex.Message + "\n" + ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
             SendErrorEmail(ex);
         }
         public static void MessageBoxError(string title, Exception ex)
         {
-            XtraMessageBox.Show(title + "\n" + ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            XtraMessageBox.Show(title + "\n" + ex.Message + "\n" + ex.StackTrace, AssemblyTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
             SendErrorEmail(ex);
         }
 
         private static void SendErrorEmail(Exception ex)
         {
+            AddErrorMsg(ex.Message);
+
             if (!string.IsNullOrEmpty(ex.StackTrace))
                 AddErrorMsg(ex.StackTrace);
 
@@ -47,7 +49,7 @@ namespace Pity.Base
             try
             {
                 Mailer.Mailer m = new Mailer.Mailer("errors@pitscan.example");
-                m.SendMessage("PitScan2016 Błąd", "Source\n:" + ex.Source + "\nStackTrace" + ex.StackTrace + "\nInnerExc\n" + (ex.InnerException != null ? ex.InnerException.ToString() : string.Empty));
+                m.SendMessage("PitScan2016 Błąd", "Message\n:" + ex.Message + "\nSource\n:" + ex.Source + "\nStackTrace" + ex.StackTrace + "\nInnerExc\n" + (ex.InnerException != null ? ex.InnerException.ToString() : string.Empty));
             }
             catch { }
         }
