@@ -265,7 +265,12 @@ namespace Pity.Base.Controls
             {
                 return;
             }
-            row.Kwota = Convert.ToDecimal(sumaEdit.Text.Replace(".", ","));
+            decimal kwota;
+            if (!decimal.TryParse(sumaEdit.Text.Replace(".", ","), out kwota))
+            {
+                return;
+            }
+            row.Kwota = kwota;
             calcView.RefreshRow(0);
         }
 
