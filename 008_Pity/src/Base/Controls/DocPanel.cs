@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 
 using System.Windows.Forms;
 using Pity.Base.Documents;
@@ -129,9 +130,11 @@ namespace Pity.Base.Controls
     {
         this.m_docItem = doc;
 
-        foreach (Control control in m_panelView.Controls)
+        foreach (Control control in m_panelView.Controls.Cast<Control>().ToList())
         {
-          control.Dispose();
+          // The nested preview panel and the page panels cached on each Page are reused.
+          if (control != m_panelPreview && !(control is PagePanel))
+            control.Dispose();
         }
 
         // Now open the PDF document
