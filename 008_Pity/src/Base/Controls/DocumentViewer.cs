@@ -118,8 +118,11 @@ namespace Pity.Base.Controls {
 		public void RemoveDocument( string name ) {
 			foreach ( XtraTabPage page in this.pityTabControl.TabPages ) {
 				if ( page.Text == name ) {
+					int index = this.pityTabControl.TabPages.IndexOf( page );
+
 					// remove page from tabpage
 					this.pityTabControl.TabPages.Remove( page );
+					if ( index < this.DocumentsList.Count ) this.DocumentsList.RemoveAt( index );
 
 					return;
 				}
@@ -276,7 +279,7 @@ namespace Pity.Base.Controls {
 		/// </summary>
 		public int GetSelectedFormularz() {
 			// test for attachment
-			if ( this.pityTabControl.SelectedTabPageIndex == this.pityTabControl.TabPages.Count - 1 ) {
+			if ( this.pityTabControl.SelectedTabPage == this.broszuraTab ) {
 				// corect index
 				this.pityTabControl.SelectedTabPageIndex = 0;
 			}
