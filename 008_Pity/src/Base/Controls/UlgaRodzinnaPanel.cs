@@ -243,12 +243,8 @@ namespace Pity.Base.Controls
             }
 
             ulgaPodatnikLabel.Text = ulgaPodatnikCalosc.ToString() + " zł";
-            // When malzonek is false the spouse total stays 0 and its label keeps its previous
-            // text.
-            if (malzonek == true)
-            {
-                ulgaMalzonekLabel.Text = ulgaMalzonekCalosc.ToString() + " zł";
-            }
+            // When malzonek is false the spouse total stays 0 and its label shows that 0.
+            ulgaMalzonekLabel.Text = ulgaMalzonekCalosc.ToString() + " zł";
         }
 
         /// <summary>
