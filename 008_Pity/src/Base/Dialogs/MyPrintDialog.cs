@@ -58,9 +58,13 @@ namespace Pity.Base.Dialogs {
 
                 // Mode 14 is DM_IN_BUFFER | DM_PROMPT | DM_OUT_BUFFER: it shows the driver's
                 // dialog seeded from p and writes the edited DEVMODE into hPrinter.
-                DocumentProperties(hwnd, IntPtr.Zero, printerSettings.PrinterName, hPrinter, p, 14);
+                int result = DocumentProperties(hwnd, IntPtr.Zero, printerSettings.PrinterName, hPrinter, p, 14);
 
                 GlobalUnlock(pDevMode);
+
+                // 1 is IDOK; on cancel or error the output buffer is not applied.
+                if (result != 1)
+                    return;
 
 
                 // SetHdevmode copies from the buffer, so both buffers can be freed in the finally
@@ -176,6 +180,8 @@ namespace Pity.Base.Dialogs {
                     // selected. A selection raises SelectedValueChanged, which writes
                     // document.PrinterSettings, so document must be set before Load.
                     comboBoxDrukarki.SelectedItem = printingOption.PrinterSetting.DefaultPrinterName;
+                    if (comboBoxDrukarki.SelectedItem == null)
+                        comboBoxDrukarki.SelectedItem = PrinterSettings.PrinterName;
                 }
                 catch
                 {
