@@ -150,6 +150,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     }
 
+    /// <summary>A hyperlink editor: a button editor whose settings are a RepositoryItemHyperLinkEdit.</summary>
+    public class HyperLinkEdit : ButtonEdit
+    {
+        public HyperLinkEdit() : base(new RepositoryItemHyperLinkEdit()) { }
+        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
+    }
+
     /// <summary>A text editor with buttons at its side (Properties.Buttons) raising Properties.ButtonClick.</summary>
     public class ButtonEdit : TextEdit
     {

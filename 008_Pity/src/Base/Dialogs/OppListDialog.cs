@@ -73,7 +73,8 @@ namespace Pity.Base.Dialogs {
         }
 
         private void linkItem_Click(object sender, EventArgs e) {
-            DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit item = (DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit)sender;
+            DevExpress.XtraEditors.HyperLinkEdit editor = sender as DevExpress.XtraEditors.HyperLinkEdit;
+            DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit item = editor != null ? editor.Properties : sender as DevExpress.XtraEditors.Repository.RepositoryItemHyperLinkEdit;
             if (item == null)
                 return;
             if (!string.IsNullOrEmpty(item.Caption))
