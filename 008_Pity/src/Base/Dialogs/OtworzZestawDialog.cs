@@ -160,8 +160,7 @@ namespace Pity.Base.Dialogs
                 PitDB.Zestawy z = zestawyView.GetRow(e.RowHandle) as PitDB.Zestawy;
                 // The action editor starts read-only, so the save and print buttons become usable
                 // only on rows whose UPO was downloaded.
-                if (z?.Deklaracje?.CzyPobranoUpo == true)
-                    cell.Editor.ReadOnly = false;
+                cell.Editor.ReadOnly = z?.Deklaracje?.CzyPobranoUpo != true;
             }
         }
 
@@ -188,7 +187,7 @@ namespace Pity.Base.Dialogs
                 {
                     // The icon depends only on the first character of ResultCode: '3' gives image
                     // 0, '4' gives image 1, and anything else gives image 2.
-                    switch (d.ResultCode[0])
+                    switch (string.IsNullOrEmpty(d.ResultCode) ? '\0' : d.ResultCode[0])
                     {
                         case '3':
                             e.Value = upoImages.Images[0];
@@ -222,7 +221,7 @@ namespace Pity.Base.Dialogs
             // Sent or printed sets get a second prompt when their UPO was downloaded, because
             // deleting the set leaves that UPO unprintable. Other statuses are deleted without any
             // prompt.
-            switch ((StatusZestawu)z.Status.Value)
+            switch ((StatusZestawu?)z.Status)
             {
                 case StatusZestawu.Zapisano:
                     if (MessageBoxYesNo("Czy na pewno usunąć zaznaczony zestaw?") == System.Windows.Forms.DialogResult.No)
