@@ -55,12 +55,12 @@ namespace Pity.Base.Dialogs
         public int LiczbaDzieci
         {
             get { return liczba_dzieci; }
-            // The field is updated before the spinner, so the spinner's change handler sees no
-            // difference and does not add or remove tab pages.
+            // The spinner is updated first, so its change handler adds or removes the tab pages
+            // and updates the field.
             set
             {
-                liczba_dzieci = value;
                 liczbaDzieci.Value = value;
+                liczba_dzieci = value;
             }
         }
 
@@ -139,6 +139,15 @@ namespace Pity.Base.Dialogs
                 return;
             }
 
+            foreach (InfoDzieciPitO d in lista_dzieci)
+            {
+                if (!d.ValidateForm())
+                {
+                    Pity.Base.CommonDialogs.MessageBoxError("Uzupełnij dane dla dziecka nr " + d.KtoreDziecko.ToString());
+                    return;
+                }
+            }
+
             WaitCursor.Show();
 
             // The totals are rebuilt below by adding to the stored values, so they must start at
@@ -148,18 +157,18 @@ namespace Pity.Base.Dialogs
 
             foreach (InfoDzieciPitO d in lista_dzieci)
             {
-                // Returning here keeps the dialog open. Children earlier in the list have already
-                // been written by then.
+                // Returning here keeps the dialog open. Each child has already passed this check
+                // above, before anything was written.
                 if (!d.ValidateForm())
                 {
                     Pity.Base.CommonDialogs.MessageBoxError("Uzupełnij dane dla dziecka nr " + d.KtoreDziecko.ToString());
                     return;
                 }
 
-                int dziecko_numer = d.KtoreDziecko;
+                int dziecko_numer = lista_dzieci.IndexOf(d) + 1;
 
-                // Turns the overall ordinal into a slot from 1 to 6 in this document. For example,
-                // child 8 goes to slot 2 and child 14 goes to slot 2.
+                // The slot is the child's position in this document, from 1 to 6, matching the
+                // slot it was loaded from.
                 if (dziecko_numer > 6 && dziecko_numer < 13)
                 {
                     dziecko_numer -= 6;
