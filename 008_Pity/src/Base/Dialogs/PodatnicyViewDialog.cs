@@ -221,7 +221,16 @@ namespace Pity.Base.Dialogs
                     // Saving each record before the next node is read lets the database-side
                     // duplicate check see taxpayers added earlier from the same file.
                     Entities.Instance.Podatnicy.Add(podatnik);
-                    Entities.Instance.SaveChanges();
+                    try
+                    {
+                        Entities.Instance.SaveChanges();
+                    }
+                    catch
+                    {
+                        Entities.Instance.Podatnicy.Remove(podatnik);
+                        Entities.Instance.Adresy.Remove(podatnik.Adresy);
+                        throw;
+                    }
                     progress.AddMsg(string.Format("Dodano podatanika {0} {1}", podatnik.Surname, podatnik.Name));
                 }
                 else
@@ -316,9 +325,10 @@ namespace Pity.Base.Dialogs
                             podatnik.Adresy.KodPocztowy = row["KodPocztowy"].ToString().Trim();
                             podatnik.Adresy.Poczta = row["Poczta"].ToString().Trim();
 
-                            // The key compared here is the trimmed Pesel column value as read,
-                            // checked against both stored Pesel and Nip.
-                            int count = Entities.Instance.Podatnicy.Count(t => t.Pesel == pesel_nip || t.Nip == pesel_nip);
+                            // The key compared here is the stored form of the NIP, or the PESEL
+                            // when there is no NIP, checked against both stored Pesel and Nip.
+                            string klucz = !string.IsNullOrEmpty(podatnik.Nip) ? podatnik.Nip : podatnik.Pesel;
+                            int count = string.IsNullOrEmpty(klucz) ? 0 : Entities.Instance.Podatnicy.Count(t => t.Pesel == klucz || t.Nip == klucz);
                             if (count > 0)
                             {
                                 progress.AddMsg(String.Format("Podatnik {0} {1} istnieje już w bazie", podatnik.Surname, podatnik.Name));
@@ -328,7 +338,16 @@ namespace Pity.Base.Dialogs
                                 Entities.Instance.Podatnicy.Add(podatnik);
                                 // As in the XML import, a save per row keeps the duplicate check
                                 // current for later rows.
-                                Entities.Instance.SaveChanges();
+                                try
+                                {
+                                    Entities.Instance.SaveChanges();
+                                }
+                                catch
+                                {
+                                    Entities.Instance.Podatnicy.Remove(podatnik);
+                                    Entities.Instance.Adresy.Remove(podatnik.Adresy);
+                                    throw;
+                                }
                                 progress.AddMsg(string.Format("Dodano podatanika {0} {1}", podatnik.Surname, podatnik.Name));
                             }
                         }
