@@ -282,6 +282,7 @@ namespace Pity.Base.Dialogs
             catch (Exception e)
             {
                 CommonDialogs.MessageBoxError(e.Message);
+                throw;
             }
         }
 
@@ -388,7 +389,15 @@ namespace Pity.Base.Dialogs
             // any other DocType gets no values, but the dialog still closes with OK.
             if (this.MainDocument.DocType == DocType.Pit37)
             {
-                this.InsertInPit37();
+                try
+                {
+                    this.InsertInPit37();
+                }
+                catch (Exception)
+                {
+                    this.DialogResult = DialogResult.None;
+                    return;
+                }
             }
             else if (this.MainDocument.DocType == DocType.Pit36)
             {
