@@ -66,8 +66,11 @@ namespace PitScan2016.Tests
             Assert.Equal(0m, zg["9"]);
         }
 
-        [Fact]
-        public void PerDiemsOfTwoIncomesInOneStayDoNotOverlapWhenAnotherStayFollows()
+        /// <summary>Without an income on the first stay's last day, its tail 14-20 goes with the next income.</summary>
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void PerDiemsOfTwoIncomesInOneStayDoNotOverlapWhenAnotherStayFollows(bool incomeOnLastDay)
         {
             var zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
             DataSetZagranica ds = Run(zf.m_documents.GetFirstDocument(DocType.PIT_ZG), "Niemcy", d =>
@@ -75,7 +78,7 @@ namespace PitScan2016.Tests
                 d.OkresyPobytu.AddOkresyPobytuRow(11, 20, 1);
                 d.OkresyPobytu.AddOkresyPobytuRow(32, 40, 1);
                 Income(d, 13, 500m);
-                Income(d, 20, 500m);
+                if (incomeOnLastDay) Income(d, 20, 500m);
                 Income(d, 35, 500m);
             });
 

@@ -498,8 +498,8 @@ namespace Pity.Base.Dialogs
         /// </summary>
         private int DayInPeriod(DataSetZagranica.OkresyPobytuRow okresPobytuRow, DataSetZagranica.PrzychodyRow przychodRow)
         {
-            // Starts at -2. It becomes 0 when the income day lies within the period, and -1 when
-            // the period begins after that day.
+            // Starts at -2. It becomes 0 when the income day lies within the period, -1 when the
+            // period begins after that day and 1 when it ended before it.
             int result = -2;
             if (okresPobytuRow.DayOfYearBegin <= przychodRow.DayOfYear &&
                 okresPobytuRow.DayOfYearEnd >= przychodRow.DayOfYear)
@@ -512,8 +512,7 @@ namespace Pity.Base.Dialogs
                 result = -1;
             }
 
-            if (okresPobytuRow.DayOfYearEnd < przychodRow.DayOfYear &&
-                okresPobytuRow.DayOfYearBegin > przychodRow.DayOfYear)
+            if (okresPobytuRow.DayOfYearEnd < przychodRow.DayOfYear)
             {
                 result = 1;
             }
@@ -547,8 +546,8 @@ namespace Pity.Base.Dialogs
             // is. This way consecutive diet rows for one period do not overlap.
             int nextOkresDay = -1;
 
-            // With no diet rate for the country nothing is computed, and the two sum controls keep
-            // their previous values.
+            // With no diet rate for the country nothing is computed, and the two sum controls are
+            // set to zero.
             if (diety != null)
             {
                 wspolczynnik = diety.Kraje.KodWaluty;
@@ -558,7 +557,8 @@ namespace Pity.Base.Dialogs
                     KursyWalut kursyRow = this.FindKurs(day, wspolczynnik);
                     if (kursyRow != null)
                     {
-                        foreach (DataSetZagranica.OkresyPobytuRow okresRow in okresyArray)
+                        // A copy is walked, as a period that ended before the income day is removed.
+                        foreach (DataSetZagranica.OkresyPobytuRow okresRow in okresyArray.ToArray())
                         {
                             DataSetZagranica.DietyReportRow dzienDietRow = this.dataSetZagranica.DietyReport.NewDietyReportRow();
                             dzienDietRow.DataKursu = this.GetDateFromDay(day).Date.ToShortDateString();
@@ -593,7 +593,7 @@ namespace Pity.Base.Dialogs
                                     break;
                             }
 
-                            if (res == 0 || res == 1)
+                            if ((res == 0 || res == 1) && dayBegin <= dayEnd)
                             {
                                 DateTime dateFrom = this.GetDateFromDay(dayBegin);
                                 DateTime dateTo = this.GetDateFromDay(dayEnd);
@@ -622,15 +622,16 @@ namespace Pity.Base.Dialogs
                                     }
                                 }
                             }
-                            if (res == 1)
+                            if (res == 0)
                                 break;
                         }
                     }
                 }
 
-                this.currencyControlSumDiety.Value = sumDiet;
-                this.currencyControlSumKoszty.Value = sumKosztow;
             }
+
+            this.currencyControlSumDiety.Value = sumDiet;
+            this.currencyControlSumKoszty.Value = sumKosztow;
         }
 
         /// <summary>
