@@ -1877,7 +1877,7 @@ namespace Pity.Base.Documents
                         break;
                 }
             }
-            else if (pf.GetType() == typeof(PagePeselField) && type == IdentyfikatorType.Nip)
+            else if (pf.GetType() == typeof(PagePeselField) && type == IdentyfikatorType.Pesel)
             {
                 return pf.Value.ToString();
             }
