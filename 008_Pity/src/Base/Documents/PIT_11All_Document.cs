@@ -349,7 +349,7 @@ namespace Pity.Base.Documents
 			// field check below is reported fresh on each validation.
 			m_documents.DocsViewer.ClearViewMessages();
 
-            if (!Regex.IsMatch(GetField("10").Value.ToString(), @"^(\d{11})$", RegexOptions.IgnoreCase))
+            if (!Regex.IsMatch(GetField("10").Value.ToString(), @"^(\d{3}-?\d{3}-?\d{2}-?\d{2}|\d{11})$", RegexOptions.IgnoreCase))
                 m_documents.DocsViewer.UpdateErrorMessage(GetField("10"), Pit.Types.WarningType.Error, GetTitle(), "10", "Niepoprawny PESEL");
 
             if (!Regex.IsMatch(Regex.Replace(GetField("11").Value.ToString(), " ", ""), @"^[a-zA-ZąćęłńóśźżĄĆĘŁŃÓŚŹŻ-]+$", RegexOptions.IgnoreCase) || GetField("11").Value.ToString().Length <= 2)
