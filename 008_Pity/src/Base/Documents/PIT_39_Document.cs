@@ -183,7 +183,7 @@ namespace Pity.Base.Documents
 
             // These fields are calculated in Validate or UpdateFromChilds, so they are read-only.
             var readonlyfld = new string[] { "23", "24", "26", "27", "29",
-                        "32", "34", "35", "36", "37", "56"};
+                        "34", "35", "36", "37", "56"};
             SetReadOnlyFieldAttribute(readonlyfld);
 
             List<string> inc = new List<string> { "20", "21", "22"};
