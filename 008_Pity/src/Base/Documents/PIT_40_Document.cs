@@ -161,7 +161,7 @@ namespace Pity.Base.Documents
             m_pages.Add(page);            
             // 57 to 60 are sums filled in by Validate, so they are locked against typing.
             SetFieldAttribute(57, 60, Field.FieldAttribute.ReadOnly);
-            string[] arr = new[] { "66", "67", "69", "72", "75", "76", "77" };
+            string[] arr = new[] { "66", "67", "69", "75", "76", "77" };
             // These fields are derived in Validate and stay read-only.
             SetReadOnlyFieldAttribute(arr);
             AddUrzedySkarboweButton("5");
@@ -334,8 +334,8 @@ namespace Pity.Base.Documents
                 CheckSum(sum, doc["69"], fnames);
             }
 
-            // 76 and 77 are mirror images. With 75=1000 and 60=800, 76=200 and 77=-200, so only
-            // one of them is positive.
+            // 76 and 77 are mirror images, and a field holds no negative amount. With 75=1000 and
+            // 60=800, 76=200 and 77=0, so only one of them is positive.
             doc["75"] = doc["69"] - doc["72"] - doc["74"];
             doc["76"] = doc["75"] - doc["60"];
             doc["77"] = doc["60"] - doc["75"];
