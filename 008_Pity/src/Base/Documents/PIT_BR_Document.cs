@@ -150,9 +150,10 @@ namespace Pity.Base.Documents
                 RemoveErrorMessage("20.1");
             }
 
-            // Section D opens only with 21.1. At least one editable position must then be filled.
-            // Otherwise its error is cleared and the section is locked.
-            if (ToBool("21.1"))
+            // Section D opens only with 21.1 while field 21 is editable. At least one editable
+            // position must then be filled. Otherwise its error is cleared and the section is
+            // locked.
+            if (ToBool("19.1") && ToBool("21.1"))
             {
 
                 SetFieldSectionD(Field.FieldAttribute.Normal);
