@@ -177,7 +177,8 @@ namespace Pity.Base.Documents
                 if (pfield.IsEmpty())
                     UpdateErrorMessage(Pit.Types.WarningType.Error, pfield.Name, "Wpisz miejsce prowadzenia działalności");
             }
-            UpdateErrorMessage(Pit.Types.WarningType.None, "7", "");
+            if (IsAllEmpty(7, 12))
+                UpdateErrorMessage(Pit.Types.WarningType.None, "7", "");
 
             if (IsAllEmpty(7, 51))
                 UpdateErrorMessage(Pit.Types.WarningType.Information, "7", "Nie wypełniono żadnych danych – zweryfikuj zasadność złożenia załącznika PIT-B");
