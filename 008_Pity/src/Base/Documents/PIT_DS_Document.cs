@@ -73,37 +73,40 @@ namespace Pity.Base.Documents
                 m_masterDocument.Validate(null);  // aby obliczyło wszystkie pola w deklaracji
             }
 
-            // This runs even when the parent is null, and so does the switch below. Both
+            // This runs only when the parent is set, and so does the switch below. Both
             // dereference the parent.
-            SetChildNumber("3");
-            switch (m_masterDocument.DocType)
+            if (m_masterDocument != null)
             {
-                // On this return type the taxpayer's and the spouse's copies go to different field
-                // sets (59-62 versus 110-113). Both copies can be attached without overwriting
-                // each other.
-                case Pit.Types.DocType.SPR:
-                    if (Podatnik)
-                    {
-                        m_masterDocument.GetField("59").SetValue(doc["25"]);
-                        m_masterDocument.GetField("60").SetValue(doc["26"]);
-                        m_masterDocument.GetField("61").SetValue(doc["27"]);
-                        m_masterDocument.GetField("62").SetValue(doc["28"]);
-                    }
-                    else
-                    {
-                        m_masterDocument.GetField("110").SetValue(doc["25"]);
-                        m_masterDocument.GetField("111").SetValue(doc["26"]);
-                        m_masterDocument.GetField("112").SetValue(doc["27"]);
-                        m_masterDocument.GetField("113").SetValue(doc["28"]);
-                    }
-                    break;
-                // This return type has a single target set, whatever the value of Podatnik.
-                case Pit.Types.DocType.PIT36L:
-                    m_masterDocument.GetField("18").SetValue(doc["25"]);
-                    m_masterDocument.GetField("19").SetValue(doc["26"]);
-                    m_masterDocument.GetField("20").SetValue(doc["27"]);
-                    m_masterDocument.GetField("21").SetValue(doc["28"]);
-                    break;
+                SetChildNumber("3");
+                switch (m_masterDocument.DocType)
+                {
+                    // On this return type the taxpayer's and the spouse's copies go to different field
+                    // sets (59-62 versus 110-113). Both copies can be attached without overwriting
+                    // each other.
+                    case Pit.Types.DocType.SPR:
+                        if (Podatnik)
+                        {
+                            m_masterDocument.GetField("59").SetValue(doc["25"]);
+                            m_masterDocument.GetField("60").SetValue(doc["26"]);
+                            m_masterDocument.GetField("61").SetValue(doc["27"]);
+                            m_masterDocument.GetField("62").SetValue(doc["28"]);
+                        }
+                        else
+                        {
+                            m_masterDocument.GetField("110").SetValue(doc["25"]);
+                            m_masterDocument.GetField("111").SetValue(doc["26"]);
+                            m_masterDocument.GetField("112").SetValue(doc["27"]);
+                            m_masterDocument.GetField("113").SetValue(doc["28"]);
+                        }
+                        break;
+                    // This return type has a single target set, whatever the value of Podatnik.
+                    case Pit.Types.DocType.PIT36L:
+                        m_masterDocument.GetField("18").SetValue(doc["25"]);
+                        m_masterDocument.GetField("19").SetValue(doc["26"]);
+                        m_masterDocument.GetField("20").SetValue(doc["27"]);
+                        m_masterDocument.GetField("21").SetValue(doc["28"]);
+                        break;
+                }
             }
 
             // The base validation runs last, after the parent has been updated.
