@@ -85,6 +85,8 @@ namespace Pity.Base.Documents
                     // Recipient data is required only for donation blocks that carry an amount.
                     // Field number 3 is never created for a block (see AddObdarowanyData), so it
                     // is not checked here.
+                    foreach (var n in new[] { 1, 2, 4, 6, 8 })
+                        this.UpdateErrorMessage(Pit.Types.WarningType.Undefined, String.Format("D{0}.{1}", i, n), "");
                     if (docPIT_O.ToDecimal(String.Format("D{0}.10", i)) > 0m || docPIT_O.ToDecimal(String.Format("D{0}.11", i)) > 0m)
                     {
                         if (docPIT_O.GetField(String.Format("D{0}.1", i)).IsEmpty())
@@ -167,7 +169,7 @@ namespace Pity.Base.Documents
                 }
 
                 nrOfChild = Convert.ToInt32(docPIT_O.GetField("40").Value);
-                for (int i = 0; i < nrOfChild; i++)
+                for (int i = 0; i < Math.Min(nrOfChild, 6); i++)
                 {
                     this.UpdateErrorMessage(Pit.Types.WarningType.Undefined, string.Format("E{0}.5", i + 1), "");
                     bool sel = ZaznaczoneMiesiaceOpieki(i + 1, docPIT_O);
