@@ -91,6 +91,7 @@ namespace Pity.Base.Documents
             if (self["43"] == 0)
             {
                 GetField("47").Visible = false;
+                self["47"] = 0;
             }
             else
             {
@@ -101,9 +102,9 @@ namespace Pity.Base.Documents
                     self["47"] = self["45"] * self["43"];
                 }
 
-                // When 46 is larger than 43, 47 is capped at 43. For example, 43 = 1000 and 46 =
-                // 1500 give 47 = 1000.
-                if (self["46"] > 0 && self["46"] > self["43"])
+                // When 45 is not positive and 46 is larger than 43, 47 is capped at 43. For example,
+                // 43 = 1000 and 46 = 1500 give 47 = 1000.
+                else if (self["46"] > 0 && self["46"] > self["43"])
                     self["47"] = self["43"];
                 else
                     self["47"] = self["46"];
