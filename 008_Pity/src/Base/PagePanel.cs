@@ -65,6 +65,17 @@ namespace Pity.Base
             }
             m_toolTip.RemoveAll();
             this.Controls.Clear();
+            if (disposing)
+            {
+                if (m_graphics != null)
+                {
+                    m_graphics.Dispose();
+                    m_graphics = null;
+                }
+                m_toolTip.Dispose();
+                m_error.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         public void SetPage(Page p)
