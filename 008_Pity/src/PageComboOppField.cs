@@ -109,6 +109,7 @@ namespace Pity
 		{
 			// Selects the item whose KRS matches the value; if none matches the raw value is shown
 			// as text.
+			comboOpp.SelectedIndex = -1;
 			foreach (OppItem item in comboOpp.Items)
 			{
 				if (item.KRS == Value.ToString())
