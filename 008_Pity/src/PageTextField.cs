@@ -49,6 +49,7 @@ namespace Pity
         public PageTextField(Document doc, RectangleF r, Page p, int length, Kategoria kategoria)
             : base(doc, r, p, "",kategoria)
         {
+            this.m_maxLength = length;
             m_type = FieldType.String;
             SetValue("");
             this.kategoria = kategoria;
