@@ -249,6 +249,13 @@ namespace PitScan2016.Tests
             Assert.Equal("Sprawdź poprawność danych", Sprawdz(k, "pozarolicznaDzialGospPage").ErrorText);
             ((TextEdit)Get(dzialalnosc, "regon1Edit")).Text = "123456785";
             Assert.True(Sprawdz(k, "pozarolicznaDzialGospPage").Valid);
+            // A second business with a wrong REGON stops the page although the first is right.
+            object druga = Get(Get(k, "pitBPanel1"), "dzialalnoscGospItem2");
+            ((TextEdit)Get(druga, "rodzajDzialalnosci1Edit")).Text = "Usługi";
+            ((TextEdit)Get(druga, "regon1Edit")).Text = "123456789";
+            ((TextEdit)Get(druga, "miejsceProwadzenia1Edit")).Text = "Kraków";
+            ((Pity.Kreator.Inputs.CurrentyControl)Get(druga, "dzPrzychod1Edit")).Wartosc = 500m;
+            Assert.Equal("Sprawdź poprawność danych", Sprawdz(k, "pozarolicznaDzialGospPage").ErrorText);
         }
     }
 }

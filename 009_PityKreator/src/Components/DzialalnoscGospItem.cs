@@ -90,7 +90,7 @@ namespace Pity.Kreator.Components
             if (!IsAllEmpty()) 
             { 
                 ValidateNotEmpty();
-                return err_provider.HasErrors;
+                return !err_provider.HasErrors;
             }
             return true;
         }

@@ -94,14 +94,13 @@ namespace Pity.Kreator.Components
         }
 
         /// <summary>
-        /// Returns true when at least one of the five items reports false from its own
-        /// ValidateData. Every item is checked in turn until the first false, so later items are
-        /// not evaluated after that.
+        /// Returns true when all five items report true from their own ValidateData. Every item
+        /// is checked in turn until the first false, so later items are not evaluated after that.
         /// </summary>
         public bool ValidateData()
         {
-           return !spolkaItem1.ValidateData() || !spolkaItem2.ValidateData() || !spolkaItem3.ValidateData() || !dzialalnoscGospItem1.ValidateData()
-                || !dzialalnoscGospItem2.ValidateData();
+           return spolkaItem1.ValidateData() && spolkaItem2.ValidateData() && spolkaItem3.ValidateData() && dzialalnoscGospItem1.ValidateData()
+                && dzialalnoscGospItem2.ValidateData();
         }
 
         /// <summary>

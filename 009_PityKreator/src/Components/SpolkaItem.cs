@@ -52,7 +52,7 @@ namespace Pity.Kreator.Components
         public decimal KosztyPodatnika => kosztyPod.Wartosc;
         public decimal DochodStrataPodatnika => dochodPod.Wartosc;
 
-        /// <summary>As DzialalnoscGospItem: true for an untouched item, otherwise whether errors were found.</summary>
+        /// <summary>As DzialalnoscGospItem: true for an untouched item, otherwise whether no errors were found.</summary>
         public bool ValidateData()
         {
             if (IsAllEmpty()) return true;
@@ -60,7 +60,7 @@ namespace Pity.Kreator.Components
             if (string.IsNullOrWhiteSpace(nazwa.Text)) errorProvider.SetError(nazwa, "Wpisz nazwę spółki");
             if (regon.Text.Trim().Length > 0 && !Validators.RegonValidate(regon.Text)) errorProvider.SetError(regon, "Wpisz poprawny REGON");
             if (Udzial <= 0 || Udzial > 100) errorProvider.SetError(udzial, "Wpisz udział od 0 do 100%");
-            return errorProvider.HasErrors;
+            return !errorProvider.HasErrors;
         }
 
         public bool IsAllEmpty() => string.IsNullOrEmpty(nazwa.Text) && string.IsNullOrEmpty(nip.Text) && string.IsNullOrEmpty(regon.Text)
