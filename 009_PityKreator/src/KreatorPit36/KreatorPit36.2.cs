@@ -193,6 +193,8 @@ namespace Pity.Kreator.KreatorPit36
             Kreator.CommitZestawDaneLiczbowe();
         }
 
+        private int obdarowaniDodaneZalaczniki;
+
         void SetObdarowaniData()
         {
             // Recipients are packed two per attachment: j is the slot (D1 or D2) and l is the
@@ -214,11 +216,15 @@ namespace Pity.Kreator.KreatorPit36
                 Kreator.AddAttachmentValue(DocType.PIT_Za, l, string.Format("D{0}.11", j), obdarowaniPanel1.ListItem[k].KwotaMalzonek);
 
                 j++;
-                // A new attachment is added right after the second slot is filled, before the next
-                // recipient is written, so the next recipient's index l already exists.
-                if (j > 2)
+                // A new attachment is added right after the second slot is filled, when another
+                // recipient follows and that attachment was not added before, so index l exists.
+                if (j > 2 && k + 1 < obdarowaniPanel1.ListItem.Count)
                 {
-                    Kreator.AddZalacznik(DocType.PIT_Za, false);
+                    if (l + 1 > obdarowaniDodaneZalaczniki)
+                    {
+                        Kreator.AddZalacznik(DocType.PIT_Za, false);
+                        obdarowaniDodaneZalaczniki++;
+                    }
                     j = 1;
                     l++;
                 }
