@@ -348,6 +348,7 @@ namespace Pity.Kreator.KreatorPit36
                 case Ulga.Rehabilitacja:
                     pitODochodMal.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
                     pitODochodMal.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    VisiblePitODochod();
                     break;
                 case Ulga.Internet:
                     pitODochodMal.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
