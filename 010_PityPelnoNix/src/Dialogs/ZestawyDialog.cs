@@ -92,7 +92,10 @@ namespace Pity.PelnoNix.Dialogs
 
             var zestaw = zestawyView.GetFocusedRow() as Zestaw;
 
+            this.zestaw = null;
             DownloadZestaw(zestaw);
+            if (this.zestaw == null)
+                return;
 
             api.UpdateStatus(ZestawStatus.WTrakcieRealizacji, zestaw.ID);
 
@@ -130,7 +133,15 @@ namespace Pity.PelnoNix.Dialogs
                 // The header must be saved before its children are added. Every child row is
                 // attached to this saved header.
                 Entities.Instance.ZestawyOnline.Add(zestaw_online);
-                Entities.Instance.SaveChanges();
+                try
+                {
+                    Entities.Instance.SaveChanges();
+                }
+                catch
+                {
+                    Entities.Instance.ZestawyOnline.Remove(zestaw_online);
+                    throw;
+                }
                 using (new Waiting("Pobieranie zestawu z pelnoNix"))
                 {
                     DownloadZestaw(zestaw_online, zestaw.UserID);
@@ -251,9 +262,9 @@ namespace Pity.PelnoNix.Dialogs
         {
 
             // Hour, minute, second and millisecond are not zero-padded. A time of 9:05:07.042
-            // gives "_957_42", the same text as 9:57, so names can repeat between scans.
-            string file_path = Path.Combine(user_path, string.Format("scan_{0}_{1}{2}{3}_{4}.pdf",
-             DateTime.Now.ToString("ddMMyyyy"), DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond));
+            // gives "_957_42", the same text as 9:57, so a random suffix keeps each name unique.
+            string file_path = Path.Combine(user_path, string.Format("scan_{0}_{1}{2}{3}_{4}_{5}.pdf",
+             DateTime.Now.ToString("ddMMyyyy"), DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, DateTime.Now.Millisecond, Guid.NewGuid().ToString("N")));
 
             // Convert.FromBase64String throws FormatException on invalid input, and the caller's
             // catch reports it. File.WriteAllBytes replaces a file that already has the same name.
