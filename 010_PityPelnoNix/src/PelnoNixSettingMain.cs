@@ -33,6 +33,8 @@ namespace Pity.PelnoNix
                         XmlSerializer deserializer = new XmlSerializer(typeof(PelnoNixSettings));
                         settings = (PelnoNixSettings)deserializer.Deserialize(stream);
                     }
+                    else
+                        settings = new PelnoNixSettings();
                     stream.Close();
                 }
                 else
