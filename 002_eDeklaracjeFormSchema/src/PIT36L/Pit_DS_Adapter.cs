@@ -56,9 +56,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             if (psb.Count > 0)
                 z.PozycjeSzczegolowe.P_B = psb.ToArray();
             var psc = new List<PozycjeSzczegoloweP_C>();
-            // The bound is i < 3, so only rows C1 and C2 are read here, while section B reads
-            // three rows.
-            for (int i = 1; i < 3; i++)
+            for (int i = 1; i <= 3; i++)
             {
                 PozycjeSzczegoloweP_C l = new PozycjeSzczegoloweP_C();
                 string s = doc.ToString(string.Format("C{0}.14", i));
