@@ -20,7 +20,7 @@ namespace eDeklaracje.Form.Schema.PIT37 {
         public TNaglowek_PIT2KKodFormularza() {
             this.kodSystemowyField = "PIT-2K (8)";
             this.kodPodatkuField = "PIT";
-            this.wersjaSchemyField = "2-0E";
+            this.wersjaSchemyField = "1-0E";
         }
         
         /// <remarks/>
