@@ -263,6 +263,8 @@ namespace Pity.Kreator.KreatorPit28
             this.Kreator.CommitZestaw();
         }
 
+        private int obdarowaniDodaneZalaczniki;
+
         private void SetObdarowaniData()
         {
             // index is the donee slot within one attachment (1 or 2), and row is the zero-based
@@ -271,9 +273,10 @@ namespace Pity.Kreator.KreatorPit28
             int row = 0;
 
             // Donees are written two per PIT-O attachment as D1 and D2 under the current row.
-            // After every second entry a new PIT-O attachment is added, the row index moves on and
-            // the slot resets to D1. For example, five donees fill row 0 with D1 and D2, row 1
-            // with D1 and D2, and row 2 with D1 only.
+            // After every second entry that another entry follows, a new PIT-O attachment is added
+            // (unless an earlier pass added it), the row index moves on and the slot resets to D1.
+            // For example, five donees fill row 0 with D1 and D2, row 1 with D1 and D2, and row 2
+            // with D1 only.
             for (int i = 0; i < this.obdarowaniPanel1.ListItem.Count; i++)
             {
                 this.Kreator.AddAttachmentValue(DocType.PIT_O, row, string.Format("D{0}.1", index), this.obdarowaniPanel1.ListItem[i].PelnaNazwa);
@@ -289,9 +292,13 @@ namespace Pity.Kreator.KreatorPit28
 
                 index++;
 
-                if (index > 2)
+                if (index > 2 && i + 1 < this.obdarowaniPanel1.ListItem.Count)
                 {
-                    this.Kreator.AddZalacznik(DocType.PIT_O, false);
+                    if (row + 1 > obdarowaniDodaneZalaczniki)
+                    {
+                        this.Kreator.AddZalacznik(DocType.PIT_O, false);
+                        obdarowaniDodaneZalaczniki++;
+                    }
                     index = 1;
                     row++;
                 }

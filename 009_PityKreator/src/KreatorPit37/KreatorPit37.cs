@@ -475,12 +475,14 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.CommitZestaw();
         }
 
+        private int obdarowaniDodaneZalaczniki;
+
         /// <summary>
         /// Spreads the donee rows over PIT-O attachments, two per attachment: fields D1.* and D2.*
         /// go to attachment index counterZal, and after every second row a new attachment is added
-        /// and the index moves on. For example, five donees fill attachments 0, 1 and 2 with two,
-        /// two and one rows. With an even count a further attachment is still added after the last
-        /// pair. An empty list writes nothing and adds no attachment.
+        /// and the index moves on when another row follows. For example, five donees fill
+        /// attachments 0, 1 and 2 with two, two and one rows. An attachment added on an earlier pass
+        /// is not added again. An empty list writes nothing and adds no attachment.
         /// </summary>
         private void SetObdarowaniData()
         {
@@ -512,9 +514,13 @@ namespace Pity.Kreator.KreatorPit37
                 counter++;
                 // Two rows fit on one attachment, so the third row starts a new attachment at D1
                 // again.
-                if (counter > 2)
+                if (counter > 2 && obdarowaniPanel1.ListItem.IndexOf(or) + 1 < obdarowaniPanel1.ListItem.Count)
                 {
-                    Kreator.AddZalacznik(DocType.Pit_O, false);
+                    if (counterZal + 1 > obdarowaniDodaneZalaczniki)
+                    {
+                        Kreator.AddZalacznik(DocType.Pit_O, false);
+                        obdarowaniDodaneZalaczniki++;
+                    }
                     counter = 1;
                     counterZal++;
                 }
