@@ -113,6 +113,39 @@ namespace PitScan2016.Tests
             Assert.Equal("DaneAutoryzujace", x.Root.Elements().Last().Name.LocalName);
         }
 
+        /// <summary>The spouse's PIT/D carries the spouse's own name and birth date.</summary>
+        [Fact]
+        public void Pit28SpousePitDCarriesTheSpouseNames()
+        {
+            ZestawForm zf = ZestawTests.NewSet(DocType.PIT_28, null, SposobRozliczenia.Malzenstwo, new Dictionary<DocType, int> { { DocType.PIT_D, 1 } });
+            Podatnik(zf.m_documents.MainDocument, "1234563218");
+            Document pitD = zf.m_documents.GetFirstDocument(DocType.PIT_D);
+            ((Field)pitD.GetField("2")).SetValue("44051401359");
+            ((Field)pitD.GetField("7")).SetValue("Nowak");
+            ((Field)pitD.GetField("8")).SetValue("Anna");
+            ((Field)pitD.GetField("9")).SetValue("01-02-1950");
+
+            XElement p2 = Xml(zf).Root.Descendants().Single(e => e.Name.LocalName == "Podmiot2");
+
+            Assert.Equal(new[] { "ANNA", "NOWAK", "1950-02-01" }, new[] { "ImiePierwsze", "Nazwisko", "DataUrodzenia" }.Select(n => Value(null, n, p2)));
+        }
+
+        /// <summary>The options 346/347 are written beside the attachment counts 335/336.</summary>
+        [Fact]
+        public void Pit36OptionsKeepTheAttachmentCountsBesideThem()
+        {
+            ZestawForm zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            Document doc = zf.m_documents.MainDocument;
+            Podatnik(doc, "1234563218");
+            ((Field)zf.m_documents.GetFirstDocument(DocType.PIT_ZG).GetField("6")).SetValue("Niemcy");
+            ZestawTests.Type(doc, "346.1", true);
+
+            XDocument x = Xml(zf);
+
+            Assert.Equal("1", Value(x, "P_335"));
+            Assert.Equal("1", Value(x, "P_346"));
+        }
+
         [Fact]
         public void Pit36LSetGivesItsDeclarationXml()
         {
