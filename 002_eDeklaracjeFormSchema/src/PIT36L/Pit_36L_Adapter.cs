@@ -93,20 +93,20 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 AdapterHelper.SetFieldValue(doc, obj.PozycjeSzczegolowe, i, true);
             }
 
-            var t48 = System.Convert.ToDecimal(doc.GetField("49").Value);
-            var t49 = System.Convert.ToDecimal(doc.GetField("50").Value);
-            if (t48 > 0)
+            var firstChoice = System.Convert.ToDecimal(doc.GetField("49").Value);
+            var secondChoice = System.Convert.ToDecimal(doc.GetField("50").Value);
+            if (firstChoice > 0)
             {
                 // Item holds either P_49 or P_50, and ItemElementName picks which element name the
                 // serializer writes. If both fields are positive, the later P_50 assignment
                 // overwrites P_49. If neither is positive, the unset choice default is serialized.
                 obj.PozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_49;
-                obj.PozycjeSzczegolowe.Item = t48;
+                obj.PozycjeSzczegolowe.Item = firstChoice;
             }
-            if (t49 > 0)
+            if (secondChoice > 0)
             {
                 obj.PozycjeSzczegolowe.ItemElementName = ItemChoiceType.P_50;
-                obj.PozycjeSzczegolowe.Item = t49;
+                obj.PozycjeSzczegolowe.Item = secondChoice;
             }
 
             for (var i = 51; i <= 55; i++)
@@ -114,33 +114,33 @@ namespace eDeklaracje.Form.Schema.PIT36L
                 AdapterHelper.SetFieldValue(doc, obj.PozycjeSzczegolowe, i, true);
             }
 
-            t48 = System.Convert.ToDecimal(doc.GetField("56").Value);
-            t49 = System.Convert.ToDecimal(doc.GetField("57").Value);
+            firstChoice = System.Convert.ToDecimal(doc.GetField("56").Value);
+            secondChoice = System.Convert.ToDecimal(doc.GetField("57").Value);
             // Item1 always carries P_56, even when it is zero, unless P_57 is positive, in which
             // case P_57 replaces it; exactly one of the two choice elements is always emitted.
             obj.PozycjeSzczegolowe.Item1ElementName = Item1ChoiceType.P_56;
-            obj.PozycjeSzczegolowe.Item1 = t48;
-            if (t49 > 0)
+            obj.PozycjeSzczegolowe.Item1 = firstChoice;
+            if (secondChoice > 0)
             {
                 obj.PozycjeSzczegolowe.Item1ElementName = Item1ChoiceType.P_57;
-                obj.PozycjeSzczegolowe.Item1 = t49;
+                obj.PozycjeSzczegolowe.Item1 = secondChoice;
             }
 
 
-            t48 = System.Convert.ToDecimal(doc.GetField("58").Value);
-            t49 = System.Convert.ToDecimal(doc.GetField("59").Value);
+            firstChoice = System.Convert.ToDecimal(doc.GetField("58").Value);
+            secondChoice = System.Convert.ToDecimal(doc.GetField("59").Value);
             // A positive field 16 forces the P_58/P_59 choice to be emitted even when both amounts
             // are zero. In that case P_59 wins because it is assigned last, so P_59 = 0 is
             // written.
-            if (t48 > 0 || Convert.ToDecimal(doc.GetField("16").Value) > 0)
+            if (firstChoice > 0 || Convert.ToDecimal(doc.GetField("16").Value) > 0)
             {
                 obj.PozycjeSzczegolowe.Item2ElementName = Item2ChoiceType.P_58;
-                obj.PozycjeSzczegolowe.Item2 = t48;
+                obj.PozycjeSzczegolowe.Item2 = firstChoice;
             }
-            if (t49 > 0 || Convert.ToDecimal(doc.GetField("16").Value) > 0)
+            if (secondChoice > 0 || Convert.ToDecimal(doc.GetField("16").Value) > 0)
             {
                 obj.PozycjeSzczegolowe.Item2ElementName = Item2ChoiceType.P_59;
-                obj.PozycjeSzczegolowe.Item2 = t49;
+                obj.PozycjeSzczegolowe.Item2 = secondChoice;
             }
 
             for (var i = 60; i <= 95; i++)
