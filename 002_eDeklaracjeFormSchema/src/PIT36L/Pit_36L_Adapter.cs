@@ -78,13 +78,13 @@ namespace eDeklaracje.Form.Schema.PIT36L
             }
 
             //23 - Kwota odliczona od dochodów z poz. 22
-            var dbl = Convert.ToDecimal(doc.GetField("23").Value);
+            var odliczenie = Convert.ToDecimal(doc.GetField("23").Value);
             // P_23A, the loss-year text, and P_23 are emitted only for a positive deduction. A
             // zero or negative amount leaves both absent.
-            if (dbl > 0)
+            if (odliczenie > 0)
             {
                 obj.PozycjeSzczegolowe.P_23A = doc.GetField("Straty z lat ubiegłych").Value.ToString();
-                obj.PozycjeSzczegolowe.P_23 = dbl;
+                obj.PozycjeSzczegolowe.P_23 = odliczenie;
                 obj.PozycjeSzczegolowe.P_23Specified = true;
             }
 
