@@ -149,10 +149,10 @@ namespace eDeklaracje.Form.Schema.PIT36L
             }
 
             //96. Kwota od dochodów (przychodów) osiągniętych na terytorium miasta na prawach powiatu, zadeklarowana do podziału pomiędzy to miasto a powiat
-            var c21 = System.Convert.ToDecimal(doc.GetField("96").Value);
-            if (c21 > 0)
+            var kwotaDoPodzialu = System.Convert.ToDecimal(doc.GetField("96").Value);
+            if (kwotaDoPodzialu > 0)
             {
-                obj.PozycjeSzczegolowe.P_96 = c21;
+                obj.PozycjeSzczegolowe.P_96 = kwotaDoPodzialu;
                 obj.PozycjeSzczegolowe.P_96Specified = true;
             }
 
