@@ -13,11 +13,11 @@ namespace eDeklaracje.Form.Schema.PIT38
         /// </summary>
         public static TKodUS? GetUsCode(Pity.Base.Documents.Document doc)
         {
-            string ufk = doc.USKod;
+            string usKod = doc.USKod;
             foreach (TKodUS item in Enum.GetValues(typeof(TKodUS)))
             {
                 string kUs = AdapterHelper.ConvertToString(item);
-                if (kUs == ufk) return item;
+                if (kUs == usKod) return item;
             }
             return null;
         }
