@@ -42,13 +42,13 @@ namespace eDeklaracje.Form.Schema.PIT36L
         /// </summary>
         public static TKodKraju KodKraju(string field_nr, Document doc)
         {
-            var cid = (Pity.PageCountryField)doc.GetField(field_nr);
-            if (cid == null)
+            var countryField = (Pity.PageCountryField)doc.GetField(field_nr);
+            if (countryField == null)
                 return TKodKraju.PL;
-            var klad = cid.GetCodeNumber();
+            var kodKraju = countryField.GetCodeNumber();
             foreach (var o in Enum.GetValues(typeof(TKodKraju)))
             {
-                if (o.ToString().ToUpper() == klad.ToUpper())
+                if (o.ToString().ToUpper() == kodKraju.ToUpper())
                     return (TKodKraju)o;
             }
             return TKodKraju.PL;
