@@ -27,12 +27,12 @@ namespace eDeklaracje.Form.Schema.PIT36L
             TIdentyfikatorOsobyFizycznej2 identyfikator_os_fiz = new TIdentyfikatorOsobyFizycznej2();
             // Dashes are stripped so that a NIP entered with separators is sent as digits only.
             // The call throws if the tagged field is absent.
-            identyfikator_os_fiz.NIP = ((Pity.Field)doc.GetTagField(rola + ".Nip")).Value.ToString().Replace("-", "");
+            identyfikator_os_fiz.NIP = doc.GetTagField(rola + ".Nip").Value.ToString().Replace("-", "");
             // The ".Surname" tag fills ImiePierwsze and ".Name" fills Nazwisko; the tag names are
             // used as they stand.
-            identyfikator_os_fiz.ImiePierwsze = ((Pity.Field)doc.GetTagField(rola + ".Surname")).Value.ToString();
-            identyfikator_os_fiz.Nazwisko = ((Pity.Field)doc.GetTagField(rola + ".Name")).Value.ToString();
-            identyfikator_os_fiz.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(rola + ".BirdthDate")).Value.ToString());
+            identyfikator_os_fiz.ImiePierwsze = doc.GetTagField(rola + ".Surname").Value.ToString();
+            identyfikator_os_fiz.Nazwisko = doc.GetTagField(rola + ".Name").Value.ToString();
+            identyfikator_os_fiz.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(rola + ".BirdthDate").Value.ToString());
             return identyfikator_os_fiz;
         }
 
