@@ -42,10 +42,10 @@ namespace eDeklaracje.Form.Schema.PIT37
             }
             // Dashes are removed so a formatted tax number such as 123-456-32-18 is stored as
             // 1234563218.
-            identyfikatorOsobyFizycznej.Item = ((object) ((Pity.Field) doc.GetTagField(rola + ".Nip")).Value).ToString().Replace("-", "");
-            identyfikatorOsobyFizycznej.ImiePierwsze = ((object) ((Pity.Field) doc.GetTagField(rola + ".Surname")).Value).ToString();
-            identyfikatorOsobyFizycznej.Nazwisko = ((object) ((Pity.Field) doc.GetTagField(rola + ".Name")).Value).ToString();
-            identyfikatorOsobyFizycznej.DataUrodzenia = AdapterHelper.GetDate(((object) ((Pity.Field) doc.GetTagField(rola + ".BirdthDate")).Value).ToString());
+            identyfikatorOsobyFizycznej.Item = doc.GetTagField(rola + ".Nip").Value.ToString().Replace("-", "");
+            identyfikatorOsobyFizycznej.ImiePierwsze = doc.GetTagField(rola + ".Surname").Value.ToString();
+            identyfikatorOsobyFizycznej.Nazwisko = doc.GetTagField(rola + ".Name").Value.ToString();
+            identyfikatorOsobyFizycznej.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(rola + ".BirdthDate").Value.ToString());
             return identyfikatorOsobyFizycznej;
         }
 
@@ -60,17 +60,17 @@ namespace eDeklaracje.Form.Schema.PIT37
             if (string.IsNullOrEmpty(str) || (str != "PL"))
             {
                 TAdresZagraniczny zagraniczny = new TAdresZagraniczny();
-                zagraniczny.Miejscowosc = ((object) ((Pity.Field) doc.GetTagField(rola + ".City")).Value).ToString();
-                zagraniczny.KodPocztowy = ((object) ((Pity.Field) doc.GetTagField(rola + ".PostCode")).Value).ToString();
-                zagraniczny.NrDomu = ((object) ((Pity.Field) doc.GetTagField(rola + ".NrDomu")).Value).ToString();
-                string str3 = ((object) ((Pity.Field) doc.GetTagField(rola + ".NrLokalu")).Value).ToString();
+                zagraniczny.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
+                zagraniczny.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
+                zagraniczny.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
+                string str3 = doc.GetTagField(rola + ".NrLokalu").Value.ToString();
                 // Flat number and street are set only when non-empty, so empty values leave those
                 // elements unset instead of holding an empty string.
                 if (!string.IsNullOrEmpty(str3))
                 {
                     zagraniczny.NrLokalu = str3;
                 }
-                string str4 = ((object) ((Pity.Field) doc.GetTagField(rola + ".Street")).Value).ToString();
+                string str4 = doc.GetTagField(rola + ".Street").Value.ToString();
                 if (!string.IsNullOrEmpty(str4))
                 {
                     zagraniczny.Ulica = str4;
@@ -80,23 +80,23 @@ namespace eDeklaracje.Form.Schema.PIT37
                 return tosobaFizyczna1AdresZamieszkania;
             }
             TAdresPolski polski = new TAdresPolski();
-            polski.Miejscowosc = ((object) ((Pity.Field) doc.GetTagField(rola + ".City")).Value).ToString();
-            polski.Gmina = ((object) ((Pity.Field) doc.GetTagField(rola + ".Gmina")).Value).ToString();
-            polski.KodPocztowy = ((object) ((Pity.Field) doc.GetTagField(rola + ".PostCode")).Value).ToString();
-            polski.NrDomu = ((object) ((Pity.Field) doc.GetTagField(rola + ".NrDomu")).Value).ToString();
-            string str2 = ((object) ((Pity.Field) doc.GetTagField(rola + ".NrLokalu")).Value).ToString();
+            polski.Miejscowosc = doc.GetTagField(rola + ".City").Value.ToString();
+            polski.Gmina = doc.GetTagField(rola + ".Gmina").Value.ToString();
+            polski.KodPocztowy = doc.GetTagField(rola + ".PostCode").Value.ToString();
+            polski.NrDomu = doc.GetTagField(rola + ".NrDomu").Value.ToString();
+            string str2 = doc.GetTagField(rola + ".NrLokalu").Value.ToString();
             if (!string.IsNullOrEmpty(str2))
             {
                 polski.NrLokalu = str2;
             }
-            polski.Poczta = ((object) ((Pity.Field) doc.GetTagField(rola + ".Poczta")).Value).ToString();
-            polski.Powiat = ((object) ((Pity.Field) doc.GetTagField(rola + ".Powiat")).Value).ToString();
-            string str5 = ((object) ((Pity.Field) doc.GetTagField(rola + ".Street")).Value).ToString();
+            polski.Poczta = doc.GetTagField(rola + ".Poczta").Value.ToString();
+            polski.Powiat = doc.GetTagField(rola + ".Powiat").Value.ToString();
+            string str5 = doc.GetTagField(rola + ".Street").Value.ToString();
             if (!string.IsNullOrEmpty(str5))
             {
                 polski.Ulica = str5;
             }
-            polski.Wojewodztwo = ((object) ((Pity.Field) doc.GetTagField(rola + ".Wojewodztwo")).Value).ToString();
+            polski.Wojewodztwo = doc.GetTagField(rola + ".Wojewodztwo").Value.ToString();
             tosobaFizyczna1AdresZamieszkania.Item = polski;
             return tosobaFizyczna1AdresZamieszkania;
         }
