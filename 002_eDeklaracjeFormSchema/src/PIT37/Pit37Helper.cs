@@ -14,10 +14,10 @@ namespace eDeklaracje.Form.Schema.PIT37
             string str = doc.USKod;
             foreach (TKodUS tkodus in Enum.GetValues(typeof(TKodUS)))
             {
-                string str2 = AdapterHelper.ConvertToString((Enum) tkodus);
+                string str2 = AdapterHelper.ConvertToString(tkodus);
                 if (str2 == str)
                 {
-                    return new TKodUS?(tkodus);
+                    return tkodus;
                 }
             }
             return null;
