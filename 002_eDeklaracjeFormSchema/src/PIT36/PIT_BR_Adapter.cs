@@ -16,17 +16,17 @@ namespace eDeklaracje.Form.Schema.PIT36
             Pit_BR.Naglowek.KodFormularza = new TNaglowek_PIT_BRKodFormularza();
             Pit_BR.Naglowek.WariantFormularza = 1;
 
-            string astr = @"Podatnik";
+            string rola = @"Podatnik";
             if (!doc.Podatnik)
             {
-                astr = "Malzonek";
+                rola = "Malzonek";
             }
 
             Pit_BR.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(astr + ".BirdthDate")).Value.ToString());
-            Pit_BR.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(astr + ".Surname")).Value.ToString();
-            Pit_BR.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(astr + ".Name")).Value.ToString();
-            Pit_BR.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(astr + ".Nip")).Value.ToString();
+            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(rola + ".BirdthDate")).Value.ToString());
+            Pit_BR.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(rola + ".Surname")).Value.ToString();
+            Pit_BR.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(rola + ".Name")).Value.ToString();
+            Pit_BR.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(rola + ".Nip")).Value.ToString();
 
             Pit_BR.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
             decimal temp;
