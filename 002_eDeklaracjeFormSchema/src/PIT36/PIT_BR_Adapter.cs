@@ -138,13 +138,13 @@ namespace eDeklaracje.Form.Schema.PIT36
                 {
                     continue;
                 }
-                Zalacznik_PIT_BRPozycjeSzczegoloweP_D tmp = new Zalacznik_PIT_BRPozycjeSzczegoloweP_D();
-                tmp.P_D22 = pozycja;
+                Zalacznik_PIT_BRPozycjeSzczegoloweP_D wierszD = new Zalacznik_PIT_BRPozycjeSzczegoloweP_D();
+                wierszD.P_D22 = pozycja;
 
                 TKodKraju? kodKraju = Pit36Helper.GetCountryCode(doc, $"D{i}.23");
                 if (kodKraju != null)
                 {
-                    tmp.P_D23A = kodKraju.Value;
+                    wierszD.P_D23A = kodKraju.Value;
                 }
                 else
                 {
@@ -154,49 +154,49 @@ namespace eDeklaracje.Form.Schema.PIT36
                 pozycja = doc.ToString($"D{i}.24");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D24 = pozycja;
+                    wierszD.P_D24 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.25");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D25 = pozycja;
+                    wierszD.P_D25 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.26");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D26 = pozycja;
+                    wierszD.P_D26 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.27");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D27 = pozycja;
+                    wierszD.P_D27 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.28");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D28 = pozycja;
+                    wierszD.P_D28 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.29");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D29 = pozycja;
+                    wierszD.P_D29 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.30");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D30 = pozycja;
+                    wierszD.P_D30 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.31");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D31 = pozycja;
+                    wierszD.P_D31 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.32");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D32 = pozycja;
+                    wierszD.P_D32 = pozycja;
                 }
-                pozycjeSzczegoloweP_D.Add(tmp);
+                pozycjeSzczegoloweP_D.Add(wierszD);
             }
 
             if (pozycjeSzczegoloweP_D.Count > 0)
