@@ -23,10 +23,10 @@ namespace eDeklaracje.Form.Schema.PIT36
             }
 
             Pit_BR.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(rola + ".BirdthDate")).Value.ToString());
-            Pit_BR.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(rola + ".Surname")).Value.ToString();
-            Pit_BR.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(rola + ".Name")).Value.ToString();
-            Pit_BR.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(rola + ".Nip")).Value.ToString();
+            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(rola + ".BirdthDate").Value.ToString());
+            Pit_BR.Podmiot1.ImiePierwsze = doc.GetTagField(rola + ".Surname").Value.ToString();
+            Pit_BR.Podmiot1.Nazwisko = doc.GetTagField(rola + ".Name").Value.ToString();
+            Pit_BR.Podmiot1.NIP = doc.GetTagField(rola + ".Nip").Value.ToString();
 
             Pit_BR.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
             decimal temp;
