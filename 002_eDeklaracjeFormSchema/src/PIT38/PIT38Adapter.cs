@@ -203,7 +203,7 @@ namespace eDeklaracje.Form.Schema.PIT38
             string code = "";
             // The field is cast through object, so a field of another type throws
             // InvalidCastException. A null field leaves the code empty.
-            Pity.PageCountryField countryField = (Pity.PageCountryField)(object)doc.GetField(name);
+            Pity.PageCountryField countryField = (Pity.PageCountryField)doc.GetField(name);
             if (countryField != null)
                 code = countryField.GetCodeNumber();
             // Returns the enum member whose name equals the field's code number exactly, or null
