@@ -137,7 +137,7 @@ namespace eDeklaracje.Form.Schema.PIT38
             sbyte x2;
             // Convert.ToSByte throws for a value outside -128..127 or for text that is not a
             // number. A null value becomes 0, so nothing is written.
-            x2 = Convert.ToSByte(((Pity.Field)doc.GetField("62")).Value);
+            x2 = Convert.ToSByte(doc.GetField("62").Value);
 
             // P_62 is a nonNegativeInteger, and it is written only for counts above zero.
             if (x2 > 0)
