@@ -18,8 +18,8 @@ namespace eDeklaracje.Form.Schema.PIT36L
             z.Naglowek.KodFormularza = new TNaglowek_PIT_BKodFormularza();
             z.Naglowek.WariantFormularza = 14;
             z.PozycjeSzczegolowe = new Zalacznik_PIT_BPozycjeSzczegolowe();
-            // This cast and Value call throw if field 3 is missing or holds a non-Field object.
-            z.PozycjeSzczegolowe.P_3 = ((Field)doc.GetField("3")).Value.ToString();
+            // This Value call throws if field 3 is missing.
+            z.PozycjeSzczegolowe.P_3 = doc.GetField("3").Value.ToString();
             // Each block is written only when its leading fields are all entered. For example,
             // fields 7 to 9 must be filled before fields 7 to 12 are copied, so a partly filled
             // block is dropped whole.
@@ -49,10 +49,10 @@ namespace eDeklaracje.Form.Schema.PIT36L
                     AdapterHelper.SetFieldValue(doc, z.PozycjeSzczegolowe, i, false);
             }
             // Convert.ToDecimal returns 0 for a null value, but it throws on text it cannot parse.
-            z.PozycjeSzczegolowe.P_52 = Convert.ToDecimal(((Field)doc.GetField("52")).Value);
-            z.PozycjeSzczegolowe.P_53 = Convert.ToDecimal(((Field)doc.GetField("53")).Value);
-            z.PozycjeSzczegolowe.P_54 = Convert.ToDecimal(((Field)doc.GetField("54")).Value);
-            z.PozycjeSzczegolowe.P_55 = Convert.ToDecimal(((Field)doc.GetField("55")).Value);
+            z.PozycjeSzczegolowe.P_52 = Convert.ToDecimal(doc.GetField("52").Value);
+            z.PozycjeSzczegolowe.P_53 = Convert.ToDecimal(doc.GetField("53").Value);
+            z.PozycjeSzczegolowe.P_54 = Convert.ToDecimal(doc.GetField("54").Value);
+            z.PozycjeSzczegolowe.P_55 = Convert.ToDecimal(doc.GetField("55").Value);
             return z;
         }
     }
