@@ -126,11 +126,11 @@ namespace eDeklaracje.Form.Schema.PIT36L
         /// </summary>
         public static TNrDzialu? GetNrDzialu(Document doc, string field_name)
         {
-            var vdu = doc.ToString(field_name);
+            var nrDzialuText = doc.ToString(field_name);
             foreach (var t in Enum.GetValues(typeof(TNrDzialu)))
             {
                 var v = AdapterHelper.ConvertToString((Enum)t);
-                if (v == vdu)
+                if (v == nrDzialuText)
                     return (TNrDzialu?)t;
             }
             return null;
