@@ -168,42 +168,42 @@ namespace eDeklaracje.Form.Schema.PIT36
             List<Zalacznik_PIT_OPozycjeSzczegoloweP_D> Zalacznik_PIT_OPozycjeSzczegoloweP_D = new List<Zalacznik_PIT_OPozycjeSzczegoloweP_D>();
             List<Zalacznik_PIT_OPozycjeSzczegoloweP_E> Zalacznik_PIT_OPozycjeSzczegoloweP_E = new List<Zalacznik_PIT_OPozycjeSzczegoloweP_E>();
 
-            foreach (Document docb in list)
+            foreach (Document pitODoc in list)
             {
                 for (int i = 1; i <= 5; i++)
-                    if (docb.IsAllEntered(string.Format("D{0}.1", i), string.Format("D{0}.4", i)))
+                    if (pitODoc.IsAllEntered(string.Format("D{0}.1", i), string.Format("D{0}.4", i)))
                     {
                         Zalacznik_PIT_OPozycjeSzczegoloweP_D t1 = new Zalacznik_PIT_OPozycjeSzczegoloweP_D();
-                        t1.P_D1 = docb.GetField(string.Format("D{0}.1", i)).Value.ToString();
+                        t1.P_D1 = pitODoc.GetField(string.Format("D{0}.1", i)).Value.ToString();
                         t1.P_D3 = TKodKraju.PL;
-                        t1.P_D4 = docb.GetField(string.Format("D{0}.4", i)).Value.ToString();
+                        t1.P_D4 = pitODoc.GetField(string.Format("D{0}.4", i)).Value.ToString();
 
-                        string temp2 = docb.GetField(string.Format("D{0}.5", i)).Value.ToString();
+                        string temp2 = pitODoc.GetField(string.Format("D{0}.5", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
                             t1.P_D5 = temp2;
 
-                        temp2 = docb.GetField(string.Format("D{0}.6", i)).Value.ToString();
+                        temp2 = pitODoc.GetField(string.Format("D{0}.6", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
                             t1.P_D6 = temp2;
 
-                        temp2 = docb.GetField(string.Format("D{0}.7", i)).Value.ToString();
+                        temp2 = pitODoc.GetField(string.Format("D{0}.7", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
                             t1.P_D7 = temp2;
 
-                        temp2 = docb.GetField(string.Format("D{0}.8", i)).Value.ToString();
+                        temp2 = pitODoc.GetField(string.Format("D{0}.8", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
                             t1.P_D8 = temp2;
 
-                        temp2 = docb.GetField(string.Format("D{0}.9", i)).Value.ToString();
+                        temp2 = pitODoc.GetField(string.Format("D{0}.9", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
                             t1.P_D9 = temp2;
 
-                        t1.P_D10 = Convert.ToDecimal(docb.GetField(string.Format("D{0}.10", i)).Value);
-                        decimal tempd = Convert.ToDecimal(docb.GetField(string.Format("D{0}.11", i)).Value);
+                        t1.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
+                        decimal tempd = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
 
                         if (tempd > 0)
                         {
-                            t1.P_D11 = Convert.ToDecimal(docb.GetField(string.Format("D{0}.11", i)).Value);
+                            t1.P_D11 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
                             t1.P_D11Specified = true;
                         }
                         Zalacznik_PIT_OPozycjeSzczegoloweP_D.Add(t1);
@@ -217,16 +217,16 @@ namespace eDeklaracje.Form.Schema.PIT36
                 for (int i = 1; i <= 6; i++)
                 {
                     string temp2 = string.Format("E{0}.1", i);
-                    string P_E1 = docb.GetField(temp2).Value.ToString();
+                    string P_E1 = pitODoc.GetField(temp2).Value.ToString();
 
                     temp2 = string.Format("E{0}.2", i);
-                    string P_E2 = docb.GetField(temp2).Value.ToString();
+                    string P_E2 = pitODoc.GetField(temp2).Value.ToString();
 
                     temp2 = string.Format("E{0}.3", i);
-                    string P_E3 = docb.GetField(temp2).Value.ToString();
+                    string P_E3 = pitODoc.GetField(temp2).Value.ToString();
 
                     temp2 = string.Format("E{0}.4", i);
-                    string P_E4 = docb.GetField(temp2).Value.ToString();
+                    string P_E4 = pitODoc.GetField(temp2).Value.ToString();
 
                     if (!String.IsNullOrEmpty(P_E1) || !String.IsNullOrEmpty(P_E2) && !String.IsNullOrEmpty(P_E3) && !String.IsNullOrEmpty(P_E4))
                     {
@@ -261,14 +261,14 @@ namespace eDeklaracje.Form.Schema.PIT36
                         List<Items2ChoiceType> test4 = new List<Items2ChoiceType>();
                         List<sbyte> items2 = new List<sbyte>();
 
-                        Pity.Field field = docb.GetField(string.Format("E{0}.5", i));
+                        Pity.Field field = pitODoc.GetField(string.Format("E{0}.5", i));
 
                         if ((bool)field.Value)
                         {
                             test3.Add(Items1ChoiceType.P_E5);
                             items1.Add(1);
                         }
-                        else if (((bool)docb.GetField(string.Format("E{0}.6", i)).Value))
+                        else if (((bool)pitODoc.GetField(string.Format("E{0}.6", i)).Value))
                         {
                             test4.Add(Items2ChoiceType.P_E6);
                             items2.Add(1);
@@ -277,7 +277,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                         {
                             for (int k = 1; k <= 12; k++)
                             {
-                                if (((bool)docb.GetField(string.Format("E{0}.5.{1}", i, k)).Value))
+                                if (((bool)pitODoc.GetField(string.Format("E{0}.5.{1}", i, k)).Value))
                                 {
                                     switch (k)
                                     {
@@ -324,7 +324,7 @@ namespace eDeklaracje.Form.Schema.PIT36
                             }
                             for (int k = 1; k <= 12; k++)
                             {
-                                if ((bool)(docb.GetField(string.Format("E{0}.6.{1}", i, k)).Value))
+                                if ((bool)(pitODoc.GetField(string.Format("E{0}.6.{1}", i, k)).Value))
                                 {
                                     switch (k)
                                     {
@@ -381,9 +381,9 @@ namespace eDeklaracje.Form.Schema.PIT36
                             t1.Items2 = items2.ToArray();
                         }
 
-                        t1.P_E7 = docb.ToDecimal(string.Format("E{0}.7", i));
+                        t1.P_E7 = pitODoc.ToDecimal(string.Format("E{0}.7", i));
 
-                        t1.P_E8 = docb.ToDecimal(string.Format("E{0}.8", i));
+                        t1.P_E8 = pitODoc.ToDecimal(string.Format("E{0}.8", i));
 
                         t1.P_E9 = 1;
 
