@@ -173,40 +173,40 @@ namespace eDeklaracje.Form.Schema.PIT36
                 for (int i = 1; i <= 5; i++)
                     if (pitODoc.IsAllEntered(string.Format("D{0}.1", i), string.Format("D{0}.4", i)))
                     {
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_D t1 = new Zalacznik_PIT_OPozycjeSzczegoloweP_D();
-                        t1.P_D1 = pitODoc.GetField(string.Format("D{0}.1", i)).Value.ToString();
-                        t1.P_D3 = TKodKraju.PL;
-                        t1.P_D4 = pitODoc.GetField(string.Format("D{0}.4", i)).Value.ToString();
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_D wierszD = new Zalacznik_PIT_OPozycjeSzczegoloweP_D();
+                        wierszD.P_D1 = pitODoc.GetField(string.Format("D{0}.1", i)).Value.ToString();
+                        wierszD.P_D3 = TKodKraju.PL;
+                        wierszD.P_D4 = pitODoc.GetField(string.Format("D{0}.4", i)).Value.ToString();
 
                         string temp2 = pitODoc.GetField(string.Format("D{0}.5", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D5 = temp2;
+                            wierszD.P_D5 = temp2;
 
                         temp2 = pitODoc.GetField(string.Format("D{0}.6", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D6 = temp2;
+                            wierszD.P_D6 = temp2;
 
                         temp2 = pitODoc.GetField(string.Format("D{0}.7", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D7 = temp2;
+                            wierszD.P_D7 = temp2;
 
                         temp2 = pitODoc.GetField(string.Format("D{0}.8", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D8 = temp2;
+                            wierszD.P_D8 = temp2;
 
                         temp2 = pitODoc.GetField(string.Format("D{0}.9", i)).Value.ToString();
                         if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D9 = temp2;
+                            wierszD.P_D9 = temp2;
 
-                        t1.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
+                        wierszD.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
                         decimal tempd = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
 
                         if (tempd > 0)
                         {
-                            t1.P_D11 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
-                            t1.P_D11Specified = true;
+                            wierszD.P_D11 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
+                            wierszD.P_D11Specified = true;
                         }
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_D.Add(t1);
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_D.Add(wierszD);
                     }
 
                 if (Zalacznik_PIT_OPozycjeSzczegoloweP_D.Count > 0)
@@ -230,7 +230,7 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                     if (!String.IsNullOrEmpty(P_E1) || !String.IsNullOrEmpty(P_E2) && !String.IsNullOrEmpty(P_E3) && !String.IsNullOrEmpty(P_E4))
                     {
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_E t1 = new Zalacznik_PIT_OPozycjeSzczegoloweP_E();
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_E wierszE = new Zalacznik_PIT_OPozycjeSzczegoloweP_E();
 
                         List<ItemsChoiceType2> test2 = new List<ItemsChoiceType2>();
                         List<object> items = new List<object>();
@@ -252,8 +252,8 @@ namespace eDeklaracje.Form.Schema.PIT36
                             items.Add(P_E4);
                         }
 
-                        t1.Items = items.ToArray();
-                        t1.ItemsElementName = test2.ToArray();
+                        wierszE.Items = items.ToArray();
+                        wierszE.ItemsElementName = test2.ToArray();
 
                         List<Items1ChoiceType> test3 = new List<Items1ChoiceType>();
                         List<sbyte> items1 = new List<sbyte>();
@@ -372,26 +372,26 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                         if (items1.Count > 0)
                         {
-                            t1.Items1ElementName = test3.ToArray();
-                            t1.Items1 = items1.ToArray();
+                            wierszE.Items1ElementName = test3.ToArray();
+                            wierszE.Items1 = items1.ToArray();
                         }
                         if (items2.Count > 0)
                         {
-                            t1.Items2ElementName = test4.ToArray();
-                            t1.Items2 = items2.ToArray();
+                            wierszE.Items2ElementName = test4.ToArray();
+                            wierszE.Items2 = items2.ToArray();
                         }
 
-                        t1.P_E7 = pitODoc.ToDecimal(string.Format("E{0}.7", i));
+                        wierszE.P_E7 = pitODoc.ToDecimal(string.Format("E{0}.7", i));
 
-                        t1.P_E8 = pitODoc.ToDecimal(string.Format("E{0}.8", i));
+                        wierszE.P_E8 = pitODoc.ToDecimal(string.Format("E{0}.8", i));
 
-                        t1.P_E9 = 1;
-
-
+                        wierszE.P_E9 = 1;
 
 
 
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_E.Add(t1);
+
+
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_E.Add(wierszE);
                     }
                 }
 
