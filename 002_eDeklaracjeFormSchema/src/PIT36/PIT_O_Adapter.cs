@@ -178,25 +178,25 @@ namespace eDeklaracje.Form.Schema.PIT36
                         wierszD.P_D3 = TKodKraju.PL;
                         wierszD.P_D4 = pitODoc.GetField(string.Format("D{0}.4", i)).Value.ToString();
 
-                        string temp2 = pitODoc.GetField(string.Format("D{0}.5", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            wierszD.P_D5 = temp2;
+                        string tekst = pitODoc.GetField(string.Format("D{0}.5", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D5 = tekst;
 
-                        temp2 = pitODoc.GetField(string.Format("D{0}.6", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            wierszD.P_D6 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.6", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D6 = tekst;
 
-                        temp2 = pitODoc.GetField(string.Format("D{0}.7", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            wierszD.P_D7 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.7", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D7 = tekst;
 
-                        temp2 = pitODoc.GetField(string.Format("D{0}.8", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            wierszD.P_D8 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.8", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D8 = tekst;
 
-                        temp2 = pitODoc.GetField(string.Format("D{0}.9", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            wierszD.P_D9 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.9", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D9 = tekst;
 
                         wierszD.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
                         decimal tempd = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
@@ -216,17 +216,17 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                 for (int i = 1; i <= 6; i++)
                 {
-                    string temp2 = string.Format("E{0}.1", i);
-                    string P_E1 = pitODoc.GetField(temp2).Value.ToString();
+                    string nazwaPola = string.Format("E{0}.1", i);
+                    string P_E1 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.2", i);
-                    string P_E2 = pitODoc.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.2", i);
+                    string P_E2 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.3", i);
-                    string P_E3 = pitODoc.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.3", i);
+                    string P_E3 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.4", i);
-                    string P_E4 = pitODoc.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.4", i);
+                    string P_E4 = pitODoc.GetField(nazwaPola).Value.ToString();
 
                     if (!String.IsNullOrEmpty(P_E1) || !String.IsNullOrEmpty(P_E2) && !String.IsNullOrEmpty(P_E3) && !String.IsNullOrEmpty(P_E4))
                     {
