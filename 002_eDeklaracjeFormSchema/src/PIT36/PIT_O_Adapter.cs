@@ -199,9 +199,9 @@ namespace eDeklaracje.Form.Schema.PIT36
                             wierszD.P_D9 = tekst;
 
                         wierszD.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
-                        decimal tempd = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
+                        decimal kwota = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
 
-                        if (tempd > 0)
+                        if (kwota > 0)
                         {
                             wierszD.P_D11 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
                             wierszD.P_D11Specified = true;
