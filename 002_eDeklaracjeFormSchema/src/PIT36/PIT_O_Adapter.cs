@@ -232,45 +232,45 @@ namespace eDeklaracje.Form.Schema.PIT36
                     {
                         Zalacznik_PIT_OPozycjeSzczegoloweP_E wierszE = new Zalacznik_PIT_OPozycjeSzczegoloweP_E();
 
-                        List<ItemsChoiceType2> test2 = new List<ItemsChoiceType2>();
+                        List<ItemsChoiceType2> itemsElementName = new List<ItemsChoiceType2>();
                         List<object> items = new List<object>();
 
                         if (!String.IsNullOrEmpty(P_E1))
                         {
-                            test2.Add(ItemsChoiceType2.P_E1);
+                            itemsElementName.Add(ItemsChoiceType2.P_E1);
                             items.Add(P_E1);
                         }
                         else
                         {
-                            test2.Add(ItemsChoiceType2.P_E2);
+                            itemsElementName.Add(ItemsChoiceType2.P_E2);
                             items.Add(P_E2);
 
-                            test2.Add(ItemsChoiceType2.P_E3);
+                            itemsElementName.Add(ItemsChoiceType2.P_E3);
                             items.Add(P_E3);
 
-                            test2.Add(ItemsChoiceType2.P_E4);
+                            itemsElementName.Add(ItemsChoiceType2.P_E4);
                             items.Add(P_E4);
                         }
 
                         wierszE.Items = items.ToArray();
-                        wierszE.ItemsElementName = test2.ToArray();
+                        wierszE.ItemsElementName = itemsElementName.ToArray();
 
-                        List<Items1ChoiceType> test3 = new List<Items1ChoiceType>();
+                        List<Items1ChoiceType> items1ElementName = new List<Items1ChoiceType>();
                         List<sbyte> items1 = new List<sbyte>();
 
-                        List<Items2ChoiceType> test4 = new List<Items2ChoiceType>();
+                        List<Items2ChoiceType> items2ElementName = new List<Items2ChoiceType>();
                         List<sbyte> items2 = new List<sbyte>();
 
                         Pity.Field field = pitODoc.GetField(string.Format("E{0}.5", i));
 
                         if ((bool)field.Value)
                         {
-                            test3.Add(Items1ChoiceType.P_E5);
+                            items1ElementName.Add(Items1ChoiceType.P_E5);
                             items1.Add(1);
                         }
                         else if (((bool)pitODoc.GetField(string.Format("E{0}.6", i)).Value))
                         {
-                            test4.Add(Items2ChoiceType.P_E6);
+                            items2ElementName.Add(Items2ChoiceType.P_E6);
                             items2.Add(1);
                         }
                         else
@@ -282,40 +282,40 @@ namespace eDeklaracje.Form.Schema.PIT36
                                     switch (k)
                                     {
                                         case 1:
-                                            test3.Add(Items1ChoiceType.P_E5_1);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_1);
                                             break;
                                         case 2:
-                                            test3.Add(Items1ChoiceType.P_E5_2);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_2);
                                             break;
                                         case 3:
-                                            test3.Add(Items1ChoiceType.P_E5_3);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_3);
                                             break;
                                         case 4:
-                                            test3.Add(Items1ChoiceType.P_E5_4);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_4);
                                             break;
                                         case 5:
-                                            test3.Add(Items1ChoiceType.P_E5_5);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_5);
                                             break;
                                         case 6:
-                                            test3.Add(Items1ChoiceType.P_E5_6);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_6);
                                             break;
                                         case 7:
-                                            test3.Add(Items1ChoiceType.P_E5_7);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_7);
                                             break;
                                         case 8:
-                                            test3.Add(Items1ChoiceType.P_E5_8);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_8);
                                             break;
                                         case 9:
-                                            test3.Add(Items1ChoiceType.P_E5_9);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_9);
                                             break;
                                         case 10:
-                                            test3.Add(Items1ChoiceType.P_E5_10);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_10);
                                             break;
                                         case 11:
-                                            test3.Add(Items1ChoiceType.P_E5_11);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_11);
                                             break;
                                         case 12:
-                                            test3.Add(Items1ChoiceType.P_E5_12);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_12);
                                             break;
                                     }
 
@@ -329,40 +329,40 @@ namespace eDeklaracje.Form.Schema.PIT36
                                     switch (k)
                                     {
                                         case 1:
-                                            test4.Add(Items2ChoiceType.P_E6_1);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_1);
                                             break;
                                         case 2:
-                                            test4.Add(Items2ChoiceType.P_E6_2);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_2);
                                             break;
                                         case 3:
-                                            test4.Add(Items2ChoiceType.P_E6_3);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_3);
                                             break;
                                         case 4:
-                                            test4.Add(Items2ChoiceType.P_E6_4);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_4);
                                             break;
                                         case 5:
-                                            test4.Add(Items2ChoiceType.P_E6_5);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_5);
                                             break;
                                         case 6:
-                                            test4.Add(Items2ChoiceType.P_E6_6);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_6);
                                             break;
                                         case 7:
-                                            test4.Add(Items2ChoiceType.P_E6_7);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_7);
                                             break;
                                         case 8:
-                                            test4.Add(Items2ChoiceType.P_E6_8);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_8);
                                             break;
                                         case 9:
-                                            test4.Add(Items2ChoiceType.P_E6_9);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_9);
                                             break;
                                         case 10:
-                                            test4.Add(Items2ChoiceType.P_E6_10);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_10);
                                             break;
                                         case 11:
-                                            test4.Add(Items2ChoiceType.P_E6_11);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_11);
                                             break;
                                         case 12:
-                                            test4.Add(Items2ChoiceType.P_E6_12);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_12);
                                             break;
                                     }
                                     items2.Add(1);
@@ -372,12 +372,12 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                         if (items1.Count > 0)
                         {
-                            wierszE.Items1ElementName = test3.ToArray();
+                            wierszE.Items1ElementName = items1ElementName.ToArray();
                             wierszE.Items1 = items1.ToArray();
                         }
                         if (items2.Count > 0)
                         {
-                            wierszE.Items2ElementName = test4.ToArray();
+                            wierszE.Items2ElementName = items2ElementName.ToArray();
                             wierszE.Items2 = items2.ToArray();
                         }
 
