@@ -244,30 +244,30 @@ namespace eDeklaracje.Form.Schema.PIT36
 
             // Convert.ToSByte throws on values outside -128..127 or non-numeric text; zero or
             // negative values leave the position unset.
-            sbyte sb1 = Convert.ToSByte(doc.GetField("334").Value);
+            sbyte wartosc = Convert.ToSByte(doc.GetField("334").Value);
 
-            if (sb1 > 0)
-                dek36.PozycjeSzczegolowe.P_334 = sb1.ToString();
+            if (wartosc > 0)
+                dek36.PozycjeSzczegolowe.P_334 = wartosc.ToString();
 
-            sb1 = Convert.ToSByte(doc.GetField("335").Value);
+            wartosc = Convert.ToSByte(doc.GetField("335").Value);
 
             // 335 and 336 share the Items choice arrays; the two lists stay parallel, one element
             // name per value.
             List<ItemsChoiceType> items1 = new List<ItemsChoiceType>();
             List<object> items2 = new List<object>();
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
                 items1.Add(ItemsChoiceType.P_335);
-                items2.Add(sb1);
+                items2.Add(wartosc);
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("336").Value.ToString());
+            wartosc = Convert.ToSByte(doc.GetField("336").Value.ToString());
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
                 items1.Add(ItemsChoiceType.P_336);
-                items2.Add(sb1);
+                items2.Add(wartosc);
             }
 
             if (items2.Count > 0)
@@ -276,56 +276,56 @@ namespace eDeklaracje.Form.Schema.PIT36
                 dek36.PozycjeSzczegolowe.Items = items2.ToArray();
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("337").Value);
+            wartosc = Convert.ToSByte(doc.GetField("337").Value);
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_337 = sb1;
+                dek36.PozycjeSzczegolowe.P_337 = wartosc;
                 dek36.PozycjeSzczegolowe.P_337Specified = true;
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("338").Value);
+            wartosc = Convert.ToSByte(doc.GetField("338").Value);
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_338 = sb1;
+                dek36.PozycjeSzczegolowe.P_338 = wartosc;
                 dek36.PozycjeSzczegolowe.P_338Specified = true;
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("339").Value);
+            wartosc = Convert.ToSByte(doc.GetField("339").Value);
             
-            if(sb1 > 0)
-                dek36.PozycjeSzczegolowe.P_339 = sb1.ToString();
+            if(wartosc > 0)
+                dek36.PozycjeSzczegolowe.P_339 = wartosc.ToString();
 
-            sb1 = Convert.ToSByte(doc.GetField("340").Value);
+            wartosc = Convert.ToSByte(doc.GetField("340").Value);
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_340 = sb1;
+                dek36.PozycjeSzczegolowe.P_340 = wartosc;
                 dek36.PozycjeSzczegolowe.P_340Specified = true;
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("341").Value);
+            wartosc = Convert.ToSByte(doc.GetField("341").Value);
             
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_341 = sb1;
+                dek36.PozycjeSzczegolowe.P_341 = wartosc;
                 dek36.PozycjeSzczegolowe.P_341Specified = true;
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("342").Value);
+            wartosc = Convert.ToSByte(doc.GetField("342").Value);
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_342 = sb1;
+                dek36.PozycjeSzczegolowe.P_342 = wartosc;
                 dek36.PozycjeSzczegolowe.P_342Specified = true;
             }
 
-            sb1 = Convert.ToSByte(doc.GetField("343").Value);
+            wartosc = Convert.ToSByte(doc.GetField("343").Value);
 
-            if (sb1 > 0)
+            if (wartosc > 0)
             {
-                dek36.PozycjeSzczegolowe.P_343 = sb1;
+                dek36.PozycjeSzczegolowe.P_343 = wartosc;
                 dek36.PozycjeSzczegolowe.P_343Specified = true;
             }
 
