@@ -122,33 +122,33 @@ namespace eDeklaracje.Form.Schema.PIT28
             }
             // Convert.ToSByte throws when the value falls outside -128 to 127. Any positive value
             // is reduced to the flag 1.
-            sbyte num3 = Convert.ToSByte(doc.GetField("139").Value);
-            if (num3 > 0)
+            sbyte wartosc = Convert.ToSByte(doc.GetField("139").Value);
+            if (wartosc > 0)
             {
-                num3 = 1;
-                item.PozycjeSzczegolowe.P_139 = num3;
+                wartosc = 1;
+                item.PozycjeSzczegolowe.P_139 = wartosc;
                 item.PozycjeSzczegolowe.P_139Specified = true;
             }
             // These two lists build the Items choice array. The names and values must stay
             // index-aligned, so every Add to one list is paired with an Add to the other.
             List<ItemsChoiceType> list = new List<ItemsChoiceType>();
             List<object> list2 = new List<object>();
-            num3 = Convert.ToSByte(doc.GetField("140").Value);
-            if (num3 > 0)
+            wartosc = Convert.ToSByte(doc.GetField("140").Value);
+            if (wartosc > 0)
             {
                 list.Add(ItemsChoiceType.P_140);
-                list2.Add(num3);
+                list2.Add(wartosc);
             }
-            num3 = Convert.ToSByte(doc.GetField("141").Value);
-            if (num3 > 0)
+            wartosc = Convert.ToSByte(doc.GetField("141").Value);
+            if (wartosc > 0)
             {
                 list.Add(ItemsChoiceType.P_141);
-                list2.Add(num3);
+                list2.Add(wartosc);
             }
-            num3 = Convert.ToSByte(doc.GetField("142").Value);
-            if (num3 > 0)
+            wartosc = Convert.ToSByte(doc.GetField("142").Value);
+            if (wartosc > 0)
             {
-                item.PozycjeSzczegolowe.P_142 = num3;
+                item.PozycjeSzczegolowe.P_142 = wartosc;
                 item.PozycjeSzczegolowe.P_142Specified = true;
             }
             string str2 = Convert.ToString(doc.GetField("143").Value);
