@@ -198,7 +198,7 @@ namespace eDeklaracje.Form
         /// </summary>
         private void AddDeklaracjaToZestaw(PitDB.Zestawy zestaw)
         {
-            zestaw.Status = 1;
+            zestaw.Status = (int)Pit.Types.StatusZestawu.Wysłano;
             zestaw.Deklaracje.UpoDate = DateTime.Today.ToShortDateString();
         }
     }
