@@ -63,8 +63,9 @@ namespace eDeklaracje.Form
                 PobierzUpoMain(zestaw.Deklaracje);
 
             // Reads the first character of the status code, so an empty ResultCode would throw
-            // here. Any status starting with '4' leaves the set unconfirmed; every other status,
-            // including non-200 ones such as 3xx or 5xx, marks it confirmed.
+            // here. A status starting with '4' is a rejection and leaves the set's status as it
+            // is; every other status, including non-200 ones such as 3xx or 5xx, means the
+            // document was sent and marks the set as sent.
             if (!zestaw.Deklaracje.ResultCode[0].Equals('4'))
                 AddDeklaracjaToZestaw(zestaw);
         }
@@ -193,8 +194,8 @@ namespace eDeklaracje.Form
         #endregion
 
         /// <summary>
-        /// Status 1 marks the set as having a receipt; the date is today's local date in the
-        /// current culture's short format.
+        /// Marks the set as sent (StatusZestawu.Wysłano); the UPO date is today's local date in
+        /// the current culture's short format.
         /// </summary>
         private void AddDeklaracjaToZestaw(PitDB.Zestawy zestaw)
         {
