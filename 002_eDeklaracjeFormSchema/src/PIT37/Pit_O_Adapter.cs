@@ -166,7 +166,7 @@ namespace eDeklaracje.Form.Schema.PIT37
             pito.PozycjeSzczegolowe.P_4 = 1;
             pito.PozycjeSzczegolowe.P_4Specified = true;
 
-            // #3 DARCZYNCA
+            // SECTIONS D (DONEES) AND E (CHILDREN)
             // D1 D6
             var xmlPozycjeD = new List<Zalacznik_PIT_OPozycjeSzczegoloweP_D>();
             // E1 E12
