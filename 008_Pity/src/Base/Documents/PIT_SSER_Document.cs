@@ -160,11 +160,11 @@ namespace Pity.Base.Documents
 
             Page p = new Page(this, page++);
 
-            float xxStart = 106.0f;
-            float xxL15 = 363.0f;
-            float xxR15 = 614.0f;
-            float xxR20 = 858.0f;
-            float wwW = 230.0f;
+            float leftX = 106.0f;
+            float col1X = 363.0f;
+            float col2X = 614.0f;
+            float col3X = 858.0f;
+            float fieldWidth = 230.0f;
             int noField = 7;
             float Dy = 46.6f;
 
@@ -184,7 +184,7 @@ namespace Pity.Base.Documents
 
             {
                 // Box 6 is read-only because Validate overwrites it from the master document.
-                PageField pf = p.AddTextField("6", new RectangleF(xxStart, Y, 800, 26 * 2 + 18));
+                PageField pf = p.AddTextField("6", new RectangleF(leftX, Y, 800, 26 * 2 + 18));
                 pf.Attribute = Field.FieldAttribute.ReadOnly;
             }
 
@@ -248,22 +248,22 @@ namespace Pity.Base.Documents
             Y = 1202f + 0f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxL15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col1X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
 
                 Y += Dy;
 
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxL15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col1X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
 
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
 
                 Y += Dy + 0f;
             }
 
             {
                 // "Inne" is not a numbered box and does not advance the counter.
-                PageField pf = p.AddTextField("Inne", new RectangleF(xxStart, Y, 245, 90));
+                PageField pf = p.AddTextField("Inne", new RectangleF(leftX, Y, 245, 90));
             }
 
             Y += 72f;
@@ -273,15 +273,15 @@ namespace Pity.Base.Documents
                 // 20 to 25.
                 noField = 20;
 
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxL15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col1X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
 
                 Y += 46.6f + 13.4f + 0f;
 
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxL15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
-                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col1X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
+                pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             m_pages.Add(p);
@@ -290,119 +290,119 @@ namespace Pity.Base.Documents
             // adds exactly up to 25. It covers boxes 26 to 42.
             p = new Page(this, page++);
 
-            float xx444 = 706.0f;
-            xxL15 = 444.0f;
-            xxR15 = 680.0f;
-            xxR20 = 866.0f;
+            float page2ColX = 706.0f;
+            col1X = 444.0f;
+            col2X = 680.0f;
+            col3X = 866.0f;
 
             Y = 230f + 0.0f;
-            wwW = 380.0f - 0;
+            fieldWidth = 380.0f - 0;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xx444, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(page2ColX, Y, fieldWidth, 26));
             }
 
             Y += 65f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xx444, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(page2ColX, Y, fieldWidth, 26));
             }
 
             Y += 46.6f + 0.4f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xx444, Y, wwW, 26));             
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(page2ColX, Y, fieldWidth, 26));             
             }
 
             Y += 46.6f + 0.4f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xx444, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(page2ColX, Y, fieldWidth, 26));
             }
 
             Y += 46.6f + 0.4f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xx444, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(page2ColX, Y, fieldWidth, 26));
             }
 
             Y += 79f;
 
             {
-                wwW = 150f;
-                xxR20 = 900.0f;
+                fieldWidth = 150f;
+                col3X = 900.0f;
 
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                wwW = 220f ;
-                xxR20 = 869f;
+                fieldWidth = 220f ;
+                col3X = 869f;
 
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 118f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 68f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
 
             }
 
             Y += 88f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
 
             }
 
@@ -413,62 +413,62 @@ namespace Pity.Base.Documents
             // read-only list.
             p = new Page(this, page++);
 
-            xxR20 = 870f;
-            wwW = 224f;
+            col3X = 870f;
+            fieldWidth = 224f;
             Dy = 46f;
             Y = 260f;
 
 
             {
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy + 8f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy + 0f;
 
             {
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 95f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 50f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 137f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             // The remaining rows of page three are spaced one unit wider.
@@ -477,79 +477,79 @@ namespace Pity.Base.Documents
             Y += 91f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 93f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += 139f;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             Y += Dy;
 
             {
-                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(xxR20, Y, wwW, 26));
+                PageField pf = p.AddCurrencyField(string.Format("{0}", noField++), new RectangleF(col3X, Y, fieldWidth, 26));
             }
 
             m_pages.Add(p);
 
             p = new Page(this, page++);
 
-            xxR20 = 861f;
-            wwW = 224f;
-            xxStart = 106;
+            col3X = 861f;
+            fieldWidth = 224f;
+            leftX = 106;
             float xx = 204;
-            xxR15 = 843;
-            xxR20 = 946;
+            col2X = 843;
+            col3X = 946;
 
             Y = 279f;
 
@@ -563,19 +563,19 @@ namespace Pity.Base.Documents
             noField = 64;
 
             {
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxStart - 7, Y + 44f, 995, 70), 240);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(leftX - 7, Y + 44f, 995, 70), 240);
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxR20 + 5f, Y + 138, 60, 26), 2);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(col3X + 5f, Y + 138, 60, 26), 2);
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxStart - 7, Y + 183, 995, 70), 240);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(leftX - 7, Y + 183, 995, 70), 240);
             }
 
             Y += 325f;
@@ -588,19 +588,19 @@ namespace Pity.Base.Documents
             noField = 69;
 
             {
-                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(xxR15, Y, wwW, 26));
+                PageField pf = p.AddPercentField(string.Format("{0}", noField++), new RectangleF(col2X, Y, fieldWidth, 26));
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxStart - 7, Y + 45f, 995, 70), 240);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(leftX - 7, Y + 45f, 995, 70), 240);
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxR20 + 5f, Y + 138, 60, 26), 2);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(col3X + 5f, Y + 138, 60, 26), 2);
             }
 
             {
-                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(xxStart - 7, Y + 184, 995, 70), 240);
+                PageField pf = p.AddTextField(string.Format("{0}", noField++), new RectangleF(leftX - 7, Y + 184, 995, 70), 240);
             }
 
             Y += 325f;
