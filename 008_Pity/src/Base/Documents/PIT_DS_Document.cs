@@ -122,11 +122,11 @@ namespace Pity.Base.Documents
             #region  Layout 07-11-2016.
             int PageIndex = 0;
             float x = 110;
-            int nn = 4;
+            int fieldNo = 4;
             float y = 93;
 
-            float col2 = 220;
-            float dYestore = 250;
+            float fieldWidth = 220;
+            float columnStep = 250;
             PageField f;
 
             // Pin podatnika. 
@@ -144,9 +144,9 @@ namespace Pity.Base.Documents
             f = p.AddNumberRightField("3", new Rectangle(900, (int)y, 60, 26));
             f.Attribute = Field.FieldAttribute.ReadOnly;
             y += 239;
-            // nn is passed by ref, so the helper can advance it. It is reset to 25 before the
+            // fieldNo is passed by ref, so the helper can advance it. It is reset to 25 before the
             // totals are placed.
-            this.AddShortPodatnikData(p, ref nn, 106, (int)y);
+            this.AddShortPodatnikData(p, ref fieldNo, 106, (int)y);
             y += 197;
             // The local f is passed by value. The helpers' assignments to f do not reach this
             // method.
@@ -171,124 +171,124 @@ namespace Pity.Base.Documents
 
             // Fields 25-28 sit in one row, 250 units apart and 220 wide. Their names match the
             // totals written in Validate.
-            nn = 25;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
+            fieldNo = 25;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
 
             m_pages.Add(p);
             #endregion Layout 07-11-2016.
             #region Layout 2005
             // E1 to E47 are numbered continuously across this page and the next, through the
-            // shared counter nn. The uneven y steps follow the gaps in the printed form.
+            // shared counter fieldNo. The uneven y steps follow the gaps in the printed form.
             p = new Page(this, PageIndex++);
-            nn = 1;
+            fieldNo = 1;
             y = 195;
 
             x = 750;
-            col2 = 100;
+            fieldWidth = 100;
             int yShift = 23;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 15;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 40;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 64;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 40;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 59;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 80;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 38;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 17;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 36;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             m_pages.Add(p);
             
-            // x, col2 and yShift carry over from the previous page. Only y restarts.
+            // x, fieldWidth and yShift carry over from the previous page. Only y restarts.
             p = new Page(this, PageIndex++);
             y = 133;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 31;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 23;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 21;
 
             // This one field is shifted 60 units left of the column.
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x - 60, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x - 60, y, fieldWidth, 21));
             y += yShift + 20;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 35;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             m_pages.Add(p);
             #endregion Layout 2005
 
