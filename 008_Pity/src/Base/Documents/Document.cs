@@ -2100,16 +2100,16 @@ namespace Pity.Base.Documents
         /// </summary>
         protected bool IsKrs(string krs)
         {
-            bool is_kjc = true;
+            bool allDigits = true;
             foreach (char c in krs)
             {
                 if (!Char.IsDigit(c))
                 {
-                    is_kjc = false;
+                    allDigits = false;
                     break;
                 }
             }
-            return is_kjc;
+            return allDigits;
         }
         protected void AddWybierz(PageField f)
         {
