@@ -32,8 +32,8 @@ namespace Pity.Base.Documents
             float ty = y + cy * 0;
             PageField f;
             PageCountryField country;
-            PageWojewodztwo2Field dzielnicaField;
-            PageTextField countyField;
+            PageWojewodztwo2Field wojewodztwoField;
+            PageTextField textField;
 
             #region Nazwisko
             f = p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 356, 28), 81, Pity.Field.Kategoria.Nazwisko);
@@ -61,40 +61,40 @@ namespace Pity.Base.Documents
             f.Tag = person + ".Country";
             #endregion
             #region Wojewodztwo
-            f = dzielnicaField = (PageWojewodztwo2Field)p.AddWojewodztwo2Field((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
-            dzielnicaField.SetValue("");
+            f = wojewodztwoField = (PageWojewodztwo2Field)p.AddWojewodztwo2Field((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
+            wojewodztwoField.SetValue("");
             f.Tag = person + ".Wojewodztwo";
             #endregion
             #region Powiat
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 664, (int)ty, 300, 28), 36, Field.Kategoria.Powiat);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 664, (int)ty, 300, 28), 36, Field.Kategoria.Powiat);
+            textField.SetValue("");
             f.Tag = person + ".Powiat";
             #endregion
             ty += cy;
             #region Gmina
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 250, 28), 36, Field.Kategoria.Gmina);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 250, 28), 36, Field.Kategoria.Gmina);
+            textField.SetValue("");
             f.Tag = person + ".Gmina";
             #endregion
 			#region Ulica
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 261, (int)ty, 500, 28), 65, Field.Kategoria.Ulica);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 261, (int)ty, 500, 28), 65, Field.Kategoria.Ulica);
+            textField.SetValue("");
             f.Tag = person + ".Street";
             #endregion
             #region NrDomu
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 778, (int)ty, 90, 28), 9, Field.Kategoria.NrDomu);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 778, (int)ty, 90, 28), 9, Field.Kategoria.NrDomu);
+            textField.SetValue("");
             f.Tag = person + ".NrDomu";
             #endregion
             #region NrLokalu
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 891, (int)ty, 90, 28), 10, Field.Kategoria.NrLokalu);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 891, (int)ty, 90, 28), 10, Field.Kategoria.NrLokalu);
+            textField.SetValue("");
             f.Tag = person + ".NrLokalu";
             #endregion
             ty += cy;
 			#region Miejscowosc
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 410, 28), 56, Pity.Field.Kategoria.Miasto);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 0, (int)ty, 410, 28), 56, Pity.Field.Kategoria.Miasto);
+            textField.SetValue("");
             f.Tag = person + ".City";
             #endregion
             #region KodPocztowy
@@ -109,8 +109,8 @@ namespace Pity.Base.Documents
 
             #endregion
             #region Poczta
-            f = countyField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 598, (int)ty, 380, 28), 56, Pity.Field.Kategoria.Poczta);
-            countyField.SetValue("");
+            f = textField = (PageTextField)p.AddTextField((startName++).ToString(), new Rectangle(x + 598, (int)ty, 380, 28), 56, Pity.Field.Kategoria.Poczta);
+            textField.SetValue("");
             f.Tag = person + ".Poczta";
             #endregion
             
