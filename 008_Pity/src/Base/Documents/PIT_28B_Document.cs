@@ -138,16 +138,16 @@ namespace Pity.Base.Documents {
         public override void DocumentNew() {
             int na = 0;
 
-            float r6 = 104;
-            float r7 = 271;
-            float r8 = 439;
-            float r9 = 605;
-            float r10 = 775;
-            float r11 = 942;
+            float col1X = 104;
+            float col2X = 271;
+            float col3X = 439;
+            float col4X = 605;
+            float col5X = 775;
+            float col6X = 942;
 
-            float rw6 = 480;
+            float colWidth = 480;
 
-            float r2 = 46.6f;
+            float rowStep = 46.6f;
              int n = 3;
            
             
@@ -170,51 +170,51 @@ namespace Pity.Base.Documents {
             rowb = 608f;
             // rowb is the running vertical position on the PDF page. Each step matches the row
             // spacing of the printed form, so changing one offset moves every row below it.
-            page.AddTextField(String.Format("{0}", n++), new RectangleF(r6, rowb, 990, 26));
+            page.AddTextField(String.Format("{0}", n++), new RectangleF(col1X, rowb, 990, 26));
             rowb += 89;
-            page.AddNipField(String.Format("{0}", n++), new RectangleF( r8, rowb, 329, 26));
-            rowb += r2;
-            page.AddPercentField(String.Format("{0}", n++), new RectangleF( r10, rowb, 290, 26)); 
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, 320, 26));
+            page.AddNipField(String.Format("{0}", n++), new RectangleF( col3X, rowb, 329, 26));
+            rowb += rowStep;
+            page.AddPercentField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 290, 26)); 
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 320, 26));
             rowb += 94;
 
-            // The monthly grids use six columns at r6-r11, each rw6 wide. The months run in two
+            // The monthly grids use six columns at col1X-col6X, each colWidth wide. The months run in two
             // rows of six.
-            rw6 = 155;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
-            // This row sits 3 units higher than the r2 spacing so it lines up with the printed
+            colWidth = 155;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
+            // This row sits 3 units higher than the rowStep spacing so it lines up with the printed
             // boxes.
-            rowb += r2 - 3;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r11, rowb, rw6, 26));
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, 320, 26));
+            rowb += rowStep - 3;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col6X, rowb, colWidth, 26));
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 320, 26));
 
 
             rowb += 89;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r11, rowb, rw6, 26));
-            rowb += r2 - 2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26)); 
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26)); 
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26)); 
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26)); 
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26)); 
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col6X, rowb, colWidth, 26));
+            rowb += rowStep - 2;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26)); 
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26)); 
             
             m_pages.Add(page);
             
@@ -222,76 +222,76 @@ namespace Pity.Base.Documents {
             // offset from page one. n carries on from page one, so the first field here is 36.
             page = new Page(this, na++);
 
-            r6 = 98;
-            r7 = 266;
-            r8 = 431;
-            r9 = 600;
-            r10 = 768;
-            r11 = 934;
+            col1X = 98;
+            col2X = 266;
+            col3X = 431;
+            col4X = 600;
+            col5X = 768;
+            col6X = 934;
             rowb = 143;
-            rw6 = 480;
+            colWidth = 480;
 
-            page.AddTextField(String.Format("{0}", n++), new RectangleF(r6, rowb, 990, 26));
+            page.AddTextField(String.Format("{0}", n++), new RectangleF(col1X, rowb, 990, 26));
             rowb += 87;
-            page.AddNipField(String.Format("{0}", n++), new RectangleF( r8, rowb, 329, 26));
-            rowb += r2;
-            page.AddPercentField(String.Format("{0}", n++), new RectangleF( r10, rowb, 290, 26));
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, 320, 26));
+            page.AddNipField(String.Format("{0}", n++), new RectangleF( col3X, rowb, 329, 26));
+            rowb += rowStep;
+            page.AddPercentField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 290, 26));
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 320, 26));
             rowb += 93;
 
-            rw6 = 155;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(r11, rowb, rw6, 26));
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, 320, 26));
+            colWidth = 155;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF(col6X, rowb, colWidth, 26));
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, 320, 26));
 
 
             rowb += 93;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
 
-            rowb += r2;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
+            rowb += rowStep;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
 
 
             // The large gap skips the printed area between the second partnership's share rows and
             // the combined monthly totals, fields 65-76.
             rowb += 245;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
 
-            rowb += r2 + 45;
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r6, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r7, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r8, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r9, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r10, rowb, rw6, 26));
-            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( r11, rowb, rw6, 26));
+            rowb += rowStep + 45;
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col1X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col2X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col3X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col4X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col5X, rowb, colWidth, 26));
+            page.AddCurrencyField(String.Format("{0}", n++), new RectangleF( col6X, rowb, colWidth, 26));
             
             m_pages.Add(page);
 
