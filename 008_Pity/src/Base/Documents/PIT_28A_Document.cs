@@ -61,14 +61,14 @@ namespace Pity.Base.Documents
         public override void DocumentNew()
         {
             int index = 0;
-            float wx = 270f;
-            float wx2 = 388f;
-            float wx3 = 505f;
-            float wx4 = 627f;
-            float wx5 = 747f;
-            float wx6 = 868f;
-            float wx7 = 986f;
-            float dx = 110f;
+            float col1X = 270f;
+            float col2X = 388f;
+            float col3X = 505f;
+            float col4X = 627f;
+            float col5X = 747f;
+            float col6X = 868f;
+            float col7X = 986f;
+            float colWidth = 110f;
             float dy = 46.6f;
             int n = 45;
             float y = 534f;
@@ -96,30 +96,30 @@ namespace Pity.Base.Documents
             dy = 94f;
 
             #region Field13
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx2, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx3, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx4, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx5, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx6, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx7, y, dx, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col2X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col3X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col4X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col5X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col6X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col7X, y, colWidth, 26f));
             #endregion
             y += dy;
             #region Field16
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx4, y, dx, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col4X, y, colWidth, 26f));
             #endregion
             y += 70f;
             #region Field17.3
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx, y, dx, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col1X, y, colWidth, 26f));
             #endregion
             y += dy;
             #region Field18
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx2, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx3, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx4, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx5, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx6, y, dx, 26f));
-            page.AddCurrencyField((n++).ToString(), new RectangleF(wx7, y, dx, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col1X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col2X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col3X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col4X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col5X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col6X, y, colWidth, 26f));
+            page.AddCurrencyField((n++).ToString(), new RectangleF(col7X, y, colWidth, 26f));
             #endregion
             m_pages.Add(page);
         }
