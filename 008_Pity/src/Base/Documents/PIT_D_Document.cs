@@ -220,11 +220,11 @@ namespace Pity.Base.Documents
         {
             #region Layout 2016-03-17
             int PageIndex = 0;
-            float col2 = 850;
-            float w3 = 720;
-            float w4 = 916;
+            float amountX = 850;
+            float pairLeftX = 720;
+            float pairRightX = 916;
             float w = 170;
-            float col3 = 240;
+            float amountWidth = 240;
             float ShiftY = 46.6F;
             float y;
             int fld = 32;
@@ -253,19 +253,19 @@ namespace Pity.Base.Documents
             fld = 10;
             y = 790;
 
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
             // This overrides the step just made. The 13-16 grid starts at a fixed position.
             y = 1022;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
 
             // Field 17 is a free-text area set between the currency fields, which is why fld
             // restarts at 18 afterwards.
@@ -273,15 +273,15 @@ namespace Pity.Base.Documents
 
             fld = 18;
             y = 1205;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += (ShiftY + 3);
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += 94;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
 
             m_pages.Add(p);
             #endregion
@@ -290,31 +290,31 @@ namespace Pity.Base.Documents
 
             fld = 23;
             y = 185;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
             //-----------
             y = 360;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y = 463;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y = 557;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(col2, y, col3, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(amountX, y, amountWidth, 26));
 
             y = 789;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
             // The last row pitch shrinks slightly, to fit the bottom grid of the printed form.
             ShiftY -= 0.8F;
             y += ShiftY;
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w3, y, w, 26));
-            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(w4, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairLeftX, y, w, 26));
+            p.AddCurrencyField(string.Format("{0}", fld++), new RectangleF(pairRightX, y, w, 26));
 
             m_pages.Add(p);
             #endregion strona 2
