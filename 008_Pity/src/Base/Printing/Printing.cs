@@ -358,12 +358,12 @@ namespace Pity.Base.Printing
                 // above about 2.08.
                 double dpi = GetDpi(793.33f * scale);
 
-                System.Drawing.Image img = pdfFile.GetPageImage((int)m_page.PageNumber, dpi);
+                System.Drawing.Image img = pdfFile.GetPageImage(m_page.PageNumber, dpi);
                 // Scales the rendered image to the target width while keeping its aspect ratio.
                 // For example, a 1600 x 2260 image gives rx ≈ 2.017 and a height of ≈ 1120.6.
-                float rx = img.Width / (float)(793.33f * scale);
-                float ry = img.Height / (float)rx;
-                float x = (float)(793.33f * scale);
+                float rx = img.Width / (793.33f * scale);
+                float ry = img.Height / rx;
+                float x = 793.33f * scale;
 
                 RectangleF dest = new RectangleF(ev.PageSettings.Margins.Left - 40, ev.PageSettings.Margins.Top - 30, x, ry);
                 RectangleF border = new RectangleF(ev.PageSettings.Margins.Left - 40, ev.PageSettings.Margins.Top - 30, x, ry);
@@ -379,7 +379,7 @@ namespace Pity.Base.Printing
                 {
                     // Converts field coordinates to the printed width. At scale 1.0 this is 1152 /
                     // 793.33 ≈ 1.452.
-                    float delta = 1152f / (float)x;
+                    float delta = 1152f / x;
                     for (int f = 0; f < m_page.GetFieldCount(); f++)
                     {                        
                         m_page.GetField(f).Draw(ev.Graphics, delta, ev.PageSettings.Margins.Left - 40, ev.PageSettings.Margins.Top - 30);
