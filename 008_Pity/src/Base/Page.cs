@@ -366,7 +366,7 @@ namespace Pity.Base
             // Maximum text length follows the field width: about 0.0816 characters per unit,
             // truncated. Example: a width of 245 gives 245 * 0.081632 = 19.99, so 19 characters,
             // and a width under about 12.3 gives 0.
-            float scale = (float)r.Width * 0.081632f;
+            float scale = r.Width * 0.081632f;
             PageTextField field = new PageTextField(m_document, r, this, (int)scale);
             field.Name = name;
             m_fields.Add(field);
@@ -383,7 +383,7 @@ namespace Pity.Base
         public PageField AddTextField(string name, RectangleF r, Field.Kategoria kategoria)
         {
             // Same width-to-length rule as the overload above; 245 gives 19.
-            float scale = (float)r.Width * 0.081632f;
+            float scale = r.Width * 0.081632f;
             PageTextField field = new PageTextField(m_document, r, this, (int)scale, kategoria);
             field.Name = name;
             m_fields.Add(field);
@@ -875,7 +875,7 @@ namespace Pity.Base
         {
             // Plain text field with the width-derived length (width 245 gives 19); the attribute
             // is set before the empty value so SetValue runs under the final attribute.
-            float scale = (float)r.Width * 0.081632f;
+            float scale = r.Width * 0.081632f;
             PageField field = new PageTextField(m_document, r, this, (int)scale);
             field.Attribute = attr;
             field.Name = name;
@@ -982,7 +982,7 @@ namespace Pity.Base
                 // The OPP fields use a narrower ratio than plain text: width 245 gives 245 * 0.073
                 // = 17.9, so 17 characters. The cast assumes PageOppField's EditControl is a
                 // ComboBoxEx.
-                float scale = (float)r.Width * 0.073f;
+                float scale = r.Width * 0.073f;
                 ((ComboBoxEx)c.EditControl).MaxLength = (int)scale;
                 field = c;
             }
@@ -990,7 +990,7 @@ namespace Pity.Base
             {
                 // The text fallback uses the same 0.073 ratio, so its length matches the combo
                 // variant.
-                float scale = (float)r.Width * 0.073f;
+                float scale = r.Width * 0.073f;
                 field = new PageTextField(m_document, r, this, (int)scale);
                 field.Name = name;
             }
@@ -1028,7 +1028,7 @@ namespace Pity.Base
 
             c.SetDataSource(null, "", "");
 
-            float scale = (float)r.Width * 0.073f;
+            float scale = r.Width * 0.073f;
             ((ComboBoxEx)c.EditControl).MaxLength = (int)scale;
             m_fields.Add(c);
             return c;
