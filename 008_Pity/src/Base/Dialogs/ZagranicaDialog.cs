@@ -581,7 +581,7 @@ namespace Pity.Base.Dialogs
                             switch (res)
                             {
                                 case 0:
-                                    dayEnd = (int)r.DayOfYear;
+                                    dayEnd = r.DayOfYear;
                                     nextOkresDay = r.DayOfYear;
                                     break;
                                 case 1:
