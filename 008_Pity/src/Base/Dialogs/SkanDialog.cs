@@ -419,7 +419,7 @@ namespace Pity.Base.Dialogs
             }
             for (int a = 25; a < 70; a++)
             {
-                MainDocument.GetField(a.ToString()).SetValue((object)0);
+                MainDocument.GetField(a.ToString()).SetValue(0);
             }
         }
 
