@@ -155,8 +155,7 @@ namespace Pity.Base
             // A null ProcessorID throws.
             foreach (ManagementObject mo in mbs.Get())
             {
-                string s = mo["ProcessorID"].ToString();
-                return s;
+                return mo["ProcessorID"].ToString();
             }
 
             return "";
