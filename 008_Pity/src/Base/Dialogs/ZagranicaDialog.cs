@@ -639,12 +639,9 @@ namespace Pity.Base.Dialogs
         /// </summary>
         private DateTime GetDateFromDay(int i)
         {
-            DateTime d = new DateTime(Variables.ROK_PODATKOWY, 1, 1);
             // Day 1 is 1 January of ROK_PODATKOWY and day 32 is 1 February. Day 0 or less falls in
             // the previous year, and days past the year's end fall in the next one.
-            d = d.AddDays(Convert.ToDouble(i - 1));
-
-            return d;
+            return new DateTime(Variables.ROK_PODATKOWY, 1, 1).AddDays(Convert.ToDouble(i - 1));
         }
 
         /// <summary>
