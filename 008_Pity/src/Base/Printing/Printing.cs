@@ -311,12 +311,12 @@ namespace Pity.Base.Printing
 
                     // The set's status is changed only after Print returns without throwing. It is
                     // changed only when the main document is not Poprawny and the set's status is
-                    // not already 1.
+                    // not already Wysłano.
                     if (docs.MainDocument.Stan_dok != Pit.Types.StanDokumentu.Poprawny)
                     {
-                        if (docs.Zestaw != null && docs.Zestaw.Status != 1)
+                        if (docs.Zestaw != null && docs.Zestaw.Status != (int)Pit.Types.StatusZestawu.Wysłano)
                         {
-                            docs.Zestaw.Status = 2;
+                            docs.Zestaw.Status = (int)Pit.Types.StatusZestawu.Wydrukowano;
                             var item = docs.Zestaw;
                             Entities.Instance.SaveChanges();
                             docs.Zestaw = item;
