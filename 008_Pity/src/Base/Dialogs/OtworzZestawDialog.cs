@@ -119,13 +119,13 @@ namespace Pity.Base.Dialogs
                 // Any value outside 0 to 2 shows "Brak statusu".
                 switch (Convert.ToInt32(e.CellValue))
                 {
-                    case 0:
+                    case (int)StatusZestawu.Zapisano:
                         e.DisplayText = "Zapisany";
                         break;
-                    case 1:
+                    case (int)StatusZestawu.Wysłano:
                         e.DisplayText = "Wysłany";
                         break;
-                    case 2:
+                    case (int)StatusZestawu.Wydrukowano:
                         e.DisplayText = "Wydrukowany";
                         break;
                     default:
