@@ -617,8 +617,8 @@ namespace Pity.Base.Dialogs
                                     DateTime d = new DateTime(Variables.ROK_PODATKOWY, i, 1);
                                     if (this.dataSetZagranica.KosztyReport.FindByMonth(d) == null)
                                     {
-                                        this.dataSetZagranica.KosztyReport.AddKosztyReportRow(d, 139.06m);
-                                        sumKosztow += 139.06m;
+                                        this.dataSetZagranica.KosztyReport.AddKosztyReportRow(d, KosztyUzyskaniaDialog.KOSZTY_PODWYZSZONE);
+                                        sumKosztow += KosztyUzyskaniaDialog.KOSZTY_PODWYZSZONE;
                                     }
                                 }
                             }
