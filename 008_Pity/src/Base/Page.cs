@@ -777,7 +777,7 @@ namespace Pity.Base
         }
 
         /// <summary>
-        /// The add wojewodztwo 2 field.
+        /// The add wojewodztwo field.
         /// </summary>
         /// <param name="name">
         /// The name.
@@ -788,9 +788,9 @@ namespace Pity.Base
         /// <returns>
         /// The Pity.Base.PageField.
         /// </returns>
-        public PageField AddWojewodztwo2Field(string name, RectangleF r)
+        public PageField AddWojewodztwoField(string name, RectangleF r)
         {
-            PageWojewodztwo2Field field = new PageWojewodztwo2Field(m_document, r, this);
+            PageWojewodztwoField field = new PageWojewodztwoField(m_document, r, this);
             field.Name = name;
             m_fields.Add(field);
             return field;

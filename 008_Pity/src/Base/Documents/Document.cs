@@ -1546,7 +1546,7 @@ namespace Pity.Base.Documents
             pf = p.AddCountryField(string.Format("{0}", startName++), new Rectangle(x, (int)fy, 200, 28));
             ((PageCountryField)pf).SetValue("");
             pf.Tag = person + ".Country";
-            pf = p.AddWojewodztwo2Field(string.Format("{0}", startName++), new Rectangle(x + 216, (int)fy, 420, 28));
+            pf = p.AddWojewodztwoField(string.Format("{0}", startName++), new Rectangle(x + 216, (int)fy, 420, 28));
             pf.SetValue("");
             pf.Tag = person + ".Wojewodztwo";
             pf = p.AddTextField(string.Format("{0}", startName++), new Rectangle(x + 664, (int)fy, 300, 28), 36, Field.Kategoria.Powiat);
@@ -1586,7 +1586,7 @@ namespace Pity.Base.Documents
             pf.SetValue("");
             if (!string.IsNullOrEmpty(person))
                 pf.Tag = person + ".Country";
-            pf = p.AddWojewodztwo2Field(string.Format("{0}{1}", name_prefix, kName++), new Rectangle(x + 216, y, 420, 28));
+            pf = p.AddWojewodztwoField(string.Format("{0}{1}", name_prefix, kName++), new Rectangle(x + 216, y, 420, 28));
             pf.SetValue("");
             if (!string.IsNullOrEmpty(person))
                 pf.Tag = person + ".Wojewodztwo";

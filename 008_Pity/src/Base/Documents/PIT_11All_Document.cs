@@ -98,7 +98,7 @@ namespace Pity.Base.Documents
 			((PageCountryField)field).SetValue("");
 			field.Tag = person + ".Country";
 
-			field = p.AddWojewodztwo2Field("" + startName++, new Rectangle(x + 216, (int)cur_y, 420, 28));
+			field = p.AddWojewodztwoField("" + startName++, new Rectangle(x + 216, (int)cur_y, 420, 28));
 			field.SetValue("");
 			field.Tag = person + ".Wojewodztwo";
 

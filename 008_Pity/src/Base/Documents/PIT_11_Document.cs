@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
             float ty = y + cy * 0;
             PageField f;
             PageCountryField country;
-            PageWojewodztwo2Field wojewodztwoField;
+            PageWojewodztwoField wojewodztwoField;
             PageTextField textField;
 
             #region Nazwisko
@@ -61,7 +61,7 @@ namespace Pity.Base.Documents
             f.Tag = person + ".Country";
             #endregion
             #region Wojewodztwo
-            f = wojewodztwoField = (PageWojewodztwo2Field)p.AddWojewodztwo2Field((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
+            f = wojewodztwoField = (PageWojewodztwoField)p.AddWojewodztwoField((startName++).ToString(), new Rectangle(x + 216, (int)ty, 420, 28));
             wojewodztwoField.SetValue("");
             f.Tag = person + ".Wojewodztwo";
             #endregion

@@ -8,12 +8,12 @@ using Pity.Base.Controls;
 
 namespace Pity
 {
-    public class PageWojewodztwo2Field : PageField
+    public class PageWojewodztwoField : PageField
     {
         private Document doc;
         private WojewodztwoControl woj_control = new WojewodztwoControl();
 
-        public PageWojewodztwo2Field(Document doc, RectangleF r, Page p)            
+        public PageWojewodztwoField(Document doc, RectangleF r, Page p)            
         {
             m_regex = new System.Text.RegularExpressions.Regex("");
             Init(doc, r, p);            
