@@ -16,9 +16,9 @@ namespace Pity
 	/// <summary>
 	/// Date field drawn one character per printed box; the value stays a dd-MM-yyyy string.
 	/// </summary>
-	public class PageDate2Field : PageDateEditField
+	public class PageDateField : PageDateEditField
 	{        
-		public PageDate2Field(Pity.Base.Documents.Document doc, RectangleF r, Page p)
+		public PageDateField(Pity.Base.Documents.Document doc, RectangleF r, Page p)
 			: base(doc, r, p)
 		{
 			m_type = FieldType.Date;

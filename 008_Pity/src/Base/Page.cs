@@ -550,7 +550,7 @@ namespace Pity.Base
         /// </returns>
         public PageField AddDateField(string name, RectangleF r)
         {
-            PageDate2Field field = new PageDate2Field(m_document, r, this);
+            PageDateField field = new PageDateField(m_document, r, this);
             field.Name = name;
             m_fields.Add(field);
             return field;
