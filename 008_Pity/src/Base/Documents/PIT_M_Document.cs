@@ -32,7 +32,7 @@ namespace Pity.Base.Documents
             if (IsAllEmpty("6", "9", "14", "19", "28", "31", "36", "41"))
                 UpdateErrorMessage(WarningType.FILL, "6", "Nie wypełniono żadnych danych – zweryfikuj zasadność złożenia załącznika PIT-M");
 
-            // Krok I.
+            // A filled field 8 needs income in field 6.
             PageField pf = GetField("8");
 
             UpdateErrorMessage((WarningType)(-1), "6", "");
@@ -46,7 +46,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 6");
             }
 
-            // Krok II.
+            // A filled field 13 needs income in field 9.
             pf = GetField("13");
 
             UpdateErrorMessage((WarningType)(-1), "9", "");
@@ -59,7 +59,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 9");
             }
 
-            // Krok III.
+            // A filled field 18 needs income in field 14.
             pf = GetField("18");
 
             UpdateErrorMessage((WarningType)(-1), "14", "");
@@ -72,7 +72,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 14");
             }
 
-            // Krok IV.
+            // A filled field 23 needs income in field 19.
             pf = GetField("23");
 
             UpdateErrorMessage((WarningType)(-1), "19", "");
@@ -85,7 +85,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 19");
             }
 
-            // Krok I bis.
+            // A filled field 30 needs income in field 28.
             pf = GetField("30");
 
             UpdateErrorMessage((WarningType)(-1), "28", "");
@@ -98,7 +98,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 28");
             }
 
-            // Krok II bis.
+            // A filled field 35 needs income in field 31.
             pf = GetField("35");
 
             UpdateErrorMessage((WarningType)(-1), "31", "");
@@ -111,7 +111,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 31");
             }
 
-            // Krok III bis.
+            // A filled field 40 needs income in field 36.
             pf = GetField("40");
 
             UpdateErrorMessage((WarningType)(-1), "36", "");
@@ -124,7 +124,7 @@ namespace Pity.Base.Documents
                     UpdateErrorMessage(WarningType.RED, pf.Name, "Należy wpisać kwotę dochodu w pozycji 36");
             }
 
-            // Krok IV bis.
+            // A filled field 45 needs income in field 41.
             pf = GetField("45");
 
             UpdateErrorMessage((WarningType)(-1), "41", "");
