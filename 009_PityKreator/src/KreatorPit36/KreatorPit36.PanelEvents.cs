@@ -43,19 +43,19 @@ namespace Pity.Kreator.KreatorPit36
                 // zaliczkiPit36MalzonekPanel, whose revenue and cost editors are kept in step with
                 // pitBPanel2 by the handlers below.
                 Kreator.AddDanePodatkowe("109", zaliczkiPit36MalzonekPanel.poz58Edit.Text);
-                Kreator.AddDanePodatkowe("108",(object)zaliczkiPit36MalzonekPanel.zaliczkaEdit.Wartosc );
-                Kreator.AddDanePodatkowe("292", (object)zaliczkiPit36MalzonekPanel.styczenEdit.Wartosc);
-                Kreator.AddDanePodatkowe("293",(object)zaliczkiPit36MalzonekPanel.lutyEdit.Wartosc );
-                Kreator.AddDanePodatkowe("294",(object)zaliczkiPit36MalzonekPanel.marzecEdit.Wartosc );
-                Kreator.AddDanePodatkowe("295",(object)zaliczkiPit36MalzonekPanel.kwiecienEdit.Wartosc );
-                Kreator.AddDanePodatkowe("296",(object)zaliczkiPit36MalzonekPanel.majEdit.Wartosc);
-                Kreator.AddDanePodatkowe("297", (object)zaliczkiPit36MalzonekPanel.czerwiecEdit.Wartosc);
-                Kreator.AddDanePodatkowe("298",(object)zaliczkiPit36MalzonekPanel.lipiecEdit.Wartosc );
-                Kreator.AddDanePodatkowe("299",(object)zaliczkiPit36MalzonekPanel.sierpienEdit.Wartosc );
-                Kreator.AddDanePodatkowe("300",(object)zaliczkiPit36MalzonekPanel.wrzesienEdit.Wartosc );
-                Kreator.AddDanePodatkowe("301",(object)zaliczkiPit36MalzonekPanel.pazdziernikEdit.Wartosc );
-                Kreator.AddDanePodatkowe("302", (object)zaliczkiPit36MalzonekPanel.listopadEdit.Wartosc);
-                Kreator.AddDanePodatkowe("303",(object)zaliczkiPit36MalzonekPanel.grudzienEdit.Wartosc );
+                Kreator.AddDanePodatkowe("108",zaliczkiPit36MalzonekPanel.zaliczkaEdit.Wartosc );
+                Kreator.AddDanePodatkowe("292", zaliczkiPit36MalzonekPanel.styczenEdit.Wartosc);
+                Kreator.AddDanePodatkowe("293",zaliczkiPit36MalzonekPanel.lutyEdit.Wartosc );
+                Kreator.AddDanePodatkowe("294",zaliczkiPit36MalzonekPanel.marzecEdit.Wartosc );
+                Kreator.AddDanePodatkowe("295",zaliczkiPit36MalzonekPanel.kwiecienEdit.Wartosc );
+                Kreator.AddDanePodatkowe("296",zaliczkiPit36MalzonekPanel.majEdit.Wartosc);
+                Kreator.AddDanePodatkowe("297", zaliczkiPit36MalzonekPanel.czerwiecEdit.Wartosc);
+                Kreator.AddDanePodatkowe("298",zaliczkiPit36MalzonekPanel.lipiecEdit.Wartosc );
+                Kreator.AddDanePodatkowe("299",zaliczkiPit36MalzonekPanel.sierpienEdit.Wartosc );
+                Kreator.AddDanePodatkowe("300",zaliczkiPit36MalzonekPanel.wrzesienEdit.Wartosc );
+                Kreator.AddDanePodatkowe("301",zaliczkiPit36MalzonekPanel.pazdziernikEdit.Wartosc );
+                Kreator.AddDanePodatkowe("302", zaliczkiPit36MalzonekPanel.listopadEdit.Wartosc);
+                Kreator.AddDanePodatkowe("303",zaliczkiPit36MalzonekPanel.grudzienEdit.Wartosc );
                 // The panel's own data is committed, and then the numeric set, only after every
                 // field of this page has been added.
                 pitBPanel2.CommitData();
@@ -124,34 +124,34 @@ namespace Pity.Kreator.KreatorPit36
         /// </summary>
         private void pit36OdsetkiNaliczonePage_PageCommit(object sender, EventArgs e)
         {
-            Kreator.AddDanePodatkowe("256", (object)odsetkiNaliczonePodatnikPanel.poz235Edit.Wartosc);
-            Kreator.AddDanePodatkowe("257",(object)odsetkiNaliczonePodatnikPanel.poz236Edit.Wartosc );
-            Kreator.AddDanePodatkowe("258", (object)odsetkiNaliczonePodatnikPanel.poz237Edit.Wartosc);
-            Kreator.AddDanePodatkowe("259",(object)odsetkiNaliczonePodatnikPanel.poz238Edit.Wartosc );
-            Kreator.AddDanePodatkowe("260",(object)odsetkiNaliczonePodatnikPanel.poz239Edit.Wartosc );
-            Kreator.AddDanePodatkowe("261",(object)odsetkiNaliczonePodatnikPanel.poz240Edit.Wartosc );
-            Kreator.AddDanePodatkowe("262",(object)odsetkiNaliczonePodatnikPanel.poz241Edit.Wartosc );
-            Kreator.AddDanePodatkowe("263",(object)odsetkiNaliczonePodatnikPanel.poz242Edit.Wartosc );
-            Kreator.AddDanePodatkowe("264",(object)odsetkiNaliczonePodatnikPanel.poz243Edit.Wartosc );
-            Kreator.AddDanePodatkowe("265",(object)odsetkiNaliczonePodatnikPanel.poz244Edit.Wartosc );
-            Kreator.AddDanePodatkowe("266",(object)odsetkiNaliczonePodatnikPanel.poz245Edit.Wartosc );
-            Kreator.AddDanePodatkowe("267",(object)odsetkiNaliczonePodatnikPanel.poz246Edit.Wartosc );
+            Kreator.AddDanePodatkowe("256", odsetkiNaliczonePodatnikPanel.poz235Edit.Wartosc);
+            Kreator.AddDanePodatkowe("257",odsetkiNaliczonePodatnikPanel.poz236Edit.Wartosc );
+            Kreator.AddDanePodatkowe("258", odsetkiNaliczonePodatnikPanel.poz237Edit.Wartosc);
+            Kreator.AddDanePodatkowe("259",odsetkiNaliczonePodatnikPanel.poz238Edit.Wartosc );
+            Kreator.AddDanePodatkowe("260",odsetkiNaliczonePodatnikPanel.poz239Edit.Wartosc );
+            Kreator.AddDanePodatkowe("261",odsetkiNaliczonePodatnikPanel.poz240Edit.Wartosc );
+            Kreator.AddDanePodatkowe("262",odsetkiNaliczonePodatnikPanel.poz241Edit.Wartosc );
+            Kreator.AddDanePodatkowe("263",odsetkiNaliczonePodatnikPanel.poz242Edit.Wartosc );
+            Kreator.AddDanePodatkowe("264",odsetkiNaliczonePodatnikPanel.poz243Edit.Wartosc );
+            Kreator.AddDanePodatkowe("265",odsetkiNaliczonePodatnikPanel.poz244Edit.Wartosc );
+            Kreator.AddDanePodatkowe("266",odsetkiNaliczonePodatnikPanel.poz245Edit.Wartosc );
+            Kreator.AddDanePodatkowe("267",odsetkiNaliczonePodatnikPanel.poz246Edit.Wartosc );
             // Spouse fields are written only on a joint return. Otherwise this page adds nothing
             // for them.
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe("268", (object)odsetkiNaliczoneMalzonekPanel.poz235Edit.Wartosc);
-                Kreator.AddDanePodatkowe("269", (object)odsetkiNaliczoneMalzonekPanel.poz236Edit.Wartosc);
-                Kreator.AddDanePodatkowe("270", (object)odsetkiNaliczoneMalzonekPanel.poz237Edit.Wartosc);
-                Kreator.AddDanePodatkowe("271", (object)odsetkiNaliczoneMalzonekPanel.poz238Edit.Wartosc);
-                Kreator.AddDanePodatkowe("272", (object)odsetkiNaliczoneMalzonekPanel.poz239Edit.Wartosc);
-                Kreator.AddDanePodatkowe("273", (object)odsetkiNaliczoneMalzonekPanel.poz240Edit.Wartosc);
-                Kreator.AddDanePodatkowe("274", (object)odsetkiNaliczoneMalzonekPanel.poz241Edit.Wartosc);
-                Kreator.AddDanePodatkowe("275", (object)odsetkiNaliczoneMalzonekPanel.poz242Edit.Wartosc);
-                Kreator.AddDanePodatkowe("276", (object)odsetkiNaliczoneMalzonekPanel.poz243Edit.Wartosc);
-                Kreator.AddDanePodatkowe("277", (object)odsetkiNaliczoneMalzonekPanel.poz244Edit.Wartosc);
-                Kreator.AddDanePodatkowe("278", (object)odsetkiNaliczoneMalzonekPanel.poz245Edit.Wartosc);
-                Kreator.AddDanePodatkowe("279", (object)odsetkiNaliczoneMalzonekPanel.poz246Edit.Wartosc);
+                Kreator.AddDanePodatkowe("268", odsetkiNaliczoneMalzonekPanel.poz235Edit.Wartosc);
+                Kreator.AddDanePodatkowe("269", odsetkiNaliczoneMalzonekPanel.poz236Edit.Wartosc);
+                Kreator.AddDanePodatkowe("270", odsetkiNaliczoneMalzonekPanel.poz237Edit.Wartosc);
+                Kreator.AddDanePodatkowe("271", odsetkiNaliczoneMalzonekPanel.poz238Edit.Wartosc);
+                Kreator.AddDanePodatkowe("272", odsetkiNaliczoneMalzonekPanel.poz239Edit.Wartosc);
+                Kreator.AddDanePodatkowe("273", odsetkiNaliczoneMalzonekPanel.poz240Edit.Wartosc);
+                Kreator.AddDanePodatkowe("274", odsetkiNaliczoneMalzonekPanel.poz241Edit.Wartosc);
+                Kreator.AddDanePodatkowe("275", odsetkiNaliczoneMalzonekPanel.poz242Edit.Wartosc);
+                Kreator.AddDanePodatkowe("276", odsetkiNaliczoneMalzonekPanel.poz243Edit.Wartosc);
+                Kreator.AddDanePodatkowe("277", odsetkiNaliczoneMalzonekPanel.poz244Edit.Wartosc);
+                Kreator.AddDanePodatkowe("278", odsetkiNaliczoneMalzonekPanel.poz245Edit.Wartosc);
+                Kreator.AddDanePodatkowe("279", odsetkiNaliczoneMalzonekPanel.poz246Edit.Wartosc);
 
             }
         }
@@ -160,31 +160,31 @@ namespace Pity.Kreator.KreatorPit36
         {
             // Field numbers come from each editor's NumerPola rather than literals, so the
             // numbering is defined by the panel.
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz141Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz141Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz143Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz143Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz141Edit.NumerPola, pit36OdliczeniaPanel1.poz141Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz143Edit.NumerPola, pit36OdliczeniaPanel1.poz143Edit.Wartosc);
             // This entry uses a text key instead of a field number, and the editor's Text instead
             // of Wartosc.
             Kreator.AddDanePodatkowe("Straty z lat ubiegłych" ,pit36OdliczeniaPanel1.pozStratyZlatUbieglychEdit.Text);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz154Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz154Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz159Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz159Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz161Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz161Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz163Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz163Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz165Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz165Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz169Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz169Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz171Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz171Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz154Edit.NumerPola, pit36OdliczeniaPanel1.poz154Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz159Edit.NumerPola, pit36OdliczeniaPanel1.poz159Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz161Edit.NumerPola, pit36OdliczeniaPanel1.poz161Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz163Edit.NumerPola, pit36OdliczeniaPanel1.poz163Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz165Edit.NumerPola, pit36OdliczeniaPanel1.poz165Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz169Edit.NumerPola, pit36OdliczeniaPanel1.poz169Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz171Edit.NumerPola, pit36OdliczeniaPanel1.poz171Edit.Wartosc);
             // The spouse editors are named one above the taxpayer's (poz141/poz142, poz154/poz155,
             // and so on). They are added only on a joint return.
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz142Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz142Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz144Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz144Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz155Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz155Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz160Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz160Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz162Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz162Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz164Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz164Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz166Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz166Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz170Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz170Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz172Edit.NumerPola, (object)pit36OdliczeniaPanel1.poz172Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz142Edit.NumerPola, pit36OdliczeniaPanel1.poz142Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz144Edit.NumerPola, pit36OdliczeniaPanel1.poz144Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz155Edit.NumerPola, pit36OdliczeniaPanel1.poz155Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz160Edit.NumerPola, pit36OdliczeniaPanel1.poz160Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz162Edit.NumerPola, pit36OdliczeniaPanel1.poz162Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz164Edit.NumerPola, pit36OdliczeniaPanel1.poz164Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz166Edit.NumerPola, pit36OdliczeniaPanel1.poz166Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz170Edit.NumerPola, pit36OdliczeniaPanel1.poz170Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36OdliczeniaPanel1.poz172Edit.NumerPola, pit36OdliczeniaPanel1.poz172Edit.Wartosc);
             }
 
             // The set is committed after both people's entries, so a single commit covers the
@@ -213,18 +213,18 @@ namespace Pity.Kreator.KreatorPit36
 
         private void doliczeniaPage_PageCommit(object sender, EventArgs e)
         {
-            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz197Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz197Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz199Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz199Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz201Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz201Edit.Wartosc);
-            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz203Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz203Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz197Edit.NumerPola, pit36DoliczeniaPanel1.poz197Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz199Edit.NumerPola, pit36DoliczeniaPanel1.poz199Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz201Edit.NumerPola, pit36DoliczeniaPanel1.poz201Edit.Wartosc);
+            Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz203Edit.NumerPola, pit36DoliczeniaPanel1.poz203Edit.Wartosc);
             // Same pairing as the deductions page: poz197/poz198 through poz203/poz204, with the
             // spouse's half only on a joint return.
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz198Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz198Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz200Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz200Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz202Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz202Edit.Wartosc);
-                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz204Edit.NumerPola, (object)pit36DoliczeniaPanel1.poz204Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz198Edit.NumerPola, pit36DoliczeniaPanel1.poz198Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz200Edit.NumerPola, pit36DoliczeniaPanel1.poz200Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz202Edit.NumerPola, pit36DoliczeniaPanel1.poz202Edit.Wartosc);
+                Kreator.AddDanePodatkowe(pit36DoliczeniaPanel1.poz204Edit.NumerPola, pit36DoliczeniaPanel1.poz204Edit.Wartosc);
             }
 
             Kreator.CommitZestawDaneLiczbowe();
@@ -237,12 +237,12 @@ namespace Pity.Kreator.KreatorPit36
         /// </summary>
         private void pit36ZbycieRzeczyPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
         {
-            Kreator.AddDanePodatkowe("81", (object)zbycieRzeczyPodatnikPanel.przychodEdit.Wartosc);
-            Kreator.AddDanePodatkowe("82", (object)zbycieRzeczyPodatnikPanel.kosztyUzyskaniaEdit.Wartosc);
+            Kreator.AddDanePodatkowe("81", zbycieRzeczyPodatnikPanel.przychodEdit.Wartosc);
+            Kreator.AddDanePodatkowe("82", zbycieRzeczyPodatnikPanel.kosztyUzyskaniaEdit.Wartosc);
             if (malzonek)
             {
-                Kreator.AddDanePodatkowe("132", (object)zbycieRzeczyMalzonekPanel.przychodEdit.Wartosc);
-                Kreator.AddDanePodatkowe("133", (object)zbycieRzeczyMalzonekPanel.kosztyUzyskaniaEdit.Wartosc);
+                Kreator.AddDanePodatkowe("132", zbycieRzeczyMalzonekPanel.przychodEdit.Wartosc);
+                Kreator.AddDanePodatkowe("133", zbycieRzeczyMalzonekPanel.kosztyUzyskaniaEdit.Wartosc);
             }
 
             Kreator.CommitZestawDaneLiczbowe();
