@@ -370,19 +370,19 @@ namespace Pity.Kreator.KreatorPit36
                 pitMPage.Visible = true;
                 // The attachment entry is indexed only after ContainsKey, so a return without
                 // PIT/M never reaches this lookup.
-                int podatnicm = KreatorClass.Attachment[DocType.PITM].IloscPodatnik;
-                int malzonekm = KreatorClass.Attachment[DocType.PITM].IloscMalzonek;
+                int iloscPitMPodatnik = KreatorClass.Attachment[DocType.PITM].IloscPodatnik;
+                int iloscPitMMalzonek = KreatorClass.Attachment[DocType.PITM].IloscMalzonek;
                 // A tab is hidden when that person has no PIT/M attachments. This method never
                 // sets PageVisible back to true.
-                if (podatnicm == 0)
+                if (iloscPitMPodatnik == 0)
                     pitMPodatnikTab.PageVisible = false;
-                if (malzonekm == 0)
+                if (iloscPitMMalzonek == 0)
                     pitMMalzonekTab.PageVisible = false;
                 // PIT/M numbering. When only the spouse has PIT/M attachments, pitMPanel1 gets 1
                 // and pitMPanel2 gets 0. In every other case, including both counts being zero,
                 // pitMPanel1 gets 0 and pitMPanel2 gets 1. For example, taxpayer 0 and spouse 2
                 // gives 1/0; taxpayer 1 and spouse 1 gives 0/1.
-                if (podatnicm == 0 && malzonekm > 0)
+                if (iloscPitMPodatnik == 0 && iloscPitMMalzonek > 0)
                 {
                     pitMPanel1.NumberAttach = 1;
                     pitMPanel2.NumberAttach = 0;
@@ -401,17 +401,17 @@ namespace Pity.Kreator.KreatorPit36
             if (KreatorClass.Attachment.ContainsKey(DocType.PITB))
             {
 
-                int podatnicb = KreatorClass.Attachment[DocType.PITB].IloscPodatnik;
-                int malzonekb = KreatorClass.Attachment[DocType.PITB].IloscMalzonek;
+                int iloscPitBPodatnik = KreatorClass.Attachment[DocType.PITB].IloscPodatnik;
+                int iloscPitBMalzonek = KreatorClass.Attachment[DocType.PITB].IloscMalzonek;
                 // DzialalnoscGospodarcza is only ever set to true here, and only for a person with
                 // at least one PIT/B attachment. This branch does not change page visibility.
-                if (malzonekb > 0)
+                if (iloscPitBMalzonek > 0)
                     zrodlaDochoduMalzonekPanel.DzialalnoscGospodarcza = true;
-                if (podatnicb > 0)
+                if (iloscPitBPodatnik > 0)
                     zrodlaDochoduPodatnikPanel.DzialalnoscGospodarcza = true;
                 // Same numbering rule as PIT/M. If the spouse alone has PIT/B, pitBPanel1 gets 1;
                 // otherwise pitBPanel2 gets 1.
-                if (podatnicb == 0 && malzonekb > 0)
+                if (iloscPitBPodatnik == 0 && iloscPitBMalzonek > 0)
                 {
                     pitBPanel1.NumberZal = 1;
                     pitBPanel2.NumberZal = 0;
