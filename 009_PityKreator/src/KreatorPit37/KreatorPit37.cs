@@ -799,29 +799,29 @@ namespace Pity.Kreator.KreatorPit37
         /// </summary>
         private void pitOPytaniaPanel1_PitOPytaniaEvent(object sender, PitOOdliczeniaEvent e)
         {
-            PitODochod pitod = null;
-            PitOPodatekPanel pitopp = null;
+            PitODochod pitODochodPanel = null;
+            PitOPodatekPanel pitOPodatekPanel = null;
 
             if (!e.Malzonek)
             {
-                pitod = pitODochodPodatnikPanel;
-                pitopp = pitOPodatekPodatnikPanel;
+                pitODochodPanel = pitODochodPodatnikPanel;
+                pitOPodatekPanel = pitOPodatekPodatnikPanel;
             }
             else
             {
-                pitod = pitODochodMalzonekPanel;
-                pitopp = pitOPodatekMalzonekPanel;
+                pitODochodPanel = pitODochodMalzonekPanel;
+                pitOPodatekPanel = pitOPodatekMalzonekPanel;
             }
             switch (e.Ulga)
             {
                 case Ulga.Darowizna:
-                    pitod.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
 
                     // Donations also decide whether the donee page is shown. The last person's
                     // toggle wins, for either spouse.
@@ -829,52 +829,52 @@ namespace Pity.Kreator.KreatorPit37
                     VisiblePitODochod();
                     break;
                 case Ulga.Rehabilitacja:
-                    pitod.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Internet:
-                    pitod.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.korzystanieZulgiRokUbieglyPodatnik.Enabled = e.ItemChecked;
-                    pitod.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.korzystanieZulgiRokUbieglyPodatnik.Enabled = e.ItemChecked;
+                    pitODochodPanel.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NienalezniePobraneSwiadczenia:
-                    pitod.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NoweTechnologie:
-                    pitod.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.IKZE:
-                    pitod.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.InneDochod:
-                    pitod.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.WyszkolenieUczniow:
-                    pitopp.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.SkladkiSpoleczne:
-                    pitopp.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Prorodzinna:
-                    pitopp.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Art27gUstawy:
-                    pitopp.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.InnePodatek:
-                    pitopp.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
-                    pitopp.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
             }
