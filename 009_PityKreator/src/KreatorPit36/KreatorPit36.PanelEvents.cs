@@ -315,17 +315,17 @@ namespace Pity.Kreator.KreatorPit36
             // e.Malzonek picks whose panels are changed: the taxpayer's when false, the spouse's
             // when true. Both panel types carry the same editor names, so the cases below work for
             // either person.
-            Components.PitODochod pitODochodMal = null;
-            Components.PitOPodatekPanel pitODochodPM = null;
+            Components.PitODochod pitODochodPanel = null;
+            Components.PitOPodatekPanel pitOPodatekPanel = null;
             if (!e.Malzonek)
             {
-                pitODochodMal = pitOPodatnikDochod;
-                pitODochodPM = pitOPodatekPodatnikPanel;
+                pitODochodPanel = pitOPodatnikDochod;
+                pitOPodatekPanel = pitOPodatekPodatnikPanel;
             }
             else
             {
-                pitODochodMal = pitOMalzonekDochod;
-                pitODochodPM = pitOPodatekMalzonekPanel;
+                pitODochodPanel = pitOMalzonekDochod;
+                pitOPodatekPanel = pitOPodatekMalzonekPanel;
             }
             // Cases that call VisiblePitODochod are income reliefs; those that call
             // VisiblePitOPodatek are tax reliefs. Each recomputes its page from every answer, not
@@ -333,65 +333,65 @@ namespace Pity.Kreator.KreatorPit36
             switch (e.Ulga)
             {
                 case Ulga.Darowizna:
-                    pitODochodMal.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitODochodMal.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitODochodMal.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitODochodMal.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
                     // The donees page follows the latest Darowizna change, whichever person raised
                     // it.
                     obdarowaniPage.Visible = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Rehabilitacja:
-                    pitODochodMal.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Internet:
-                    pitODochodMal.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.korzystanieZulgiRokUbieglyPodatnik.Enabled =e.ItemChecked  ;
-                    pitODochodMal.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.korzystanieZulgiRokUbieglyPodatnik.Enabled =e.ItemChecked  ;
+                    pitODochodPanel.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NienalezniePobraneSwiadczenia:
-                    pitODochodMal.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NoweTechnologie:
-                    pitODochodMal.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.IKZE:
-                    pitODochodMal.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.InneDochod:
-                    pitODochodMal.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodMal.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.WyszkolenieUczniow:
-                    pitODochodPM.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.SkladkiSpoleczne:
-                    pitODochodPM.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Prorodzinna:
-                    pitODochodPM.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Art27gUstawy:
-                    pitODochodPM.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                    break; 
                 case Ulga.InnePodatek:
-                    pitODochodPM.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
-                    pitODochodPM.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
             }
