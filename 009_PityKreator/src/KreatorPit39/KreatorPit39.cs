@@ -160,7 +160,7 @@ namespace Pity.Kreator.KreatorPit39
             this.dochodStrataPit39Panel1.Name = "dochodStrataPit39Panel1";
             this.dochodStrataPit39Panel1.Size = new System.Drawing.Size(808, 628);
             this.dochodStrataPit39Panel1.TabIndex = 0;
-            this.dochodStrataPit39Panel1.TypDokumentu = 0;
+            this.dochodStrataPit39Panel1.TypDokumentu = DocType.Undefined;
             // 
             // odlKwotaZaplPage
             // 
@@ -179,7 +179,7 @@ namespace Pity.Kreator.KreatorPit39
             this.czescDEPit39Panel1.Name = "czescDEPit39Panel1";
             this.czescDEPit39Panel1.Size = new System.Drawing.Size(808, 628);
             this.czescDEPit39Panel1.TabIndex = 0;
-            this.czescDEPit39Panel1.TypDokumentu = 0;
+            this.czescDEPit39Panel1.TypDokumentu = DocType.Undefined;
             // 
             // pitZgPage
             // 
