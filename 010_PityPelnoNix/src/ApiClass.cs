@@ -84,9 +84,7 @@ namespace Pity.PelnoNix
             if (string.IsNullOrEmpty(content))
                 return new ReturnItem();
 
-            ReturnItem r = new ReturnItem();
-            r = JsonConvert.DeserializeObject<ReturnItem>(content);
-            return r;
+            return JsonConvert.DeserializeObject<ReturnItem>(content);
         }
 
         public List<Zestaw> GetZestawy()
