@@ -117,7 +117,7 @@ namespace Pity.PelnoNix.Dialogs
             zestaw_online.RozliczenieWspolne = zestaw.SharedSettlement;
             zestaw_online.SendEdeklaracje = zestaw.eDeclaration;
             zestaw_online.SendMail = zestaw.SendEmail;
-            zestaw_online.Status = 0;
+            zestaw_online.Status = (int)PelnoNixZestawStatus.Pobrany;
             zestaw_online.PelnoNixID = zestaw.ID;
             zestaw_online.UserEmail = zestaw.UserEmail;
             zestaw_online.UserID = zestaw.UserID;
