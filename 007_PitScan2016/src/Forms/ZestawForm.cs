@@ -509,7 +509,7 @@ namespace PitScan2016.Forms
                 z.Nazwa = nazwa;
                 
                 z.SposobRozliczenia = ((int)doc.SposobRozliczenia);
-                z.Status = 0;
+                z.Status = (int)StatusZestawu.Zapisano;
                 z.KwotaZestawu = kwota;
                 z.USKod = doc.USKod;
 
