@@ -120,23 +120,23 @@ namespace PitOCR.DocElements
             int cell_y = line.Max(z => z.CellY);
             for (int i = 0; i <= cell_y; i++)
             {
-                var lns = line.Where(q => q.CellY == i).ToList();
-                List<Word> lns2 = new List<Word>();
+                var row_lines = line.Where(q => q.CellY == i).ToList();
+                List<Word> row_words = new List<Word>();
 
-                foreach (var item in lns)
+                foreach (var item in row_lines)
                 {
-                    lns2.AddRange(item.Word);
+                    row_words.AddRange(item.Word);
                 }
 
 
                 // A row whose lines hold no words is skipped rather than producing empty cells.
-                if (lns2.Count == 0) continue;
+                if (row_words.Count == 0) continue;
 
-                int cell_x = lns2.Max(e => e.CellX);
+                int cell_x = row_words.Max(e => e.CellX);
 
                 for (int j = 0; j <= cell_x; j++)
                 {
-                    var get_words = lns2.Where(x => x.CellX == j).ToList();
+                    var get_words = row_words.Where(x => x.CellX == j).ToList();
                     result.Add(new TableCell(j, i, get_words));
                 }
 
