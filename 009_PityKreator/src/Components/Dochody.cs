@@ -175,13 +175,3 @@ namespace Pity.Kreator.Components
         public void HideItemPit37() => dzialalnosc.Visible = najem.Visible = zbycie.Visible = false;
     }
 }
-
-namespace Pity.Kreator.Components.PIT36
-{
-    public class NajemDzierzawaPanel : ZrodloPanel { }
-
-    public class ZbycieRzeczyPanel : ZrodloPanel
-    {
-        public ZbycieRzeczyPanel() : base(false) { }
-    }
-}
