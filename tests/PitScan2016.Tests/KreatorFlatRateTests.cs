@@ -20,7 +20,7 @@ namespace PitScan2016.Tests
     /// The guided wizards of PIT-28, PIT-36L, PIT-38 and PIT-39: a new set filled page by page ends saved with its tax computed.
     /// </summary>
     [Collection("Database")]
-    public class Kreator2Tests
+    public class KreatorFlatRateTests
     {
         static object Get(object o, string name)
         {
