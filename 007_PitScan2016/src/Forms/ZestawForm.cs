@@ -57,8 +57,8 @@ namespace PitScan2016.Forms
             m_documents = m_docs;
 
             //dodaj dokument glowny
-            var d2 = new DocumentParameters(sposob,opcja,korekta);
-            var main_doc = m_docs.AddDocument(true,main_typ,true,d2);
+            var parameters = new DocumentParameters(sposob,opcja,korekta);
+            var main_doc = m_docs.AddDocument(true,main_typ,true,parameters);
             m_docs.MainDocument = main_doc;
             CreateZalaczniki(m_docs, zalaczniki_podatnik,true);
             CreateZalaczniki(m_docs, zalaczniki_malzonek, false);
@@ -619,13 +619,13 @@ namespace PitScan2016.Forms
             m_documents.Edit = true;
 
             m_documents.DocsViewer = mainDocsViewer;
-            var d2 = new DocumentParameters((SposobRozliczenia)zestaw.SposobRozliczenia.Value,
+            var parameters = new DocumentParameters((SposobRozliczenia)zestaw.SposobRozliczenia.Value,
                    OpcjaRozliczenia.Zerowy,false);
             Document main = null;
                foreach (PitDB.Pit pit in zestaw.Pit)
                {
                    var doc = m_documents.AddDocument(pit.CzyMaster.Value,
-                                            (DocType)pit.Rodzaj.Value, pit.Podatnik.Value,d2);
+                                            (DocType)pit.Rodzaj.Value, pit.Podatnik.Value,parameters);
 
                     doc.IsOpen = true;
                     doc.Stan_dok = StanDokumentu.New;
