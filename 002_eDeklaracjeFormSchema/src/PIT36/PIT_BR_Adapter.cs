@@ -16,17 +16,17 @@ namespace eDeklaracje.Form.Schema.PIT36
             Pit_BR.Naglowek.KodFormularza = new TNaglowek_PIT_BRKodFormularza();
             Pit_BR.Naglowek.WariantFormularza = 1;
 
-            string astr = @"Podatnik";
+            string rola = @"Podatnik";
             if (!doc.Podatnik)
             {
-                astr = "Malzonek";
+                rola = "Malzonek";
             }
 
             Pit_BR.Podmiot1 = new TIdentyfikatorOsobyFizycznej2();
-            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(((Pity.Field)doc.GetTagField(astr + ".BirdthDate")).Value.ToString());
-            Pit_BR.Podmiot1.ImiePierwsze = ((Pity.Field)doc.GetTagField(astr + ".Surname")).Value.ToString();
-            Pit_BR.Podmiot1.Nazwisko = ((Pity.Field)doc.GetTagField(astr + ".Name")).Value.ToString();
-            Pit_BR.Podmiot1.NIP = ((Pity.Field)doc.GetTagField(astr + ".Nip")).Value.ToString();
+            Pit_BR.Podmiot1.DataUrodzenia = AdapterHelper.GetDate(doc.GetTagField(rola + ".BirdthDate").Value.ToString());
+            Pit_BR.Podmiot1.ImiePierwsze = doc.GetTagField(rola + ".Surname").Value.ToString();
+            Pit_BR.Podmiot1.Nazwisko = doc.GetTagField(rola + ".Name").Value.ToString();
+            Pit_BR.Podmiot1.NIP = doc.GetTagField(rola + ".Nip").Value.ToString();
 
             Pit_BR.PozycjeSzczegolowe = new Zalacznik_PIT_BRPozycjeSzczegolowe();
             decimal temp;
@@ -138,13 +138,13 @@ namespace eDeklaracje.Form.Schema.PIT36
                 {
                     continue;
                 }
-                Zalacznik_PIT_BRPozycjeSzczegoloweP_D tmp = new Zalacznik_PIT_BRPozycjeSzczegoloweP_D();
-                tmp.P_D22 = pozycja;
+                Zalacznik_PIT_BRPozycjeSzczegoloweP_D wierszD = new Zalacznik_PIT_BRPozycjeSzczegoloweP_D();
+                wierszD.P_D22 = pozycja;
 
                 TKodKraju? kodKraju = Pit36Helper.GetCountryCode(doc, $"D{i}.23");
                 if (kodKraju != null)
                 {
-                    tmp.P_D23A = kodKraju.Value;
+                    wierszD.P_D23A = kodKraju.Value;
                 }
                 else
                 {
@@ -154,49 +154,49 @@ namespace eDeklaracje.Form.Schema.PIT36
                 pozycja = doc.ToString($"D{i}.24");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D24 = pozycja;
+                    wierszD.P_D24 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.25");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D25 = pozycja;
+                    wierszD.P_D25 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.26");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D26 = pozycja;
+                    wierszD.P_D26 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.27");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D27 = pozycja;
+                    wierszD.P_D27 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.28");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D28 = pozycja;
+                    wierszD.P_D28 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.29");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D29 = pozycja;
+                    wierszD.P_D29 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.30");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D30 = pozycja;
+                    wierszD.P_D30 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.31");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D31 = pozycja;
+                    wierszD.P_D31 = pozycja;
                 }
                 pozycja = doc.ToString($"D{i}.32");
                 if (!string.IsNullOrEmpty(pozycja))
                 {
-                    tmp.P_D32 = pozycja;
+                    wierszD.P_D32 = pozycja;
                 }
-                pozycjeSzczegoloweP_D.Add(tmp);
+                pozycjeSzczegoloweP_D.Add(wierszD);
             }
 
             if (pozycjeSzczegoloweP_D.Count > 0)

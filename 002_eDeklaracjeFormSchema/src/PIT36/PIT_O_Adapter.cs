@@ -168,45 +168,45 @@ namespace eDeklaracje.Form.Schema.PIT36
             List<Zalacznik_PIT_OPozycjeSzczegoloweP_D> Zalacznik_PIT_OPozycjeSzczegoloweP_D = new List<Zalacznik_PIT_OPozycjeSzczegoloweP_D>();
             List<Zalacznik_PIT_OPozycjeSzczegoloweP_E> Zalacznik_PIT_OPozycjeSzczegoloweP_E = new List<Zalacznik_PIT_OPozycjeSzczegoloweP_E>();
 
-            foreach (Document docb in list)
+            foreach (Document pitODoc in list)
             {
                 for (int i = 1; i <= 5; i++)
-                    if (docb.IsAllEntered(string.Format("D{0}.1", i), string.Format("D{0}.4", i)))
+                    if (pitODoc.IsAllEntered(string.Format("D{0}.1", i), string.Format("D{0}.4", i)))
                     {
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_D t1 = new Zalacznik_PIT_OPozycjeSzczegoloweP_D();
-                        t1.P_D1 = docb.GetField(string.Format("D{0}.1", i)).Value.ToString();
-                        t1.P_D3 = TKodKraju.PL;
-                        t1.P_D4 = docb.GetField(string.Format("D{0}.4", i)).Value.ToString();
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_D wierszD = new Zalacznik_PIT_OPozycjeSzczegoloweP_D();
+                        wierszD.P_D1 = pitODoc.GetField(string.Format("D{0}.1", i)).Value.ToString();
+                        wierszD.P_D3 = TKodKraju.PL;
+                        wierszD.P_D4 = pitODoc.GetField(string.Format("D{0}.4", i)).Value.ToString();
 
-                        string temp2 = docb.GetField(string.Format("D{0}.5", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D5 = temp2;
+                        string tekst = pitODoc.GetField(string.Format("D{0}.5", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D5 = tekst;
 
-                        temp2 = docb.GetField(string.Format("D{0}.6", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D6 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.6", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D6 = tekst;
 
-                        temp2 = docb.GetField(string.Format("D{0}.7", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D7 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.7", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D7 = tekst;
 
-                        temp2 = docb.GetField(string.Format("D{0}.8", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D8 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.8", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D8 = tekst;
 
-                        temp2 = docb.GetField(string.Format("D{0}.9", i)).Value.ToString();
-                        if (!String.IsNullOrEmpty(temp2))
-                            t1.P_D9 = temp2;
+                        tekst = pitODoc.GetField(string.Format("D{0}.9", i)).Value.ToString();
+                        if (!String.IsNullOrEmpty(tekst))
+                            wierszD.P_D9 = tekst;
 
-                        t1.P_D10 = Convert.ToDecimal(docb.GetField(string.Format("D{0}.10", i)).Value);
-                        decimal tempd = Convert.ToDecimal(docb.GetField(string.Format("D{0}.11", i)).Value);
+                        wierszD.P_D10 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.10", i)).Value);
+                        decimal kwota = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
 
-                        if (tempd > 0)
+                        if (kwota > 0)
                         {
-                            t1.P_D11 = Convert.ToDecimal(docb.GetField(string.Format("D{0}.11", i)).Value);
-                            t1.P_D11Specified = true;
+                            wierszD.P_D11 = Convert.ToDecimal(pitODoc.GetField(string.Format("D{0}.11", i)).Value);
+                            wierszD.P_D11Specified = true;
                         }
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_D.Add(t1);
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_D.Add(wierszD);
                     }
 
                 if (Zalacznik_PIT_OPozycjeSzczegoloweP_D.Count > 0)
@@ -216,106 +216,106 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                 for (int i = 1; i <= 6; i++)
                 {
-                    string temp2 = string.Format("E{0}.1", i);
-                    string P_E1 = docb.GetField(temp2).Value.ToString();
+                    string nazwaPola = string.Format("E{0}.1", i);
+                    string P_E1 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.2", i);
-                    string P_E2 = docb.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.2", i);
+                    string P_E2 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.3", i);
-                    string P_E3 = docb.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.3", i);
+                    string P_E3 = pitODoc.GetField(nazwaPola).Value.ToString();
 
-                    temp2 = string.Format("E{0}.4", i);
-                    string P_E4 = docb.GetField(temp2).Value.ToString();
+                    nazwaPola = string.Format("E{0}.4", i);
+                    string P_E4 = pitODoc.GetField(nazwaPola).Value.ToString();
 
                     if (!String.IsNullOrEmpty(P_E1) || !String.IsNullOrEmpty(P_E2) && !String.IsNullOrEmpty(P_E3) && !String.IsNullOrEmpty(P_E4))
                     {
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_E t1 = new Zalacznik_PIT_OPozycjeSzczegoloweP_E();
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_E wierszE = new Zalacznik_PIT_OPozycjeSzczegoloweP_E();
 
-                        List<ItemsChoiceType2> test2 = new List<ItemsChoiceType2>();
+                        List<ItemsChoiceType2> itemsElementName = new List<ItemsChoiceType2>();
                         List<object> items = new List<object>();
 
                         if (!String.IsNullOrEmpty(P_E1))
                         {
-                            test2.Add(ItemsChoiceType2.P_E1);
+                            itemsElementName.Add(ItemsChoiceType2.P_E1);
                             items.Add(P_E1);
                         }
                         else
                         {
-                            test2.Add(ItemsChoiceType2.P_E2);
+                            itemsElementName.Add(ItemsChoiceType2.P_E2);
                             items.Add(P_E2);
 
-                            test2.Add(ItemsChoiceType2.P_E3);
+                            itemsElementName.Add(ItemsChoiceType2.P_E3);
                             items.Add(P_E3);
 
-                            test2.Add(ItemsChoiceType2.P_E4);
+                            itemsElementName.Add(ItemsChoiceType2.P_E4);
                             items.Add(P_E4);
                         }
 
-                        t1.Items = items.ToArray();
-                        t1.ItemsElementName = test2.ToArray();
+                        wierszE.Items = items.ToArray();
+                        wierszE.ItemsElementName = itemsElementName.ToArray();
 
-                        List<Items1ChoiceType> test3 = new List<Items1ChoiceType>();
+                        List<Items1ChoiceType> items1ElementName = new List<Items1ChoiceType>();
                         List<sbyte> items1 = new List<sbyte>();
 
-                        List<Items2ChoiceType> test4 = new List<Items2ChoiceType>();
+                        List<Items2ChoiceType> items2ElementName = new List<Items2ChoiceType>();
                         List<sbyte> items2 = new List<sbyte>();
 
-                        Pity.Field field = docb.GetField(string.Format("E{0}.5", i));
+                        Pity.Field field = pitODoc.GetField(string.Format("E{0}.5", i));
 
                         if ((bool)field.Value)
                         {
-                            test3.Add(Items1ChoiceType.P_E5);
+                            items1ElementName.Add(Items1ChoiceType.P_E5);
                             items1.Add(1);
                         }
-                        else if (((bool)docb.GetField(string.Format("E{0}.6", i)).Value))
+                        else if (((bool)pitODoc.GetField(string.Format("E{0}.6", i)).Value))
                         {
-                            test4.Add(Items2ChoiceType.P_E6);
+                            items2ElementName.Add(Items2ChoiceType.P_E6);
                             items2.Add(1);
                         }
                         else
                         {
                             for (int k = 1; k <= 12; k++)
                             {
-                                if (((bool)docb.GetField(string.Format("E{0}.5.{1}", i, k)).Value))
+                                if (((bool)pitODoc.GetField(string.Format("E{0}.5.{1}", i, k)).Value))
                                 {
                                     switch (k)
                                     {
                                         case 1:
-                                            test3.Add(Items1ChoiceType.P_E5_1);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_1);
                                             break;
                                         case 2:
-                                            test3.Add(Items1ChoiceType.P_E5_2);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_2);
                                             break;
                                         case 3:
-                                            test3.Add(Items1ChoiceType.P_E5_3);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_3);
                                             break;
                                         case 4:
-                                            test3.Add(Items1ChoiceType.P_E5_4);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_4);
                                             break;
                                         case 5:
-                                            test3.Add(Items1ChoiceType.P_E5_5);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_5);
                                             break;
                                         case 6:
-                                            test3.Add(Items1ChoiceType.P_E5_6);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_6);
                                             break;
                                         case 7:
-                                            test3.Add(Items1ChoiceType.P_E5_7);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_7);
                                             break;
                                         case 8:
-                                            test3.Add(Items1ChoiceType.P_E5_8);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_8);
                                             break;
                                         case 9:
-                                            test3.Add(Items1ChoiceType.P_E5_9);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_9);
                                             break;
                                         case 10:
-                                            test3.Add(Items1ChoiceType.P_E5_10);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_10);
                                             break;
                                         case 11:
-                                            test3.Add(Items1ChoiceType.P_E5_11);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_11);
                                             break;
                                         case 12:
-                                            test3.Add(Items1ChoiceType.P_E5_12);
+                                            items1ElementName.Add(Items1ChoiceType.P_E5_12);
                                             break;
                                     }
 
@@ -324,45 +324,45 @@ namespace eDeklaracje.Form.Schema.PIT36
                             }
                             for (int k = 1; k <= 12; k++)
                             {
-                                if ((bool)(docb.GetField(string.Format("E{0}.6.{1}", i, k)).Value))
+                                if ((bool)(pitODoc.GetField(string.Format("E{0}.6.{1}", i, k)).Value))
                                 {
                                     switch (k)
                                     {
                                         case 1:
-                                            test4.Add(Items2ChoiceType.P_E6_1);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_1);
                                             break;
                                         case 2:
-                                            test4.Add(Items2ChoiceType.P_E6_2);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_2);
                                             break;
                                         case 3:
-                                            test4.Add(Items2ChoiceType.P_E6_3);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_3);
                                             break;
                                         case 4:
-                                            test4.Add(Items2ChoiceType.P_E6_4);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_4);
                                             break;
                                         case 5:
-                                            test4.Add(Items2ChoiceType.P_E6_5);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_5);
                                             break;
                                         case 6:
-                                            test4.Add(Items2ChoiceType.P_E6_6);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_6);
                                             break;
                                         case 7:
-                                            test4.Add(Items2ChoiceType.P_E6_7);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_7);
                                             break;
                                         case 8:
-                                            test4.Add(Items2ChoiceType.P_E6_8);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_8);
                                             break;
                                         case 9:
-                                            test4.Add(Items2ChoiceType.P_E6_9);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_9);
                                             break;
                                         case 10:
-                                            test4.Add(Items2ChoiceType.P_E6_10);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_10);
                                             break;
                                         case 11:
-                                            test4.Add(Items2ChoiceType.P_E6_11);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_11);
                                             break;
                                         case 12:
-                                            test4.Add(Items2ChoiceType.P_E6_12);
+                                            items2ElementName.Add(Items2ChoiceType.P_E6_12);
                                             break;
                                     }
                                     items2.Add(1);
@@ -372,26 +372,26 @@ namespace eDeklaracje.Form.Schema.PIT36
 
                         if (items1.Count > 0)
                         {
-                            t1.Items1ElementName = test3.ToArray();
-                            t1.Items1 = items1.ToArray();
+                            wierszE.Items1ElementName = items1ElementName.ToArray();
+                            wierszE.Items1 = items1.ToArray();
                         }
                         if (items2.Count > 0)
                         {
-                            t1.Items2ElementName = test4.ToArray();
-                            t1.Items2 = items2.ToArray();
+                            wierszE.Items2ElementName = items2ElementName.ToArray();
+                            wierszE.Items2 = items2.ToArray();
                         }
 
-                        t1.P_E7 = docb.ToDecimal(string.Format("E{0}.7", i));
+                        wierszE.P_E7 = pitODoc.ToDecimal(string.Format("E{0}.7", i));
 
-                        t1.P_E8 = docb.ToDecimal(string.Format("E{0}.8", i));
+                        wierszE.P_E8 = pitODoc.ToDecimal(string.Format("E{0}.8", i));
 
-                        t1.P_E9 = 1;
-
-
+                        wierszE.P_E9 = 1;
 
 
 
-                        Zalacznik_PIT_OPozycjeSzczegoloweP_E.Add(t1);
+
+
+                        Zalacznik_PIT_OPozycjeSzczegoloweP_E.Add(wierszE);
                     }
                 }
 

@@ -56,9 +56,7 @@ namespace eDeklaracje.Form.Schema.PIT36L
             if (psb.Count > 0)
                 z.PozycjeSzczegolowe.P_B = psb.ToArray();
             var psc = new List<PozycjeSzczegoloweP_C>();
-            // The bound is i < 3, so only rows C1 and C2 are read here, while section B reads
-            // three rows.
-            for (int i = 1; i < 3; i++)
+            for (int i = 1; i <= 3; i++)
             {
                 PozycjeSzczegoloweP_C l = new PozycjeSzczegoloweP_C();
                 string s = doc.ToString(string.Format("C{0}.14", i));
@@ -128,11 +126,11 @@ namespace eDeklaracje.Form.Schema.PIT36L
         /// </summary>
         public static TNrDzialu? GetNrDzialu(Document doc, string field_name)
         {
-            var vdu = doc.ToString(field_name);
+            var nrDzialuText = doc.ToString(field_name);
             foreach (var t in Enum.GetValues(typeof(TNrDzialu)))
             {
                 var v = AdapterHelper.ConvertToString((Enum)t);
-                if (v == vdu)
+                if (v == nrDzialuText)
                     return (TNrDzialu?)t;
             }
             return null;

@@ -13,11 +13,11 @@ namespace eDeklaracje.Form.Schema.PIT38
         /// </summary>
         public static TKodUS? GetUsCode(Pity.Base.Documents.Document doc)
         {
-            string ufk = doc.USKod;
+            string usKod = doc.USKod;
             foreach (TKodUS item in Enum.GetValues(typeof(TKodUS)))
             {
                 string kUs = AdapterHelper.ConvertToString(item);
-                if (kUs == ufk) return item;
+                if (kUs == usKod) return item;
             }
             return null;
         }
@@ -76,7 +76,8 @@ namespace eDeklaracje.Form.Schema.PIT38
                 if (!string.IsNullOrEmpty(nrLokalu)) adres.NrLokalu = nrLokalu;
                 string ulica = doc.GetTagField(rola + ".Street").Value.ToString();
                 if (!string.IsNullOrEmpty(ulica)) adres.Ulica = ulica;
-                adres.KodKraju = TKodKraju.PL;
+                if (!string.IsNullOrEmpty(kraj) && Enum.IsDefined(typeof(TKodKraju), kraj)) adres.KodKraju = (TKodKraju)Enum.Parse(typeof(TKodKraju), kraj);
+                else adres.KodKraju = TKodKraju.PL;
                 result.Item = adres;
             }
             return result;

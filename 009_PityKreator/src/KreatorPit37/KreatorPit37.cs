@@ -475,12 +475,14 @@ namespace Pity.Kreator.KreatorPit37
             Kreator.CommitZestaw();
         }
 
+        private int obdarowaniDodaneZalaczniki;
+
         /// <summary>
         /// Spreads the donee rows over PIT-O attachments, two per attachment: fields D1.* and D2.*
         /// go to attachment index counterZal, and after every second row a new attachment is added
-        /// and the index moves on. For example, five donees fill attachments 0, 1 and 2 with two,
-        /// two and one rows. With an even count a further attachment is still added after the last
-        /// pair. An empty list writes nothing and adds no attachment.
+        /// and the index moves on when another row follows. For example, five donees fill
+        /// attachments 0, 1 and 2 with two, two and one rows. An attachment added on an earlier pass
+        /// is not added again. An empty list writes nothing and adds no attachment.
         /// </summary>
         private void SetObdarowaniData()
         {
@@ -512,9 +514,13 @@ namespace Pity.Kreator.KreatorPit37
                 counter++;
                 // Two rows fit on one attachment, so the third row starts a new attachment at D1
                 // again.
-                if (counter > 2)
+                if (counter > 2 && obdarowaniPanel1.ListItem.IndexOf(or) + 1 < obdarowaniPanel1.ListItem.Count)
                 {
-                    Kreator.AddZalacznik(DocType.Pit_O, false);
+                    if (counterZal + 1 > obdarowaniDodaneZalaczniki)
+                    {
+                        Kreator.AddZalacznik(DocType.Pit_O, false);
+                        obdarowaniDodaneZalaczniki++;
+                    }
                     counter = 1;
                     counterZal++;
                 }
@@ -793,29 +799,29 @@ namespace Pity.Kreator.KreatorPit37
         /// </summary>
         private void pitOPytaniaPanel1_PitOPytaniaEvent(object sender, PitOOdliczeniaEvent e)
         {
-            PitODochod pitod = null;
-            PitOPodatekPanel pitopp = null;
+            PitODochod pitODochodPanel = null;
+            PitOPodatekPanel pitOPodatekPanel = null;
 
             if (!e.Malzonek)
             {
-                pitod = pitODochodPodatnikPanel;
-                pitopp = pitOPodatekPodatnikPanel;
+                pitODochodPanel = pitODochodPodatnikPanel;
+                pitOPodatekPanel = pitOPodatekPodatnikPanel;
             }
             else
             {
-                pitod = pitODochodMalzonekPanel;
-                pitopp = pitOPodatekMalzonekPanel;
+                pitODochodPanel = pitODochodMalzonekPanel;
+                pitOPodatekPanel = pitOPodatekMalzonekPanel;
             }
             switch (e.Ulga)
             {
                 case Ulga.Darowizna:
-                    pitod.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
-                    pitod.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowizny1PodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyRelPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.darowiznyKrewPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.darowiznyOdrebnePodatnikEdit.Enabled = e.ItemChecked;
 
                     // Donations also decide whether the donee page is shown. The last person's
                     // toggle wins, for either spouse.
@@ -823,52 +829,52 @@ namespace Pity.Kreator.KreatorPit37
                     VisiblePitODochod();
                     break;
                 case Ulga.Rehabilitacja:
-                    pitod.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiRehabPodatnikEdit.ReadOlny = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.Internet:
-                    pitod.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.korzystanieZulgiRokUbieglyPodatnik.Enabled = e.ItemChecked;
-                    pitod.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiInternetPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.korzystanieZulgiRokUbieglyPodatnik.Enabled = e.ItemChecked;
+                    pitODochodPanel.korzystanieZulgiLataPoprzedzPodatnik.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NienalezniePobraneSwiadczenia:
-                    pitod.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.zwrotSwiadczenPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.NoweTechnologie:
-                    pitod.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wydatkiNoweTechPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.IKZE:
-                    pitod.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.wplatyIKZEPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.InneDochod:
-                    pitod.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
-                    pitod.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.inneUlgiPodatnikEdit.Enabled = e.ItemChecked;
+                    pitODochodPanel.rodzajUlgPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitODochod();
                     break;
                 case Ulga.WyszkolenieUczniow:
-                    pitopp.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.wyszkolenieUczniowEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.SkladkiSpoleczne:
-                    pitopp.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaUbezpSpolecznieGostPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Prorodzinna:
-                    pitopp.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaDzieciPodatnikBtn.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.Art27gUstawy:
-                    pitopp.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.ulgaArt27gPodatnik.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
                 case Ulga.InnePodatek:
-                    pitopp.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
-                    pitopp.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekPodatnikEdit.Enabled = e.ItemChecked;
+                    pitOPodatekPanel.inneUlgiPodatekOpisPodatnikEdit.Enabled = e.ItemChecked;
                     VisiblePitOPodatek();
                     break;
             }

@@ -73,37 +73,40 @@ namespace Pity.Base.Documents
                 m_masterDocument.Validate(null);  // aby obliczyło wszystkie pola w deklaracji
             }
 
-            // This runs even when the parent is null, and so does the switch below. Both
+            // This runs only when the parent is set, and so does the switch below. Both
             // dereference the parent.
-            SetChildNumber("3");
-            switch (m_masterDocument.DocType)
+            if (m_masterDocument != null)
             {
-                // On this return type the taxpayer's and the spouse's copies go to different field
-                // sets (59-62 versus 110-113). Both copies can be attached without overwriting
-                // each other.
-                case Pit.Types.DocType.SPR:
-                    if (Podatnik)
-                    {
-                        m_masterDocument.GetField("59").SetValue(doc["25"]);
-                        m_masterDocument.GetField("60").SetValue(doc["26"]);
-                        m_masterDocument.GetField("61").SetValue(doc["27"]);
-                        m_masterDocument.GetField("62").SetValue(doc["28"]);
-                    }
-                    else
-                    {
-                        m_masterDocument.GetField("110").SetValue(doc["25"]);
-                        m_masterDocument.GetField("111").SetValue(doc["26"]);
-                        m_masterDocument.GetField("112").SetValue(doc["27"]);
-                        m_masterDocument.GetField("113").SetValue(doc["28"]);
-                    }
-                    break;
-                // This return type has a single target set, whatever the value of Podatnik.
-                case Pit.Types.DocType.PIT36L:
-                    m_masterDocument.GetField("18").SetValue(doc["25"]);
-                    m_masterDocument.GetField("19").SetValue(doc["26"]);
-                    m_masterDocument.GetField("20").SetValue(doc["27"]);
-                    m_masterDocument.GetField("21").SetValue(doc["28"]);
-                    break;
+                SetChildNumber("3");
+                switch (m_masterDocument.DocType)
+                {
+                    // On this return type the taxpayer's and the spouse's copies go to different field
+                    // sets (59-62 versus 110-113). Both copies can be attached without overwriting
+                    // each other.
+                    case Pit.Types.DocType.SPR:
+                        if (Podatnik)
+                        {
+                            m_masterDocument.GetField("59").SetValue(doc["25"]);
+                            m_masterDocument.GetField("60").SetValue(doc["26"]);
+                            m_masterDocument.GetField("61").SetValue(doc["27"]);
+                            m_masterDocument.GetField("62").SetValue(doc["28"]);
+                        }
+                        else
+                        {
+                            m_masterDocument.GetField("110").SetValue(doc["25"]);
+                            m_masterDocument.GetField("111").SetValue(doc["26"]);
+                            m_masterDocument.GetField("112").SetValue(doc["27"]);
+                            m_masterDocument.GetField("113").SetValue(doc["28"]);
+                        }
+                        break;
+                    // This return type has a single target set, whatever the value of Podatnik.
+                    case Pit.Types.DocType.PIT36L:
+                        m_masterDocument.GetField("18").SetValue(doc["25"]);
+                        m_masterDocument.GetField("19").SetValue(doc["26"]);
+                        m_masterDocument.GetField("20").SetValue(doc["27"]);
+                        m_masterDocument.GetField("21").SetValue(doc["28"]);
+                        break;
+                }
             }
 
             // The base validation runs last, after the parent has been updated.
@@ -119,11 +122,11 @@ namespace Pity.Base.Documents
             #region  Layout 07-11-2016.
             int PageIndex = 0;
             float x = 110;
-            int nn = 4;
+            int fieldNo = 4;
             float y = 93;
 
-            float col2 = 220;
-            float dYestore = 250;
+            float fieldWidth = 220;
+            float columnStep = 250;
             PageField f;
 
             // Pin podatnika. 
@@ -141,9 +144,9 @@ namespace Pity.Base.Documents
             f = p.AddNumberRightField("3", new Rectangle(900, (int)y, 60, 26));
             f.Attribute = Field.FieldAttribute.ReadOnly;
             y += 239;
-            // nn is passed by ref, so the helper can advance it. It is reset to 25 before the
+            // fieldNo is passed by ref, so the helper can advance it. It is reset to 25 before the
             // totals are placed.
-            this.AddShortPodatnikData(p, ref nn, 106, (int)y);
+            this.AddShortPodatnikData(p, ref fieldNo, 106, (int)y);
             y += 197;
             // The local f is passed by value. The helpers' assignments to f do not reach this
             // method.
@@ -168,124 +171,124 @@ namespace Pity.Base.Documents
 
             // Fields 25-28 sit in one row, 250 units apart and 220 wide. Their names match the
             // totals written in Validate.
-            nn = 25;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
-            x += dYestore;
-            f = p.AddCurrencyField(string.Format("{0}", nn++), new RectangleF(x, y, col2, 26));
+            fieldNo = 25;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
+            x += columnStep;
+            f = p.AddCurrencyField(string.Format("{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 26));
 
             m_pages.Add(p);
             #endregion Layout 07-11-2016.
             #region Layout 2005
             // E1 to E47 are numbered continuously across this page and the next, through the
-            // shared counter nn. The uneven y steps follow the gaps in the printed form.
+            // shared counter fieldNo. The uneven y steps follow the gaps in the printed form.
             p = new Page(this, PageIndex++);
-            nn = 1;
+            fieldNo = 1;
             y = 195;
 
             x = 750;
-            col2 = 100;
+            fieldWidth = 100;
             int yShift = 23;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 15;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 40;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 19;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 64;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 40;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 59;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 80;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 38;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 17;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 36;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             m_pages.Add(p);
             
-            // x, col2 and yShift carry over from the previous page. Only y restarts.
+            // x, fieldWidth and yShift carry over from the previous page. Only y restarts.
             p = new Page(this, PageIndex++);
             y = 133;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 31;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 23;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 21;
 
             // This one field is shifted 60 units left of the column.
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x - 60, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x - 60, y, fieldWidth, 21));
             y += yShift + 20;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift + 35;
-            f = p.AddCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             y += yShift;
-            f = p.AddShortCurrencyField(string.Format("E{0}", nn++), new RectangleF(x, y, col2, 21));
+            f = p.AddShortCurrencyField(string.Format("E{0}", fieldNo++), new RectangleF(x, y, fieldWidth, 21));
             m_pages.Add(p);
             #endregion Layout 2005
 
