@@ -139,6 +139,7 @@ namespace Pity.Base.Dialogs
                 return;
             }
 
+            // Every child is checked before anything is written; returning keeps the dialog open.
             foreach (InfoDzieciPitO d in lista_dzieci)
             {
                 if (!d.ValidateForm())
@@ -157,14 +158,6 @@ namespace Pity.Base.Dialogs
 
             foreach (InfoDzieciPitO d in lista_dzieci)
             {
-                // Returning here keeps the dialog open. Each child has already passed this check
-                // above, before anything was written.
-                if (!d.ValidateForm())
-                {
-                    Pity.Base.CommonDialogs.MessageBoxError("Uzupełnij dane dla dziecka nr " + d.KtoreDziecko.ToString());
-                    return;
-                }
-
                 int dziecko_numer = lista_dzieci.IndexOf(d) + 1;
 
                 // The slot is the child's position in this document, from 1 to 6, matching the
