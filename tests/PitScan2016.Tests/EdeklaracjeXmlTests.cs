@@ -146,6 +146,19 @@ namespace PitScan2016.Tests
             Assert.Equal("1", Value(x, "P_346"));
         }
 
+        /// <summary>PIT/M is written as its 1-0E schema has it: that version, and P_49 before P_50.</summary>
+        [Fact]
+        public void Pit36PitMFollowsItsSchema()
+        {
+            ZestawForm zf = ZestawTests.NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_M, 1 } });
+            Podatnik(zf.m_documents.MainDocument, "1234563218");
+
+            XElement m = Xml(zf).Root.Descendants().Single(e => e.Name.LocalName == "Zalacznik_PIT_M");
+
+            Assert.Equal("1-0E", m.Descendants().First(e => e.Name.LocalName == "KodFormularza").Attribute("wersjaSchemy").Value);
+            Assert.Equal(new[] { "P_48", "P_49", "P_50" }, m.Descendants().Select(e => e.Name.LocalName).Where(n => n == "P_48" || n == "P_49" || n == "P_50").ToArray());
+        }
+
         [Fact]
         public void Pit36LSetGivesItsDeclarationXml()
         {

@@ -84,7 +84,7 @@ namespace eDeklaracje.Form.Schema.PIT36 {
 
         public TNaglowek_PIT_MKodFormularza() {
             this.kodSystemowyField = "PIT/M (7)";
-            this.wersjaSchemyField = "2-0E";
+            this.wersjaSchemyField = "1-0E";
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -790,15 +790,6 @@ namespace eDeklaracje.Form.Schema.PIT36 {
                 this.p_48Field = value;
             }
         }
-
-        public decimal P_50 {
-            get {
-                return this.p_50Field;
-            }
-            set {
-                this.p_50Field = value;
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string P_49 {
@@ -807,6 +798,15 @@ namespace eDeklaracje.Form.Schema.PIT36 {
             }
             set {
                 this.p_49Field = value;
+            }
+        }
+
+        public decimal P_50 {
+            get {
+                return this.p_50Field;
+            }
+            set {
+                this.p_50Field = value;
             }
         }
 
