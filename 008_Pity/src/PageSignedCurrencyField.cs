@@ -40,14 +40,14 @@ namespace Pity
 
                 if (Double.TryParse(Convert.ToString(v), NumberStyles.Float, provider, out secOut1))
                 {
-                    m_value = secOut1;
+                    SetValue(secOut1);
                     return;
                 }                
 
                 provider.NumberDecimalSeparator = ",";
                 if (Double.TryParse(Convert.ToString(v), NumberStyles.Float, provider, out secOut1))
                 {
-                    m_value = secOut1;
+                    SetValue(secOut1);
                     return;
                 }
             }

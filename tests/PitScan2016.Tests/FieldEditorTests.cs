@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
@@ -55,6 +57,19 @@ namespace PitScan2016.Tests
             Click(pit37, "38");
 
             Assert.Equal(50000m, pit37["37"]);
+        }
+
+        /// <summary>A signed amount read as text (as from a saved set) is rounded and shown in its editor.</summary>
+        [Fact]
+        public void SignedAmountSetAsTextIsRoundedAndShown()
+        {
+            ZestawForm zf = NewSet(DocType.Pit36, new Dictionary<DocType, int> { { DocType.PIT_B, 1 } });
+            PageField f = zf.m_documents.GetFirstDocument(DocType.PIT_B).GetField("12");
+
+            f.SetValue("-1234,567");
+
+            Assert.Equal(-1234.57, (double)f.Value);
+            Assert.Equal(Convert.ToString(-1234.57), f.EditControl.Text);
         }
     }
 }
