@@ -119,7 +119,9 @@ namespace PitScan2016.Tests
             (Kwota(zg, "dochod").Wartosc, Kwota(zg, "podatek").Wartosc) = (5000m, 500m);
             Zapis("Kreator PIT-38");
             Assert.Equal("Podsumowanie|przkazanie 1% dla opp", Next(k));
+            TestData.Krs(k);
             Assert.Equal("|podsumowanie", Next(k));
+            Assert.True(TestData.KrsSaved());
 
             Document pitZg = KreatorGlobals.Docs.GetDocuments(DocType.PIT_ZG)[0];
             Assert.Equal(5000m, pitZg.ToDecimal("31"));
@@ -149,7 +151,9 @@ namespace PitScan2016.Tests
             Kwota(Get(k, "odliczeniaPodatekPit36LPanel1"), "poz37Edit").Wartosc = 3000m;
             Zapis("Kreator PIT-36L");
             Assert.Equal("Podsumowanie|przekazanie 1% dla opp", Next(k));
+            TestData.Krs(k);
             Assert.Equal("|podsumowanie", Next(k));
+            Assert.True(TestData.KrsSaved());
 
             Assert.Equal(100000m, pit36l.ToDecimal("15"));
             Assert.Equal(10000m, pit36l.ToDecimal("24"));
@@ -172,7 +176,9 @@ namespace PitScan2016.Tests
             Kwota(Get(k, "czescKLPanel1"), "poz109Edit").Wartosc = 2000m;
             Zapis("Kreator PIT-28");
             Assert.Equal("Podsumowanie|przkazanie 1% dla opp", Next(k));
+            TestData.Krs(k);
             Assert.Equal("|podsumowanie", Next(k));
+            Assert.True(TestData.KrsSaved());
 
             Assert.Equal(95000m, pit28.ToDecimal("89"));
             Assert.Equal(8075m, pit28.ToDecimal("100"));

@@ -137,7 +137,9 @@ namespace PitScan2016.Tests
             TestData.OnDialog<SaveDialog>(d => ((TextEdit)TestData.Field(d, "nazwaEdit")).Text = "Kreator PIT-37");
             lista.Add(new ObdarowanyItem { PelnaNazwa = "Fundacja", Miejscowosc = "Kraków", NrDomu = "2", KodPocztowy = "30-001", Poczta = "Kraków", KwotaPodatnik = 500m });
             Assert.Equal("Podsumowanie|przekazanie 1% dla opp", Next(k));
+            TestData.Krs(k);
             Assert.Equal("|zakończenie", Next(k));
+            Assert.True(TestData.KrsSaved());
 
             Document pitO = KreatorGlobals.Docs.GetDocuments(DocType.PIT_O)[0];
             Assert.Equal(500m, pitO.ToDecimal("11"));
@@ -184,7 +186,9 @@ namespace PitScan2016.Tests
             Assert.Equal("|doliczenia", Next(k));
             TestData.OnDialog<SaveDialog>(d => ((TextEdit)TestData.Field(d, "nazwaEdit")).Text = "Kreator PIT-36");
             Assert.Equal("Podsumowanie|przkazanie 1% dla opp", Next(k));
+            TestData.Krs(k);
             Assert.Equal("|podsumowanie", Next(k));
+            Assert.True(TestData.KrsSaved());
 
             Assert.Equal(120000m, pit36.ToDecimal("53"));
             Assert.Equal("WARSZAWA", Convert.ToString(pit36.GetTagField("Podatnik.Poczta").Value));

@@ -75,6 +75,16 @@ namespace PitScan2016.Tests
         }
 
         /// <summary>
+        /// Types a KRS number on a wizard's 1% page; leaving that page saves the set.
+        /// </summary>
+        public static void Krs(object kreator) => ((DevExpress.XtraEditors.TextEdit)Field(Field(kreator, "daneOppPanel1"), "krs")).Text = "0000270809";
+
+        /// <summary>
+        /// Whether a form saved in the database holds that KRS number.
+        /// </summary>
+        public static bool KrsSaved() => Entities.Instance.Pit.ToList().Any(p => p.Dane.Contains("0000270809"));
+
+        /// <summary>
         /// The repository's root folder (the one holding stubs/).
         /// </summary>
         public static string RepoRoot()

@@ -386,6 +386,9 @@ namespace Pity.Kreator.KreatorPit28
             if (e.Direction == Direction.Backward)
                 return;
 
+            // The charity data is applied first, so the saved set holds it.
+            this.daneOppPanel1.SetOppData();
+
             // The whole set is saved before the 1% page is left. Any return value other than "OK"
             // is shown as the error text and keeps the user on this page.
             string err = this.Kreator.SaveZestaw();
@@ -398,9 +401,6 @@ namespace Pity.Kreator.KreatorPit28
             }
 
             e.Valid = true;
-
-            // The charity data is applied only after a successful save.
-            this.daneOppPanel1.SetOppData();
         }
         #endregion
 

@@ -321,8 +321,10 @@ namespace Pity.Kreator.KreatorPit36
             if (e.Direction == DevExpress.XtraWizard.Direction.Backward)
                 return;
 
+            // OPP data is filled first, so the saved set holds it.
+            daneOppPanel1.SetOppData();
             // SaveZestaw reports success only as the exact string "OK". Any other string is shown
-            // as the page error, and the OPP data is not set.
+            // as the page error.
             string err = Kreator.SaveZestaw();
             if (err != "OK")
             {
@@ -332,8 +334,6 @@ namespace Pity.Kreator.KreatorPit36
             }
 
             e.Valid = true;
-            // OPP data is filled only after the data set has been saved successfully.
-            daneOppPanel1.SetOppData();
         }
 
         private void infoDodatkowePage_PageValidating(object sender, DevExpress.XtraWizard.WizardPageValidatingEventArgs e)

@@ -210,6 +210,9 @@ namespace Pity.Kreator.KreatorPit36L
             if (e.Direction == Direction.Backward)
                 return;
 
+            // The charity data is filled in first, so the saved set holds it.
+            daneOppPanel1.SetOppData();
+
             // Moving forward from this page saves the whole set. Any answer other than the exact
             // string "OK" is shown as the error and blocks the step.
             string message = this.Kreator.SaveZestaw();
@@ -223,9 +226,6 @@ namespace Pity.Kreator.KreatorPit36L
             else
             {
                 e.Valid = true;
-                // The charity data is filled in only after a successful save, so SetOppData works
-                // on the stored set.
-                daneOppPanel1.SetOppData();
             }
         }
 

@@ -678,6 +678,8 @@ namespace Pity.Kreator.KreatorPit37
             }
             else
             {
+                // The 1% data goes in before the save, so the saved set holds it.
+                daneOppPanel1.SetOppData();
                 String result = Kreator.SaveZestaw();
                 e.Valid = result == "OK";
                 if (!e.Valid)

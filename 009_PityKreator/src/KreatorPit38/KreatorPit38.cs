@@ -104,6 +104,8 @@ namespace Pity.Kreator.KreatorPit38
 		private void oppPage_PageValidating(object sender, WizardPageValidatingEventArgs e)
 		{
 			if (e.Direction == Direction.Backward) return;
+			// The 1% data is applied before the save, so the saved set holds it.
+			daneOppPanel1.SetOppData();
 			// Any text other than "OK" counts as a failure and is shown to the user as the page
 			// error.
 			string s = Kreator.SaveZestaw();
@@ -114,9 +116,6 @@ namespace Pity.Kreator.KreatorPit38
 				return;
 			}
 			e.Valid = true;
-			// The 1% data is applied only after a successful save, so it is never set on a set
-			// that failed to save.
-			daneOppPanel1.SetOppData();
 		}
 
 		private void finishPage_PageInit(object sender, EventArgs e)

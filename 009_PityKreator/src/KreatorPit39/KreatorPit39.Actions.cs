@@ -68,6 +68,8 @@ namespace Pity.Kreator.KreatorPit39
         {
             if (e.Direction == Direction.Backward)
                 return;
+            // The donation data is applied before the save, so the saved set holds it.
+            daneOppPanel1.SetOppData();
             // Saving happens only when moving forward. Going back skips it and leaves the page
             // valid.
             string result = Kreator.SaveZestaw();
@@ -80,8 +82,6 @@ namespace Pity.Kreator.KreatorPit39
                 return;
             }
             e.Valid = true;
-            // The donation data is applied only after a successful save.
-            daneOppPanel1.SetOppData();
         }
 
         #endregion
