@@ -68,7 +68,7 @@ namespace PitDB
         }
 
         /// <summary>
-        /// Errors give an empty table, so a failed query looks the same as a query with no rows.
+        /// Errors are thrown to the caller, so a failed query is not taken for one with no rows.
         /// </summary>
         public DataTable Select(String query)
         {
@@ -82,7 +82,7 @@ namespace PitDB
             }
             catch
             {
-                return new DataTable();
+                throw;
             }
         }
 

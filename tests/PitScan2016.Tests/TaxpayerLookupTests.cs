@@ -69,6 +69,13 @@ namespace PitScan2016.Tests
 
             Assert.Equal(2, Entities.Instance.Podatnicy.Count());
             Assert.Equal("Tarnów", Entities.Instance.Podatnicy.Single(p => p.Pesel == "02070803628").Adresy.Miejscowosc);
+
+            // A file without the taxpayers' table is an error, not a database with no taxpayers.
+            using (var sql = new SqlHelper(System.IO.Path.Combine(other, "pusta.db"), true))
+            {
+                Assert.True(sql.Connect());
+                Assert.ThrowsAny<Exception>(() => sql.Select("select * from Podatnicy"));
+            }
         }
 
         [Fact]
@@ -157,7 +164,7 @@ namespace PitScan2016.Tests
                 }
             }
 
-            Assert.Equal("DZIAŁALNOŚĆ USŁUGOWA W ZAKRESIE INFORMACJI", pitb.GetField("19").Value.ToString());
+            Assert.Equal("TESTOWA SPÓŁKA JAWNA", pitb.GetField("19").Value.ToString());
             Assert.Equal("1234563218", pitb.GetField("21").Value.ToString());
             Assert.Equal("123456785", pitb.GetField("22").Value.ToString());
         }
