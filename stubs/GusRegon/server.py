@@ -3,7 +3,7 @@
 """Usage: python3 server.py [data.json] [port]   (defaults: podmioty.json beside this file, port 8095)
 
 GET /podmiot?nip=<10 digits> or /podmiot?regon=<9 or 14 digits> answers
-<podmiot><Dane><Regon/><NIP/><Ulica/><NrDomu/><NrLokalu/><KodPocztowyKreska/><Poczta/></Dane><Pkd><Nazwa/></Pkd></podmiot>
+<podmiot><Dane><Nazwa/><Regon/><NIP/><Ulica/><NrDomu/><NrLokalu/><KodPocztowyKreska/><Poczta/></Dane><Pkd><Nazwa/></Pkd></podmiot>
 or 404 when the number is not in the data file. Dashes in the numbers are ignored.
 """
 import json, os, sys
@@ -11,7 +11,7 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlparse, parse_qs
 from xml.etree.ElementTree import Element, SubElement, tostring
 
-DANE = ("Regon", "NIP", "Ulica", "NrDomu", "NrLokalu", "KodPocztowyKreska", "Poczta")
+DANE = ("Nazwa", "Regon", "NIP", "Ulica", "NrDomu", "NrLokalu", "KodPocztowyKreska", "Poczta")
 
 
 def digits(s):

@@ -315,8 +315,7 @@ namespace Pity.Base.Documents
             }
             else if (field == "19" || field == "30" || field == "41")
             {
-                if (pkd != null)                
-                    GetField(iField.ToString()).SetValue(pkd.Nazwa);                
+                GetField(iField.ToString()).SetValue(dane_podmiotu.Nazwa);
                 GetField((iField + 2).ToString()).SetValue(dane_podmiotu.NIP);
                 GetField((iField + 3).ToString()).SetValue(dane_podmiotu.Regon);
                 GetField((iField + 4).ToString()).SetValue(GetPodmioAdres(dane_podmiotu));

@@ -11,6 +11,7 @@ namespace Pity.Base.GusRegon
     /// </summary>
     public class PodmiotPelne
     {
+        public string Nazwa { get; set; }
         public string Regon { get; set; }
         public string NIP { get; set; }
         public string Ulica { get; set; }
