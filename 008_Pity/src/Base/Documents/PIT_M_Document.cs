@@ -193,14 +193,18 @@ namespace Pity.Base.Documents
                 // Update file PIT-3.
                 if (type == DocType.PIT_3)
                 {
-                    // Podatnik sends the totals to 145/147 and zeroes 146/148. The other branch
+                    // Podatnik sends the totals to 145/147 and, unless the spouses file jointly
+                    // (then the spouse's PIT/M fills them), zeroes 146/148. The other branch
                     // writes only 146/148 and leaves 145/147 unchanged.
                     if (Podatnik)
                     {
                         parent["145"] = doc["52"];
                         parent["147"] = doc["53"];
-                        parent["146"] = 0;
-                        parent["148"] = 0;
+                        if (!parent.IsRazem)
+                        {
+                            parent["146"] = 0;
+                            parent["148"] = 0;
+                        }
                     }
                     else
                     {
