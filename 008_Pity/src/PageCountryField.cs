@@ -15,6 +15,7 @@ namespace Pity
 {
 	public class PageCountryField : PageField
 	{
+		const string WybierzPanstwo = "Wybierz państwo uzyskania dochodu...";
 		Pity.Base.Documents.Document doc;
 		CountryControl contry_control = new CountryControl();
 
@@ -24,7 +25,7 @@ namespace Pity
 			Init(doc, r, p);
 			this.doc = doc;
 			m_type = FieldType.String;
-			SetValue("Wybierz państwo uzyskania dochodu...");
+			SetValue(WybierzPanstwo);
 		}
 		/// <summary>
 		/// Returns the short code for the stored country name, or an empty string when the value is
@@ -77,13 +78,14 @@ namespace Pity
 		}
 
 		/// <summary>
-		/// Only an empty value is checked. For D12, D20 and the D rows of PIT/O it is an error only
-		/// when the related row field is filled; the row number is the second character of the field
-		/// name, e.g. "D3" gives "D3.1" or "D3.22". Other fields always reject an empty country.
+		/// Only an empty value, or the prompt (stored upper-cased), is checked. For D12, D20 and the D
+		/// rows of PIT/O it is an error only when the related row field is filled; the row number is
+		/// the second character of the field name, e.g. "D3" gives "D3.1" or "D3.22". Other fields
+		/// always reject an empty country.
 		/// </summary>
 		protected override void Validate(string input)
 		{
-			if (!String.IsNullOrEmpty(this.Value.ToString()))
+			if (!String.IsNullOrEmpty(this.Value.ToString()) && this.Value.ToString() != WybierzPanstwo.ToUpper())
 				return;
 
 			switch (doc.DocType)

@@ -81,6 +81,20 @@ namespace PitScan2016.Tests
         }
 
         [Fact]
+        public void CheckReportsPitZgWithoutCountry()
+        {
+            ZestawForm zf = NewSet(DocType.Pit39, new Dictionary<DocType, int> { { DocType.PIT_ZG, 1 } });
+            Document zg = zf.m_documents.GetFirstDocument(DocType.PIT_ZG);
+
+            zf.m_documents.CheckDocuments();
+            Assert.Contains("PIT-ZG (pole 6): Wybierz właściwy kraj", zf.mainDocsViewer.GetErrorsMsg());
+
+            ((Field)zg.GetField("6")).SetValue("Niemcy");
+            zf.m_documents.CheckDocuments();
+            Assert.DoesNotContain("PIT-ZG (pole 6)", zf.mainDocsViewer.GetErrorsMsg());
+        }
+
+        [Fact]
         public void AttachmentAddedToOpenSet()
         {
             ZestawForm zf = NewSet(DocType.Pit39);
