@@ -1398,7 +1398,6 @@ namespace Pity.Kreator.KreatorPit37
             this.oppPage.Tag = "Podsumowanie|przekazanie 1% dla opp";
             this.oppPage.Text = "Podsumowanie: Przekazanie 1%";
             this.oppPage.PageValidating += new DevExpress.XtraWizard.WizardPageValidatingEventHandler(this.oppPage_PageValidating_1);
-            this.oppPage.PageCommit += new System.EventHandler(this.oppPage_PageCommit);
             this.oppPage.PageInit += new System.EventHandler(this.oppPage_PageInit_1);
             // 
             // daneOppPanel1

@@ -653,11 +653,6 @@ namespace Pity.Kreator.KreatorPit37
             this.daneOppPanel1.SetKreator();
         }
 
-        private void oppPage_PageCommit(object sender, EventArgs e)
-        {
-            daneOppPanel1.SetOppData();
-        }
-
         /// <summary>
         /// Moving forward commits the figures and saves the form set only when the error check
         /// allows it. A save result other than "OK" is shown as the page error text. Going back
