@@ -72,18 +72,11 @@ namespace PitDB
         /// </summary>
         public DataTable Select(String query)
         {
-            try
-            {
-                DataTable table = new DataTable();
-                // The command and adapter are not disposed here.
-                SQLiteDataAdapter da = new SQLiteDataAdapter(new SQLiteCommand(query, conn));
-                da.Fill(table);
-                return table;
-            }
-            catch
-            {
-                throw;
-            }
+            DataTable table = new DataTable();
+            // The command and adapter are not disposed here.
+            SQLiteDataAdapter da = new SQLiteDataAdapter(new SQLiteCommand(query, conn));
+            da.Fill(table);
+            return table;
         }
 
         /// <summary>
